@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeBehind="MasterTableDetailView.ascx.cs"
 	Inherits="LanlaTia.Resources.Templates.Frontend.Libraries.Documents.MasterTableDetailView" %>
 <%@ Register TagPrefix="sf" Namespace="LanlaTia.Web.UI" Assembly="LanlaTia" %>
-<%@ Register TagPrefix="sfGrids" Namespace="LanlaTia.Web.UI.ContentUI.DataFields" Assembly="LanlaTia" %>
+<%@ Register TagPrefix="sf" Namespace="LanlaTia.Web.UI.ContentUI" Assembly="LanlaTia" %>
 <%@ Register TagPrefix="sf" Namespace="LanlaTia.Web.UI.PublicControls.BrowseAndEdit" Assembly="LanlaTia" %>
 <sf:ResourceLinks ID="resourcesLinks2" runat="server" UseEmbeddedThemes="true" Theme="Basic">
 	<sf:ResourceFile Name="LanlaTia.Resources.Themes.Basic.Styles.icons.css"

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI
+{
+    /// <summary>A resource label, by class and key, that is sent to client script.</summary>
+    public class ClientLabel
+    {
+        public string ClassId { get; set; }
+
+        public string Key { get; set; }
+    }
+}

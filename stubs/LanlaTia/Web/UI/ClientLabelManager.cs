@@ -1,0 +1,17 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary>Keeps the labels that client script asks for; it renders nothing of its own.</summary>
+    public class ClientLabelManager : Control
+    {
+        private readonly Collection<ClientLabel> labels = new Collection<ClientLabel>();
+
+        public Collection<ClientLabel> Labels
+        {
+            get { return this.labels; }
+        }
+    }
+}

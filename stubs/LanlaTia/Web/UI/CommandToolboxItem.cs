@@ -1,0 +1,10 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI
+{
+    public class CommandToolboxItem : ToolboxItemBase
+    {
+        public string CommandName { get; set; }
+
+        public CommandType CommandType { get; set; }
+    }
+}

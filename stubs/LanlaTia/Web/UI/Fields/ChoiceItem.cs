@@ -1,0 +1,10 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.Fields
+{
+    public class ChoiceItem
+    {
+        public string Text { get; set; }
+
+        public string Value { get; set; }
+    }
+}

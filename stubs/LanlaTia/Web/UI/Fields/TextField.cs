@@ -1,0 +1,20 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>A text box field; the example text is shown after the box.</summary>
+    public class TextField : FieldControl
+    {
+        public string Example { get; set; }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            base.RenderContents(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+            writer.WriteEncodedText(this.Example ?? string.Empty);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+namespace Telerik.Web.UI
+{
+    /// <summary>Names of the client script functions that handle the grid's events.</summary>
+    public class GridClientEvents
+    {
+        public string OnGridCreated { get; set; }
+
+        public string OnRowDeselected { get; set; }
+
+        public string OnRowSelected { get; set; }
+    }
+}

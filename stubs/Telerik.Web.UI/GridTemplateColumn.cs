@@ -1,0 +1,14 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+
+namespace Telerik.Web.UI
+{
+    public class GridTemplateColumn : GridColumn
+    {
+        public string SortExpression { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(GridTableView))]
+        public ITemplate ItemTemplate { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A grid that keeps its settings and renders its master table view.</summary>
+    [ParseChildren(true)]
+    [PersistChildren(false)]
+    public class RadGrid : WebControl, INamingContainer
+    {
+        private readonly GridClientSettings clientSettings = new GridClientSettings();
+        private readonly GridTableView masterTableView = new GridTableView();
+        private readonly GridPagerStyle pagerStyle = new GridPagerStyle();
+
+        public bool AllowMultiRowSelection { get; set; }
+
+        public bool AllowPaging { get; set; }
+
+        public bool AllowSorting { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridClientSettings ClientSettings
+        {
+            get { return this.clientSettings; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridTableView MasterTableView
+        {
+            get { return this.masterTableView; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridPagerStyle PagerStyle
+        {
+            get { return this.pagerStyle; }
+        }
+
+        public string Skin { get; set; }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return HtmlTextWriterTag.Div; }
+        }
+
+        protected override void CreateChildControls()
+        {
+            this.Controls.Add(this.MasterTableView);
+        }
+    }
+}

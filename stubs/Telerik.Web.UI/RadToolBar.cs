@@ -1,0 +1,28 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A toolbar that renders its buttons in order.</summary>
+    public class RadToolBar : WebControl
+    {
+        private readonly RadToolBarItemCollection items = new RadToolBarItemCollection();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public RadToolBarItemCollection Items
+        {
+            get { return this.items; }
+        }
+
+        public string Skin { get; set; }
+
+        protected override void CreateChildControls()
+        {
+            foreach (RadToolBarButton item in this.Items)
+            {
+                this.Controls.Add(item);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A toolbar button that renders its text.</summary>
+    public class RadToolBarButton : WebControl
+    {
+        public bool CheckOnClick { get; set; }
+
+        public bool Checked { get; set; }
+
+        public string Group { get; set; }
+
+        public string Text { get; set; }
+
+        public string Value { get; set; }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(this.Text ?? string.Empty);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>Renders the windows it manages.</summary>
+    public class RadWindowManager : WebControl
+    {
+        private readonly WindowCollection windows = new WindowCollection();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public WindowCollection Windows
+        {
+            get { return this.windows; }
+        }
+
+        protected override void CreateChildControls()
+        {
+            foreach (RadWindow window in this.Windows)
+            {
+                this.Controls.Add(window);
+            }
+        }
+    }
+}
