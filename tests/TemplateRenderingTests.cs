@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LanlaTia.Templates.Tests
+{
+    public class TemplateRenderingTests
+    {
+        public static IEnumerable<object[]> Templates
+        {
+            get
+            {
+                return new[]
+                {
+                    // part backend-common
+                    "CommandBarTemplate",
+                    "PromptDialog",
+                    "ProviderListTemplate",
+                    "ProvidersListTemplate",
+                    "SaveAndContinueButton",
+                    "SaveButton",
+                    "StateTemplate",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Buttons.CancelButton.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Buttons.SimpleLinkButton.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.CmdPanelDefList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.CmdPanelUnorderdList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Components.LockingDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ControlPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.CustomSortingDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.DecisionScreen.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.EditImagePropertiesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Header.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.HelpAndResourcesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.LanverelRadWindowManager.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.LanverelToolTip.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.LinkManagerDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.LiteralWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.LoadingPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.MetaData.MetaDataBuilder.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ModulesAndServices.Modules.ManageModules.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.MoreOptionsExpandableSection.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.PropertyEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.PropertyGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ViewContainerDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Widgets.DateFilteringWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Widgets.SelectionWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Widgets.StatusFilterWidget.ascx",
+                    "~/Backend/Resources/Templates/Backend/Footer.ascx",
+                    "~/Backend/Resources/Templates/Backend/GenericContent/Plugins/SocialBookmarksPlugin.ascx",
+                    "~/LanlaTia/Resources/Templates/Frontend/Libraries/Documents/MasterTableDetailView.ascx",
+                }.Select(path => new object[] { path });
+            }
+        }
+
+        /// <summary>
+        /// The template renders through the host, its literal markup is in the HTML, and every
+        /// control field that its class declares was built.
+        /// </summary>
+        [Theory]
+        [MemberData(nameof(Templates))]
+        public void TemplateRendersItsMarkupAndBuildsItsFields(string path)
+        {
+            string[] problems = AspNetDomain.Instance.Run(CheckTemplate, path);
+            Assert.Empty(problems);
+        }
+
+        [Fact]
+        public void UnknownPathIsRefused()
+        {
+            HttpException error = Assert.Throws<HttpException>(() => TemplateHost.TemplateHost.Start(AspNetDomain.WebRoot).Render("~/Templates/NoSuchTemplate.ascx"));
+            Assert.Equal(404, error.GetHttpCode());
+        }
+
+        private static string[] CheckTemplate(string path)
+        {
+            StringWriter output = new StringWriter();
+            Control template = TemplateHost.TemplateHost.Render(path, output).Template;
+            string html = output.ToString();
+            List<string> problems = new List<string>();
+            // The fields that src/ declares; a markup template's class, compiled at run time, derives from them.
+            for (Type type = template.GetType(); type != typeof(UserControl); type = type.BaseType)
+            {
+                if (type.Assembly.GetName().Name != "LanlaTia.PrecompiledTemplates")
+                {
+                    continue;
+                }
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (typeof(Control).IsAssignableFrom(field.FieldType) && field.GetValue(template) == null)
+                    {
+                        problems.Add("field " + field.Name + " was not built");
+                    }
+                }
+            }
+            foreach (LiteralControl literal in Descendants(template).OfType<LiteralControl>())
+            {
+                if (literal.Text.Trim().Length > 0 && !html.Contains(literal.Text))
+                {
+                    problems.Add("literal not rendered: " + literal.Text.Trim());
+                }
+            }
+            return problems.ToArray();
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child.Visible)
+                {
+                    yield return child;
+                    foreach (Control descendant in Descendants(child))
+                    {
+                        yield return descendant;
+                    }
+                }
+            }
+        }
+    }
+}
