@@ -29,8 +29,11 @@ namespace TemplateHost
             return output.ToString();
         }
 
-        /// <summary>Renders the template at path into output and gives back the page that held it.</summary>
-        public static TemplatePage Render(string path, TextWriter output)
+        /// <summary>
+        /// Renders the template at path into output and gives back the page that held it. The
+        /// load handler, if any, runs when the page loads, as the CMS's own code does.
+        /// </summary>
+        public static TemplatePage Render(string path, TextWriter output, EventHandler load = null)
         {
             HttpContext context = new HttpContext(new SimpleWorkerRequest("default.aspx", string.Empty, output));
             HttpContext.Current = context;
@@ -40,6 +43,7 @@ namespace TemplateHost
                 throw new HttpException(404, "No template is found at " + path + ".");
             }
             TemplatePage page = new TemplatePage(type, path);
+            page.Load += load;
             ((IHttpHandler)page).ProcessRequest(context);
             context.Response.Flush();
             return page;

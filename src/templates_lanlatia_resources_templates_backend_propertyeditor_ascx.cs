@@ -102,7 +102,7 @@ namespace ASP
             @__ctrl = new LanlaTia.Web.UI.ResourceFile();
             // This entry names a script library rather than a file, unlike the two stylesheet
             // entries that follow.
-            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQueryUI;
+            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         
@@ -125,7 +125,7 @@ namespace ASP
         }
         
         /// <summary>
-        /// Links are added in a fixed order: the jQuery UI library, then the toolbar stylesheet,
+        /// Links are added in a fixed order: the jQuery library, then the toolbar stylesheet,
         /// then the Ajax stylesheet.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

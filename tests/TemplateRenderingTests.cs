@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Web;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -72,10 +73,20 @@ namespace LanlaTia.Templates.Tests
         }
 
         [Fact]
-        public void UnknownPathIsRefused()
+        public void UnknownPathGivesAnErrorAndAFailingExit()
         {
-            HttpException error = Assert.Throws<HttpException>(() => TemplateHost.TemplateHost.Start(AspNetDomain.WebRoot).Render("~/Templates/NoSuchTemplate.ascx"));
-            Assert.Equal(404, error.GetHttpCode());
+            TextWriter standardError = Console.Error;
+            StringWriter error = new StringWriter();
+            Console.SetError(error);
+            try
+            {
+                Assert.Equal(1, TemplateHost.Program.Main(new[] { "~/Templates/NoSuchTemplate.ascx" }));
+            }
+            finally
+            {
+                Console.SetError(standardError);
+            }
+            Assert.Contains("No template is found at ~/Templates/NoSuchTemplate.ascx.", error.ToString());
         }
 
         private static string[] CheckTemplate(string path)
@@ -97,6 +108,22 @@ namespace LanlaTia.Templates.Tests
                     {
                         problems.Add("field " + field.Name + " was not built");
                     }
+                }
+            }
+            // Each child that renders an id renders it once, in the order the children were added,
+            // also where the template writes its children by index.
+            int position = -1;
+            foreach (Control child in template.Controls)
+            {
+                if (child.Visible && child.ID != null && (child is WebControl || child is HtmlControl))
+                {
+                    string id = "id=\"" + child.ClientID + "\"";
+                    int found = html.IndexOf(id, StringComparison.Ordinal);
+                    if (found <= position || html.IndexOf(id, found + 1, StringComparison.Ordinal) >= 0)
+                    {
+                        problems.Add("child " + child.ID + " is not rendered once, after the children before it");
+                    }
+                    position = Math.Max(position, found);
                 }
             }
             foreach (LiteralControl literal in Descendants(template).OfType<LiteralControl>())

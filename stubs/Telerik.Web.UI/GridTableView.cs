@@ -23,7 +23,6 @@ namespace Telerik.Web.UI
         public bool EnableNoRecordsTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        [TemplateContainer(typeof(GridTableView))]
         public ITemplate NoRecordsTemplate { get; set; }
 
         public int PageSize { get; set; }

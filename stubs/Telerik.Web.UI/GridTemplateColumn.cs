@@ -8,7 +8,6 @@ namespace Telerik.Web.UI
         public string SortExpression { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        [TemplateContainer(typeof(GridTableView))]
         public ITemplate ItemTemplate { get; set; }
     }
 }

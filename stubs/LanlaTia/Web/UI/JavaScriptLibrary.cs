@@ -3,7 +3,6 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery,
-        JQueryUI
+        JQuery
     }
 }

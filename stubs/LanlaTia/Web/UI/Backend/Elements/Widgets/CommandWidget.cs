@@ -5,11 +5,6 @@ namespace LanlaTia.Web.UI.Backend.Elements.Widgets
 {
     public class CommandWidget : Widget
     {
-        public CommandWidget()
-        {
-            this.CommandEnabled = true;
-        }
-
         public CommandButtonType ButtonType { get; set; }
 
         public bool CommandEnabled { get; set; }
