@@ -56,6 +56,26 @@ namespace LanlaTia.Templates.Tests
                     "~/Backend/Resources/Templates/Backend/Footer.ascx",
                     "~/Backend/Resources/Templates/Backend/GenericContent/Plugins/SocialBookmarksPlugin.ascx",
                     "~/LanlaTia/Resources/Templates/Frontend/Libraries/Documents/MasterTableDetailView.ascx",
+
+                    // part pages-layouts-navigation
+
+                    // part content-taxonomies-selectors
+
+                    // part libraries
+
+                    // part designers-forms-modulebuilder
+
+                    // part configuration-sites-languages
+
+                    // part security
+
+                    // part newsletters
+
+                    // part ecommerce
+
+                    // part add-on-modules
+
+                    // part publishing-comments-frontend
                 }.Select(path => new object[] { path });
             }
         }
