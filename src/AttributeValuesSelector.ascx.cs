@@ -171,7 +171,7 @@ namespace ASP
         __ctrl = new LanlaTia.Web.UI.ResourceFile();
             // The jQuery library is registered first among the links, so the grid and toolbar
             // styles and any script relying on jQuery find it already referenced.
-            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return __ctrl;
 }
 

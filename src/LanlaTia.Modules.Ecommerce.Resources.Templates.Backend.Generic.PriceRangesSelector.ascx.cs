@@ -3,6 +3,11 @@ namespace ASP {
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_generic_pricerangesselector_ascx : System.Web.UI.UserControl {
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
         
         protected LanlaTia.Web.UI.ClientLabelManager clientLabelManager;
         

@@ -4,7 +4,6 @@ namespace ASP
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -36,6 +35,11 @@ namespace ASP
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_generic_ratingrangesselector_ascx : System.Web.UI.UserControl
     {
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
         
         protected global::LanlaTia.Web.UI.ClientLabelManager clientLabelManager;
         

@@ -7,6 +7,11 @@ namespace ASP
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_designers_filterproductscontentdesignerview_ascx : global::System.Web.UI.UserControl {
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
         
         #region Fields
         
@@ -627,7 +632,7 @@ namespace ASP
             @__ctrl.ID = "productfields";
             @__ctrl.DisplayMode = LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
             // Choices render as a single dropdown list, not as radio buttons or checkboxes.
-            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.DropdownList;
+            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.DropDownList;
             @__ctrl.CssClass = "sfInlineBlock sfAlignTop sfSelectField250";
             // The dropdown title is read from the Labels resource set under the key "Filter".
             @__ctrl.Title = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Filter"), System.Globalization.CultureInfo.CurrentCulture);

@@ -198,13 +198,13 @@ namespace ASP
             return @__ctrl;
         }
         
-        protected global::LanlaTia.Web.UI.SitefinityLabel title;
+        protected global::LanlaTia.Web.UI.LanverelLabel title;
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::LanlaTia.Web.UI.SitefinityLabel @__BuildControltitle()
+        private global::LanlaTia.Web.UI.LanverelLabel @__BuildControltitle()
         {
-            global::LanlaTia.Web.UI.SitefinityLabel @__ctrl;
-            @__ctrl = new global::LanlaTia.Web.UI.SitefinityLabel();
+            global::LanlaTia.Web.UI.LanverelLabel @__ctrl;
+            @__ctrl = new global::LanlaTia.Web.UI.LanverelLabel();
             this.title = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "title";
@@ -357,7 +357,7 @@ namespace ASP
             // split a word. A title of 70 characters therefore shows only the words that fit
             // within the first 56. A null Title throws here, because ToString is called on the
             // Eval result.
-            target.Text = System.Convert.ToString(System.SitefinityExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.SitefinityExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(System.LanverelExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.LanverelExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
             // The link target comes from the bound data item itself, not from the Title, so the
             // displayed text and the URL stay independent of each other.
             target.NavigateUrl = System.Convert.ToString(LanlaTia.RelatedData.RelatedDataExtensions.GetDefaultUrl(Container.DataItem), System.Globalization.CultureInfo.CurrentCulture);
@@ -454,7 +454,7 @@ namespace ASP
             Telerik.Web.UI.RadListViewDataItem Container = ((Telerik.Web.UI.RadListViewDataItem)(target.BindingContainer));
             // Same 56-character word-respecting cut and the same link as the thumbnail link, so
             // both links in one item show identical text and lead to the same URL.
-            target.Text = System.Convert.ToString(System.SitefinityExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.SitefinityExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(System.LanverelExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.LanverelExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
             target.NavigateUrl = System.Convert.ToString(LanlaTia.RelatedData.RelatedDataExtensions.GetDefaultUrl(Container.DataItem), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -777,7 +777,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl @__control5 = @__BuildControl__control5();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control5);
-            global::LanlaTia.Web.UI.SitefinityLabel title1 = this.@__BuildControltitle();
+            global::LanlaTia.Web.UI.LanverelLabel title1 = this.@__BuildControltitle();
             @__parser.AddParsedSubObject(title1);
             // The heading is added before the list, so it renders above the products inside the
             // clearfix div.

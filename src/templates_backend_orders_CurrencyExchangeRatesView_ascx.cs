@@ -3,6 +3,12 @@ namespace ASP
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_orders_currencyexchangeratesview_ascx : System.Web.UI.UserControl
     {
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
+
         protected LanlaTia.Web.UI.Fields.FormManager formManager;
         
         protected LanlaTia.Web.UI.ResourceLinks resourcesLinks1;

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Collections.ObjectModel;
     using System.Globalization;
     using System.Web;
-    using System.Web.HtmlControls;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;

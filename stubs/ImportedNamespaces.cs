@@ -1,5 +1,6 @@
 // Stand-in: the host namespaces that src/ imports and takes no type from. The real host
 // holds them; declared empty here so that the using directives resolve.
+namespace AjaxControlToolkit { }
 namespace ClientDependency { }
 namespace ClientDependency.Core { }
 namespace ClientDependency.Core.Controls { }
@@ -1106,6 +1107,7 @@ namespace LanlaTia.Search.Web.UI { }
 namespace LanlaTia.Security.Claims { }
 namespace LanlaTia.Security.Claims.SWT { }
 namespace LanlaTia.Security.Clr { }
+namespace LanlaTia.Security.Configuration { }
 namespace LanlaTia.Security.Data { }
 namespace LanlaTia.Security.FieldControls { }
 namespace LanlaTia.Security.Infrastructure { }
@@ -1323,6 +1325,7 @@ namespace LanlaTia.Web.UI.Backend.Elements.Builder { }
 namespace LanlaTia.Web.UI.Backend.Elements.Builders { }
 namespace LanlaTia.Web.UI.Backend.Elements.Config { }
 namespace LanlaTia.Web.UI.Backend.Elements.Configuration { }
+namespace LanlaTia.Web.UI.Backend.Elements.Contracts { }
 namespace LanlaTia.Web.UI.Backend.Elements.Controls { }
 namespace LanlaTia.Web.UI.Backend.Elements.Editor { }
 namespace LanlaTia.Web.UI.Backend.Elements.Events { }

@@ -6,5 +6,7 @@ namespace Telerik.Web.UI
         public string DataField { get; set; }
 
         public string DataFormatString { get; set; }
+
+        public string SortExpression { get; set; }
     }
 }

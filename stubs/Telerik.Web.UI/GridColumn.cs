@@ -7,10 +7,17 @@ namespace Telerik.Web.UI
     /// <summary>A grid column: it keeps its settings; the table view renders its header.</summary>
     public class GridColumn
     {
+        private readonly TableItemStyle footerStyle = new TableItemStyle();
         private readonly TableItemStyle headerStyle = new TableItemStyle();
         private readonly TableItemStyle itemStyle = new TableItemStyle();
 
         public string UniqueName { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle FooterStyle
+        {
+            get { return this.footerStyle; }
+        }
 
         public string HeaderText { get; set; }
 

@@ -14,11 +14,15 @@ namespace Telerik.Web.UI
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
 
+        public bool AutoGenerateColumns { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridColumnCollection Columns
         {
             get { return this.columns; }
         }
+
+        public string[] DataKeyNames { get; set; }
 
         public bool EnableNoRecordsTemplate { get; set; }
 

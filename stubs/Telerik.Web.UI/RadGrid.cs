@@ -25,6 +25,10 @@ namespace Telerik.Web.UI
             get { return this.clientSettings; }
         }
 
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
+        public bool EnableEmbeddedSkins { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridTableView MasterTableView
         {
@@ -36,6 +40,10 @@ namespace Telerik.Web.UI
         {
             get { return this.pagerStyle; }
         }
+
+        public bool ShowFooter { get; set; }
+
+        public bool ShowHeader { get; set; }
 
         public string Skin { get; set; }
 

@@ -6,6 +6,8 @@ namespace Telerik.Web.UI
     /// <summary>Holds its page views as children and keeps which one is selected.</summary>
     public class RadMultiPage : WebControl
     {
+        public bool RenderSelectedPageOnly { get; set; }
+
         public int SelectedIndex { get; set; }
     }
 }

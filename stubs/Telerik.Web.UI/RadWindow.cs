@@ -3,9 +3,9 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public class RadWindow : WebControl
+    public class RadWindow : RadWindowBase
     {
-        public WindowBehaviors Behaviors { get; set; }
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
@@ -16,7 +16,5 @@ namespace Telerik.Web.UI
         public string Skin { get; set; }
 
         public string Title { get; set; }
-
-        public bool VisibleStatusbar { get; set; }
     }
 }

@@ -5,9 +5,13 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
+
+        public string Skin { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows

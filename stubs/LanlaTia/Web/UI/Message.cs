@@ -1,4 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Drawing;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -7,6 +8,14 @@ namespace LanlaTia.Web.UI
     /// <summary>A message area that client script fills; rendered in the tag ElementTag names.</summary>
     public class Message : WebControl
     {
+        public Color EndPositiveColor { get; set; }
+
+        public int FadeDuration { get; set; }
+
+        public string MessageText { get; set; }
+
+        public Color StartPositiveColor { get; set; }
+
         public Message()
         {
             this.ElementTag = HtmlTextWriterTag.Div;

@@ -5,5 +5,8 @@ namespace LanlaTia.Web.UI
 {
     public class Pager : WebControl
     {
+        public int DisplayCount { get; set; }
+
+        public bool ShowPrevAndNext { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using LanlaTia.Web.UI.Fields.Enums;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -16,9 +17,15 @@ namespace LanlaTia.Web.UI.Fields
             get { return this.choices; }
         }
 
+        public string DataFieldName { get; set; }
+
+        public bool HideTitle { get; set; }
+
         public bool MutuallyExclusive { get; set; }
 
         public RenderChoicesAs RenderChoicesAs { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI.Fields
     /// <summary>A form field: its title in a label, inside the tag that WrapperTag names.</summary>
     public class FieldControl : WebControl
     {
+        public string DataFieldName { get; set; }
+
         public FieldControl()
         {
             this.WrapperTag = HtmlTextWriterTag.Div;

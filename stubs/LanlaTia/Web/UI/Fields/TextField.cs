@@ -1,4 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Validation.Definitions;
 using System.Web.UI;
 
 namespace LanlaTia.Web.UI.Fields
@@ -6,7 +7,15 @@ namespace LanlaTia.Web.UI.Fields
     /// <summary>A text box field; the example text is shown after the box.</summary>
     public class TextField : FieldControl
     {
+        public string DataFieldName { get; set; }
+
+        public string DataItemType { get; set; }
+
         public string Example { get; set; }
+
+        public bool IsPasswordMode { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

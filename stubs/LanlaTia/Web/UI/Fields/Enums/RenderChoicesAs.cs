@@ -3,7 +3,12 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        CheckBoxes,
+        DropDown,
+        DropDownList,
+        HorizontalRadioButtons,
         HtmlListItems,
+        RadioButtons,
         SingleCheckBox
     }
 }

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Ecommerce.Catalog.Model;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Ecommerce.Catalog.Web.UI
+{
+    public class ProductAdditionalChargeControl : WebControl
+    {
+        public Product ProductItem { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+using System;
+
+namespace LanlaTia.Modules.Ecommerce.Orders.Web.UI
+{
+    public class AddToWishlistWidget : WebControl
+    {
+        public Guid ProductId { get; set; }
+    }
+}

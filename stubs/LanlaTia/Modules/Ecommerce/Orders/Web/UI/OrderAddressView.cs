@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Ecommerce.Orders.Model;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Ecommerce.Orders.Web.UI
+{
+    public class OrderAddressView : WebControl
+    {
+        public OrderAddress Address { get; set; }
+    }
+}

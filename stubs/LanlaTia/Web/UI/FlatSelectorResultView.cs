@@ -1,0 +1,16 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI
+{
+    public class FlatSelectorResultView : SelectorResultView
+    {
+        public bool AllowSearching { get; set; }
+
+        public string ItemType { get; set; }
+
+        public string ServiceUrl { get; set; }
+
+        public string TitleText { get; set; }
+    }
+}
