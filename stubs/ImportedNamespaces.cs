@@ -1,5 +1,6 @@
 // Stand-in: the host namespaces that src/ imports and takes no type from. The real host
 // holds them; declared empty here so that the using directives resolve.
+namespace AjaxControlToolkit { }
 namespace ClientDependency { }
 namespace ClientDependency.Core { }
 namespace ClientDependency.Core.Controls { }
@@ -243,6 +244,7 @@ namespace LanlaTia.Ecommerce.Cart { }
 namespace LanlaTia.Ecommerce.Cart.Web { }
 namespace LanlaTia.Ecommerce.Cart.Web.UI { }
 namespace LanlaTia.Ecommerce.Cart.Web.UI.Fields { }
+namespace LanlaTia.Ecommerce.Catalog.Model { }
 namespace LanlaTia.Ecommerce.Catalog.Scheduling { }
 namespace LanlaTia.Ecommerce.Catalog.Security { }
 namespace LanlaTia.Ecommerce.Catalog.Security.Web { }
@@ -728,6 +730,7 @@ namespace LanlaTia.Modules.Folders { }
 namespace LanlaTia.Modules.Formdesigner { }
 namespace LanlaTia.Modules.Forms.Web.UI.Events { }
 namespace LanlaTia.Modules.Forms.Web.UI.FieldControlDefinitions { }
+namespace LanlaTia.Modules.Forms.Web.UI.Fields { }
 namespace LanlaTia.Modules.Forms.Web.UI.ViewModelSupport { }
 namespace LanlaTia.Modules.Forums { }
 namespace LanlaTia.Modules.Forums.Configuration { }
@@ -1106,6 +1109,7 @@ namespace LanlaTia.Search.Web.UI { }
 namespace LanlaTia.Security.Claims { }
 namespace LanlaTia.Security.Claims.SWT { }
 namespace LanlaTia.Security.Clr { }
+namespace LanlaTia.Security.Configuration { }
 namespace LanlaTia.Security.Data { }
 namespace LanlaTia.Security.FieldControls { }
 namespace LanlaTia.Security.Infrastructure { }

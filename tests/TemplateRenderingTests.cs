@@ -74,6 +74,119 @@ namespace LanlaTia.Templates.Tests
                     // part ecommerce
 
                     // part add-on-modules
+                    "DashboardWelcomeWidget",
+                    "DigitalExperienceCloudSettings",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Web.Views.PersonasSimpleControl.ascx",
+                    "~/Templates/LanlaTia.Analytics.Server.Infrastructure.Resources.Backend.AnalyticsView.ascx",
+                    "~/Templates/LanlaTia.Analytics.Server.Infrastructure.Web.UI.AnalyticsTimeline.AnalyticsTimelineDashboard.ascx",
+                    "~/Templates/LanlaTia.Analytics.Server.Infrastructure.Web.UI.AnalyticsTimeline.Designer.AnalyticsTimelineDashboardDesigner.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardConfigureWidget.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardDecWidget.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardNewThemeWidget.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardNotificationsWidget.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardRecentItemsView.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.DashboardStatusSelector.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.Designers.DashboardContentDesignerView.ascx",
+                    "~/Templates/LanlaTia.Dashboard.Web.UI.Designers.DashboardSettingsDesignerView.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CriterionEditors.Console.PersonaConsoleEditor.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CriterionEditors.PersonaEditor.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Web.Views.DECDashboardControl.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Web.Views.LeadScoringSimpleControl.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Web.Views.SiteSelectorControl.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.DataSourceProviderSelectorDialog.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.EverliveConnectorSettings.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.EverliveLogInForm.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.ModulesSelector.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.PreciseSchedulerView.ascx",
+                    "~/Templates/LanlaTia.EverliveConnector.Web.Views.UsageMetricsView.ascx",
+                    "~/Templates/LanlaTia.Forums.Publishing.Web.UI.Designers.ForumsPipeDesignerView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.EmailSubscriptionDialog.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.ForumDesigner.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.ForumsSelector.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.ForumsSelectorDialog.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.ForumsSettingsView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.PostInfoField.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.AttachmentView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.ForumListView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.ForumsBreadcrumb.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.GroupsListView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.NewThreadView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.NotificationSubscription.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.PostsDetailsView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.PostsListView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.ThreadsFilterControl.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Frontend.ThreadsListView.ascx",
+                    "~/Templates/LanlaTia.MarketoConnector.Personalization.Evaluators.MarketoFieldConsoleEditor.ascx",
+                    "~/Templates/LanlaTia.MarketoConnector.Personalization.Evaluators.MarketoFieldEditor.ascx",
+                    "~/Templates/LanlaTia.MarketoConnector.Personalization.Evaluators.MarketoLeadScoreConsoleEditor.ascx",
+                    "~/Templates/LanlaTia.MarketoConnector.Personalization.Evaluators.MarketoLeadScoreEditor.ascx",
+                    "~/Templates/LanlaTia.MobileAppBuilder.Resources.MobileAppConfigureControl.ascx",
+                    "~/Templates/LanlaTia.MobileAppBuilder.Resources.MobileAppDashboard.ascx",
+                    "~/Templates/LanlaTia.MobileAppBuilder.Resources.MobileAppEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleIPAddressEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleLandingUrlEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleLocationEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleProfileFieldsEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsolePurchasesEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleReferralUrlEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleRolesEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleSearchKeywordsEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleTimeOfTheDayEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleVisitDurationEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.ConsoleCriteriaEditors.ConsoleVisitedPageEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Console.PersonalizationConsole.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.IPAddressEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.LandingUrlEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.LocationEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.ProfileFieldsEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.PurchasesEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.ReferralUrlEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.RolesEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.SearchKeywordsEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.TimeOfTheDayEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.VisitDurationEditor.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Pages.PersonalizedPageSelector.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.Pages.PersonalizePageDialog.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.PersonalizationApp.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.SegmentsMaster.ascx",
+                    "~/Templates/LanlaTia.RecycleBin.Web.UI.RecycleBinControlMaster.RecycleBinControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Dashboard.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Localization.SyncServersAddDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ContentTypeDashboard.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ModuleBuilderDashboard.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Packaging.ExportForDeploymentView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Designers.EmbedControls.GoogleAnalyticsEmbedControlDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.SyncServersListField.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Accounts.SalesForceAccountsDetail.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Accounts.SalesForceAccountsMaster.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Accounts.SalesForceAccountsPage.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Accounts.SalesForceSyncLogView.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Controls.PreciseSchedulerView.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Lists.FieldsMappingView.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Lists.SalesForceListsCreate.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Lists.SalesForceListsDetail.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Lists.SalesForceListsMaster.ascx",
+                    "~/Templates/LanlaTia.SalesForceConnector.Web.Views.Lists.SalesForceListsPage.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Controls.PreciseSchedulerView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.AutomaticMappingView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.FieldsMappingView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.ManualMappingView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.SharepointListsCreate.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.SharepointListsForm.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.SharepointListsMaster.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Lists.SharepointListsView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Sites.SharepointSitesForm.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Sites.SharepointSitesMaster.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Sites.SharepointSitesView.ascx",
+                    "~/Templates/LanlaTia.SharepointConnector.Web.Views.Sites.SynchronizationLogView.ascx",
+                    "~/Templates/LanlaTia.SitemapGenerator.Resources.GenerateSitemapView.ascx",
+                    "~/Templates/LanlaTia.Translations.Web.UI.Dialogs.Templates.TranslationDialog.ascx",
+                    "~/Templates/LanlaTia.Translations.Web.UI.Views.DashboardTranslationsControl.ascx",
+                    "~/Templates/LanlaTia.Web.Api.Web.UI.Views.ApiServicesView.ascx",
+                    "~/Templates/LanlaTia.Web.Api.Web.UI.Views.ContentTypesSelectorView.ascx",
+                    "~/Templates/LanlaTia.Web.Api.Web.UI.Views.EditServicesView.ascx",
+                    "~/Templates/LanlaTia.Web.Api.Web.UI.Views.FieldsSelectorView.ascx",
 
                     // part publishing-comments-frontend
                 }.Select(path => new object[] { path });
@@ -138,6 +251,11 @@ namespace LanlaTia.Templates.Tests
                 if (child.Visible && child.ID != null && (child is WebControl || child is HtmlControl))
                 {
                     string id = "id=\"" + child.ClientID + "\"";
+                    // A valid validator and a check box or radio button list with no items render nothing.
+                    if (child is BaseValidator || (child is ListControl list && list is IRepeatInfoUser && list.Items.Count == 0))
+                    {
+                        continue;
+                    }
                     int found = html.IndexOf(id, StringComparison.Ordinal);
                     if (found <= position || html.IndexOf(id, found + 1, StringComparison.Ordinal) >= 0)
                     {
@@ -163,7 +281,8 @@ namespace LanlaTia.Templates.Tests
                 if (child.Visible)
                 {
                     yield return child;
-                    foreach (Control descendant in Descendants(child))
+                    // A validator's content shows only when its input is not valid.
+                    foreach (Control descendant in child is BaseValidator ? new Control[0] : Descendants(child))
                     {
                         yield return descendant;
                     }

@@ -9,9 +9,13 @@ namespace Telerik.Web.UI
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
+        public bool Modal { get; set; }
+
         public string NavigateUrl { get; set; }
 
         public string OnClientClose { get; set; }
+
+        public bool ReloadOnShow { get; set; }
 
         public string Skin { get; set; }
 

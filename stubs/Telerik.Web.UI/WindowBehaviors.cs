@@ -7,6 +7,7 @@ namespace Telerik.Web.UI
     public enum WindowBehaviors
     {
         None = 0,
-        Maximize = 1
+        Maximize = 1,
+        Close = 2
     }
 }

@@ -4,8 +4,15 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        Cancel,
         CancelCommand,
+        ClientEvent,
+        Close,
+        Command,
+        CssClass,
         Parent,
+        PostbackEvent,
+        Primary,
         SaveCommand,
         SelectCommand
     }

@@ -3,6 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery
+        FlyoutMenu,
+        JQuery,
+        KendoWeb,
+        KnockoutJS,
+        LanverelJS
     }
 }

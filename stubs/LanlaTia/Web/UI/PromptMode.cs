@@ -3,6 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        ConfirmationNo,
+        Prompt,
+        Question,
+        Static,
         Styled
     }
 }

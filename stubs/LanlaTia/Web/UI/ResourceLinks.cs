@@ -19,6 +19,8 @@ namespace LanlaTia.Web.UI
             get { return this.links; }
         }
 
+        public int Ordinal { get; set; }
+
         public string Theme { get; set; }
 
         public bool? UseBackendTheme { get; set; }

@@ -6,6 +6,8 @@ namespace LanlaTia.Web.UI.ContentUI
     /// <summary>A link to an item's details view; the data fields name where its text and tooltip come from.</summary>
     public class DetailsViewHyperLink : HyperLink
     {
+        public object DataItem { get; set; }
+
         public string TextDataField { get; set; }
 
         public string ToolTipDataField { get; set; }
