@@ -187,6 +187,9 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Web.Api.Web.UI.Views.ContentTypesSelectorView.ascx",
                     "~/Templates/LanlaTia.Web.Api.Web.UI.Views.EditServicesView.ascx",
                     "~/Templates/LanlaTia.Web.Api.Web.UI.Views.FieldsSelectorView.ascx",
+                    "~/Templates/LanlaTia.Forums.Web.UI.Backend.ForumThreadHeaderWidget.ascx",
+                    "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.VisitedPageEditor.ascx",
+                    "~/Templates/LanlaTia.RecycleBin.Web.UI.DashboardWidget.RecyclePanelWidget.ascx",
 
                     // part publishing-comments-frontend
                 }.Select(path => new object[] { path });
