@@ -45,6 +45,18 @@ namespace LanlaTia.Templates.Tests
             Assert.Equal(2, Regex.Matches(list.Groups[1].Value, "<li>").Count);
         }
 
+        /// <summary>The data intelligence settings show the home view at index 0 and the account form at index 1.</summary>
+        [Theory]
+        [InlineData(0, "dataIntelligenceSettingsForm", "dataIntelligenceAccountForm")]
+        [InlineData(1, "dataIntelligenceAccountForm", "dataIntelligenceSettingsForm")]
+        public void DataIntelligenceSettingsShowTheViewAtTheActiveIndex(int index, string shown, string hidden)
+        {
+            string html = AspNetDomain.Instance.Run(RenderDataIntelligenceSettings, index);
+
+            Assert.Matches("id=\"[^\"]*" + shown + "\"", html);
+            Assert.DoesNotContain(hidden, html);
+        }
+
         private static string RenderForumList(string nickname)
         {
             StringWriter output = new StringWriter();
@@ -61,6 +73,16 @@ namespace LanlaTia.Templates.Tests
                     },
                 };
                 list.DataBind();
+            });
+            return output.ToString();
+        }
+
+        private static string RenderDataIntelligenceSettings(int activeViewIndex)
+        {
+            StringWriter output = new StringWriter();
+            TemplateHost.TemplateHost.Render("DigitalExperienceCloudSettings", output, (sender, e) =>
+            {
+                ((MultiView)((TemplateHost.TemplatePage)sender).Template.FindControl("mvSettings")).ActiveViewIndex = activeViewIndex;
             });
             return output.ToString();
         }

@@ -6,19 +6,19 @@ namespace Telerik.Web.UI
     [Flags]
     public enum EditorFilters
     {
-        RemoveScripts = 1,
-        FixUlBoldItalic = 2,
-        FixEnclosingP = 4,
-        MozEmStrong = 8,
-        ConvertFontToSpan = 16,
-        ConvertToXhtml = 32,
-        IndentHTMLContent = 64,
-        OptimizeSpans = 128,
         ConvertCharactersToEntities = 256,
-        EncodeScripts = 512,
+        ConvertFontToSpan = 16,
         ConvertInlineStylesToAttributes = 1024,
+        ConvertToXhtml = 32,
+        DefaultFilters = 8191,
+        EncodeScripts = 512,
+        FixEnclosingP = 4,
+        FixUlBoldItalic = 2,
+        IndentHTMLContent = 64,
+        MozEmStrong = 8,
+        OptimizeSpans = 128,
         PdfExportFilter = 2048,
-        StripJavaScriptUris = 4096,
-        DefaultFilters = 8191
+        RemoveScripts = 1,
+        StripJavaScriptUris = 4096
     }
 }

@@ -6,7 +6,7 @@ namespace Telerik.Web.UI
     [Flags]
     public enum EditorStripFormattingOptions
     {
-        None = 0,
-        AllExceptNewLines = 128
+        AllExceptNewLines = 128,
+        None = 0
     }
 }

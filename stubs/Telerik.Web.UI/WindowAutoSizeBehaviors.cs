@@ -6,7 +6,7 @@ namespace Telerik.Web.UI
     [Flags]
     public enum WindowAutoSizeBehaviors
     {
-        Width = 1,
-        Height = 2
+        Height = 2,
+        Width = 1
     }
 }

@@ -3,8 +3,7 @@ namespace LanlaTia.Forums.Model
 {
     public enum ForumThreadType
     {
-        Normal,
-        Sticky,
-        Annoucment
+        Annoucment,
+        Sticky
     }
 }

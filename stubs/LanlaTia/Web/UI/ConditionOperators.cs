@@ -4,10 +4,10 @@ namespace LanlaTia.Web.UI
     public enum ConditionOperators
     {
         Equal,
-        IsEqualTo,
+        Equals,
         EqualTo,
         Is,
         IsEqual,
-        Equals
+        IsEqualTo
     }
 }

@@ -3,8 +3,8 @@ namespace LanlaTia.Web.UI.Fields
 {
     public enum ImageFieldUploadMode
     {
-        UseLibraryService,
+        Dialog,
         SelectExisting,
-        Dialog
+        UseLibraryService
     }
 }

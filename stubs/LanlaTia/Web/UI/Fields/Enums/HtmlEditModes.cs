@@ -3,8 +3,8 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum HtmlEditModes
     {
-        Visual,
         Design,
-        Standard
+        Standard,
+        Visual
     }
 }
