@@ -836,7 +836,7 @@ namespace ASP
             global::LanlaTia.Web.UI.CommandToolboxItem @__ctrl;
             @__ctrl = new global::LanlaTia.Web.UI.CommandToolboxItem();
             @__ctrl.CommandName = "delete";
-            @__ctrl.CommandType = LanlaTia.Web.UI.CommandType.CssClass;
+            @__ctrl.CommandType = LanlaTia.Web.UI.CommandType.Primary;
             @__ctrl.WrapperTagName = "LI";
             @__ctrl.CssClass = "sfDelete";
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "YesDeleteThisVersion"), System.Globalization.CultureInfo.CurrentCulture);

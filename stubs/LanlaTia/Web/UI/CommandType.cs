@@ -9,7 +9,6 @@ namespace LanlaTia.Web.UI
         ClientEvent,
         Close,
         Command,
-        CssClass,
         Parent,
         PostbackEvent,
         Primary,
