@@ -9,7 +9,6 @@ namespace ASP
     using System.Reflection;
     using System.Web;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;

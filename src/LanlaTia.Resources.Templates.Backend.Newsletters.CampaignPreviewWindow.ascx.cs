@@ -38,7 +38,7 @@ namespace ASP
         
         protected global::System.Web.UI.WebControls.Label messageInHtmlLabel;
         
-        protected global::System.Web.UI.HtmlControls.HtmlIframe htmlSource;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl htmlSource;
         
         protected global::System.Web.UI.WebControls.Label messageInPlainTextLabel;
         
@@ -588,16 +588,16 @@ namespace ASP
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlIframe __BuildControlhtmlSource() {
-            System.Web.UI.HtmlControls.HtmlIframe @__ctrl;
-            @__ctrl = new System.Web.UI.HtmlControls.HtmlIframe();
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlhtmlSource() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("iframe");
             this.htmlSource = @__ctrl;
             
             @__ctrl.ID = "htmlSource";
             
             // The frame starts with a javascript: source instead of a page URL, so no document is
             // requested from the server until content is put into it.
-            @__ctrl.Src = "javascript:false;";
+            @__ctrl.Attributes.Add("src", "javascript:false;");
             
             // Width and height are written as plain HTML attributes in pixels, 400 by 300, beside
             // the sfNewsletterHtmlPreview class.
@@ -811,7 +811,7 @@ namespace ASP
             @__ctrl9 = this.__BuildControl__control13();
             @__parser.AddParsedSubObject(@__ctrl9);
             
-            System.Web.UI.HtmlControls.HtmlIframe @__ctrl10;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl10;
             @__ctrl10 = this.__BuildControlhtmlSource();
             @__parser.AddParsedSubObject(@__ctrl10);
             

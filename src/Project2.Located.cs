@@ -232,7 +232,6 @@ namespace ASP {
                 "gif";
             // Static is set to true for this embedded image resource.
             __ctrl.Static = true;
-            this.loadingImage1 = __ctrl;
             return __ctrl;
         }
         

@@ -3,6 +3,7 @@ namespace Telerik.Web.UI
 {
     public enum GridPagerMode
     {
+        NextPrevAndNumeric,
         NumericPages
     }
 }

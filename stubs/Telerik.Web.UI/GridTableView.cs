@@ -20,6 +20,8 @@ namespace Telerik.Web.UI
             get { return this.columns; }
         }
 
+        public bool AutoGenerateColumns { get; set; }
+
         public bool EnableNoRecordsTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]

@@ -4,8 +4,13 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        Cancel,
         CancelCommand,
+        CausePostBack,
+        Client,
+        ClientCommand,
         Parent,
+        Primary,
         SaveCommand,
         SelectCommand
     }

@@ -3,6 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery
+        JQuery,
+        Jquery,
+        jQuery,
+        KendoWeb,
+        Modernizr
     }
 }

@@ -5,5 +5,8 @@ namespace LanlaTia.Web.UI
 {
     public class Pager : WebControl
     {
+        public PagerNavigationModes NavigationMode { get; set; }
+
+        public int PageSize { get; set; }
     }
 }

@@ -3,6 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Confirm,
+        Input,
+        OK_CANCEL,
+        Prompt,
         Styled
     }
 }

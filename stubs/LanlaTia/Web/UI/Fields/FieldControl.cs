@@ -2,6 +2,7 @@
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using LanlaTia.Web.UI.Fields.Enums;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -13,9 +14,15 @@ namespace LanlaTia.Web.UI.Fields
             this.WrapperTag = HtmlTextWriterTag.Div;
         }
 
+        public string DataFieldName { get; set; }
+
+        public string Description { get; set; }
+
         public FieldDisplayMode DisplayMode { get; set; }
 
         public string Title { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         public HtmlTextWriterTag WrapperTag { get; set; }
 

@@ -3,7 +3,10 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        DropDown,
+        HorizontalRadioButtons,
         HtmlListItems,
+        RadioButtons,
         SingleCheckBox
     }
 }

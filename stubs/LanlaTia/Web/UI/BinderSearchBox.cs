@@ -1,0 +1,18 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI
+{
+    public class BinderSearchBox : WebControl
+    {
+        public bool DisableHighlighting { get; set; }
+
+        public int MinCharacters { get; set; }
+
+        public string SearchFields { get; set; }
+
+        public Components.SearchTypes SearchType { get; set; }
+
+        public bool UseSearchButton { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.Validation.Definitions
+{
+    /// <summary>The validation rules of a field.</summary>
+    public class ValidatorDefinition
+    {
+        public Enums.ValidationFormat ExpectedFormat { get; set; }
+
+        public int MaxLength { get; set; }
+
+        public string MessageCssClass { get; set; }
+
+        public bool? Required { get; set; }
+    }
+}

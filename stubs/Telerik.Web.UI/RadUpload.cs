@@ -1,0 +1,14 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class RadUpload : WebControl
+    {
+        public string[] AllowedFileExtensions { get; set; }
+
+        public ControlObjectsVisibility ControlObjectsVisibility { get; set; }
+
+        public string Skin { get; set; }
+    }
+}
