@@ -134,6 +134,8 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.Steps.SelectListStep.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.Designers.SubscribeFormDesigner.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.Designers.UnsubscribeFormDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.SubscribeForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.UnsubscribeForm.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.DefaultFieldsEditorDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.MailingListSelector.ascx",
 
@@ -229,6 +231,11 @@ namespace LanlaTia.Templates.Tests
                 if (child.Visible)
                 {
                     yield return child;
+                    // Mono's validators render their Text or ErrorMessage, never their child controls.
+                    if (child is BaseValidator)
+                    {
+                        continue;
+                    }
                     foreach (Control descendant in Descendants(child))
                     {
                         yield return descendant;
