@@ -25,7 +25,7 @@ namespace LanlaTia.Templates.Tests
             Assert.Contains("<p>01 Mar 2024 - 31 May 2024</p>", items[0]);
         }
 
-        /// <summary>The wizard's progress list shows nothing until it is made visible, then a titled entry per step.</summary>
+        /// <summary>The wizard's progress list starts hidden; once shown, it has a titled entry per bound step.</summary>
         [Theory]
         [InlineData(false, 0)]
         [InlineData(true, 2)]
@@ -38,6 +38,17 @@ namespace LanlaTia.Templates.Tests
             {
                 Assert.Matches("<ul>\\s*<li>\\s*<span id=\"[^\"]*stepTitle[^\"]*\">Properties</span>\\s*</li>\\s*<li>\\s*<span id=\"[^\"]*stepTitle[^\"]*\">Message</span>\\s*</li>\\s*</ul>", html);
             }
+        }
+
+        /// <summary>The subscribe form flags an email address that its pattern refuses, once the form is validated.</summary>
+        [Theory]
+        [InlineData("reader@example.com", false)]
+        [InlineData("reader@example", true)]
+        public void SubscribeFormFlagsAMalformedEmailAddress(string email, bool flagged)
+        {
+            string html = AspNetDomain.Instance.Run(RenderSubscribeFormValidated, email);
+
+            Assert.Equal(flagged, Regex.IsMatch(html, "<span id=\"[^\"]*emailRegExp\"[^>]*>EmailAddressViolationMessage</span>"));
         }
 
         private static string RenderCampaigns(string path)
@@ -64,7 +75,22 @@ namespace LanlaTia.Templates.Tests
                 Repeater steps = (Repeater)((TemplateHost.TemplatePage)sender).Template.FindControl("wizardProgress");
                 steps.DataSource = new[] { new { Title = "Properties" }, new { Title = "Message" } };
                 steps.DataBind();
-                steps.Visible = visible;
+                if (visible)
+                {
+                    steps.Visible = true;
+                }
+            });
+            return output.ToString();
+        }
+
+        private static string RenderSubscribeFormValidated(string email)
+        {
+            StringWriter output = new StringWriter();
+            TemplateHost.TemplateHost.Render("~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.SubscribeForm.ascx", output, (sender, e) =>
+            {
+                TemplateHost.TemplatePage page = (TemplateHost.TemplatePage)sender;
+                ((TextBox)page.Template.FindControl("emailAddress")).Text = email;
+                page.Validate();
             });
             return output.ToString();
         }

@@ -1,5 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Components;
 
 namespace LanlaTia.Web.UI
 {
@@ -11,7 +12,7 @@ namespace LanlaTia.Web.UI
 
         public string SearchFields { get; set; }
 
-        public Components.SearchTypes SearchType { get; set; }
+        public SearchTypes SearchType { get; set; }
 
         public bool UseSearchButton { get; set; }
     }

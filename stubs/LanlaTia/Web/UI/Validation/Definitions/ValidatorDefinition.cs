@@ -1,10 +1,12 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Validation.Enums;
+
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
     /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
-        public Enums.ValidationFormat ExpectedFormat { get; set; }
+        public ValidationFormat ExpectedFormat { get; set; }
 
         public int MaxLength { get; set; }
 
