@@ -3,5 +3,8 @@ namespace Telerik.Web.UI
 {
     public class RadUpload : RadWebControl
     {
+        public string[] AllowedFileExtensions { get; set; }
+
+        public ControlObjectsVisibility ControlObjectsVisibility { get; set; }
     }
 }

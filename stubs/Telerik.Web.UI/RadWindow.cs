@@ -5,6 +5,8 @@ namespace Telerik.Web.UI
 {
     public class RadWindow : WebControl
     {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
@@ -17,10 +19,14 @@ namespace Telerik.Web.UI
 
         public bool ReloadOnShow { get; set; }
 
+        public bool ShowContentDuringLoad { get; set; }
+
         public string Skin { get; set; }
 
         public string Title { get; set; }
 
         public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
     }
 }

@@ -3,11 +3,6 @@ namespace LanlaTia.Web.UI
 {
     public enum ConditionOperators
     {
-        Equal,
-        Equals,
-        EqualTo,
-        Is,
-        IsEqual,
-        IsEqualTo
+        Equals
     }
 }

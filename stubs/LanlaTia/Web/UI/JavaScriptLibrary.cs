@@ -5,8 +5,11 @@ namespace LanlaTia.Web.UI
     {
         FlyoutMenu,
         JQuery,
+        Jquery,
+        jQuery,
         KendoWeb,
         KnockoutJS,
-        LanverelJS
+        LanverelJS,
+        Modernizr
     }
 }

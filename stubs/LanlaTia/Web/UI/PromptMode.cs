@@ -3,7 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Confirm,
         ConfirmationNo,
+        Input,
+        OK_CANCEL,
         Prompt,
         Question,
         Static,

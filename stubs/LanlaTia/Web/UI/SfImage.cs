@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
+    /// <summary>An image.</summary>
     public class SfImage : Image
     {
     }

@@ -3,12 +3,7 @@ namespace LanlaTia.Web.UI.Components
 {
     public enum SearchTypes
     {
-        BroadSearch,
-        ClientSide,
-        Contains,
-        ContainsWords,
         Free,
-        Global,
         SearchButton,
         ServerSearch
     }

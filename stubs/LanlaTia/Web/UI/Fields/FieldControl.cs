@@ -16,6 +16,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public string DataFieldName { get; set; }
 
+        public string Description { get; set; }
+
         public FieldDisplayMode DisplayMode { get; set; }
 
         public string Title { get; set; }

@@ -3,8 +3,6 @@ namespace LanlaTia.Web.UI.Fields
 {
     public enum ImageFieldUploadMode
     {
-        Dialog,
-        SelectExisting,
-        UseLibraryService
+        Dialog
     }
 }

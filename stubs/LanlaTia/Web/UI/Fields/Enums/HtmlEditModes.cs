@@ -3,7 +3,6 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum HtmlEditModes
     {
-        Design,
         Standard,
         Visual
     }

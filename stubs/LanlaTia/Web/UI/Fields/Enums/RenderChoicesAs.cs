@@ -5,6 +5,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
     {
         CheckBoxes,
         DropDown,
+        HorizontalRadioButtons,
         HtmlListItems,
         RadioButtons,
         SingleCheckBox
