@@ -244,6 +244,7 @@ namespace LanlaTia.Ecommerce.Cart { }
 namespace LanlaTia.Ecommerce.Cart.Web { }
 namespace LanlaTia.Ecommerce.Cart.Web.UI { }
 namespace LanlaTia.Ecommerce.Cart.Web.UI.Fields { }
+namespace LanlaTia.Ecommerce.Catalog.Model { }
 namespace LanlaTia.Ecommerce.Catalog.Scheduling { }
 namespace LanlaTia.Ecommerce.Catalog.Security { }
 namespace LanlaTia.Ecommerce.Catalog.Security.Web { }
@@ -729,6 +730,7 @@ namespace LanlaTia.Modules.Folders { }
 namespace LanlaTia.Modules.Formdesigner { }
 namespace LanlaTia.Modules.Forms.Web.UI.Events { }
 namespace LanlaTia.Modules.Forms.Web.UI.FieldControlDefinitions { }
+namespace LanlaTia.Modules.Forms.Web.UI.Fields { }
 namespace LanlaTia.Modules.Forms.Web.UI.ViewModelSupport { }
 namespace LanlaTia.Modules.Forums { }
 namespace LanlaTia.Modules.Forums.Configuration { }

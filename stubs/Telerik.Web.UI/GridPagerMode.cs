@@ -4,6 +4,7 @@ namespace Telerik.Web.UI
     public enum GridPagerMode
     {
         NextPrev,
+        NextPrevAndNumeric,
         NumericPages
     }
 }

@@ -14,13 +14,13 @@ namespace Telerik.Web.UI
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
 
-        public bool AutoGenerateColumns { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridColumnCollection Columns
         {
             get { return this.columns; }
         }
+
+        public bool AutoGenerateColumns { get; set; }
 
         public string[] DataKeyNames { get; set; }
 

@@ -5,6 +5,8 @@ namespace Telerik.Web.UI
 {
     public class RadComboBoxItem : WebControl
     {
+        public bool Selected { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }

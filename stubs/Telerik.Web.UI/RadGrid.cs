@@ -41,6 +41,8 @@ namespace Telerik.Web.UI
             get { return this.pagerStyle; }
         }
 
+        public int PageSize { get; set; }
+
         public bool ShowFooter { get; set; }
 
         public bool ShowHeader { get; set; }

@@ -3,12 +3,18 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>An item of a list view, the container of its item template.</summary>
-    public class RadListViewDataItem : Control, IDataItemContainer, INamingContainer
+    /// <summary>An item of a RadListView: the container of its item template, holding its data item.</summary>
+    public class RadListViewDataItem : Control, IDataItemContainer
     {
-        public object DataItem { get; set; }
+        public RadListViewDataItem(object dataItem, int dataItemIndex)
+        {
+            this.DataItem = dataItem;
+            this.DataItemIndex = dataItemIndex;
+        }
 
-        public int DataItemIndex { get; set; }
+        public object DataItem { get; private set; }
+
+        public int DataItemIndex { get; private set; }
 
         public int DisplayIndex
         {

@@ -1,6 +1,5 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI.WebControls;
-using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
@@ -9,18 +8,18 @@ namespace Telerik.Web.UI
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public AnimationSettings CollapseAnimation
         {
             get { return this.collapseAnimation; }
         }
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public AnimationSettings ExpandAnimation
         {
             get { return this.expandAnimation; }
         }
 
         public bool ShowLineImages { get; set; }
+
+        public string Skin { get; set; }
     }
 }

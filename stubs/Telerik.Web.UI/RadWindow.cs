@@ -13,8 +13,11 @@ namespace Telerik.Web.UI
 
         public string OnClientClose { get; set; }
 
+
         public string Skin { get; set; }
 
         public string Title { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
     }
 }

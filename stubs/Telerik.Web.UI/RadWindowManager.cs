@@ -9,6 +9,10 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
         public string Skin { get; set; }
 
         public bool VisibleTitlebar { get; set; }

@@ -6,8 +6,8 @@ namespace Telerik.Web.UI
     [Flags]
     public enum WindowBehaviors
     {
-        None = 0,
+        Close = 2,
         Maximize = 1,
-        Close = 2
+        None = 0
     }
 }

@@ -4,8 +4,8 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// A client template of a binder: its markup is written as it is, inside the container tag
-    /// unless RenderContainer is false.
+    /// A client template of a binder: its markup, or its children where the markup parser gave
+    /// it children, written as they are, inside the container tag unless RenderContainer is false.
     /// </summary>
     public class BinderContainer : Control
     {
@@ -30,6 +30,7 @@ namespace LanlaTia.Web.UI
                 writer.RenderBeginTag(this.ContainerTag);
             }
             writer.Write(this.Markup);
+            this.RenderChildren(writer);
             if (this.RenderContainer)
             {
                 writer.RenderEndTag();

@@ -4,8 +4,17 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        Cancel,
         CancelCommand,
+        CausePostBack,
+        Client,
+        ClientCommand,
+        ClientEvent,
+        Close,
+        Command,
         Parent,
+        PostbackEvent,
+        Primary,
         SaveCommand,
         SelectCommand
     }

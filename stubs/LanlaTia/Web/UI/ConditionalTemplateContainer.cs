@@ -1,16 +1,15 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Shows the templates whose condition holds for the value that each one's Left names: the
-    /// property of that name of the nearest control above the container that has one.
+    /// Holds conditional templates. The stand-in has no host values to compare them with, so it
+    /// renders them all.
     /// </summary>
-    public class ConditionalTemplateContainer : WebControl
+    [ParseChildren(true)]
+    public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
 
@@ -24,19 +23,7 @@ namespace LanlaTia.Web.UI
         {
             foreach (ConditionalTemplate template in this.Templates)
             {
-                string value = null;
-                for (Control control = this.Parent; control != null && value == null; control = control.Parent)
-                {
-                    PropertyDescriptor property = TypeDescriptor.GetProperties(control)[template.Left];
-                    if (property != null)
-                    {
-                        value = System.Convert.ToString(property.GetValue(control));
-                    }
-                }
-                if ((value == template.Right) == (template.Operator == ConditionOperators.Equal))
-                {
-                    this.Controls.Add(template);
-                }
+                this.Controls.Add(template);
             }
         }
     }

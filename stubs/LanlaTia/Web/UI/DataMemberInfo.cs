@@ -9,6 +9,8 @@ namespace LanlaTia.Web.UI
 
         public string HeaderText { get; set; }
 
+        public bool IsExtendedSearchField { get; set; }
+
         public bool IsSearchField { get; set; }
 
         public string Name { get; set; }

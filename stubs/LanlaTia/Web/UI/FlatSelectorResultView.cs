@@ -3,9 +3,16 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
+    /// <summary>The result view of a selector; its item template is client markup.</summary>
     public class FlatSelectorResultView : SelectorResultView
     {
+        public bool AllowMultipleSelection { get; set; }
+
         public bool AllowSearching { get; set; }
+
+        public bool BindOnLoad { get; set; }
+
+        public string ItemTemplate { get; set; }
 
         public string ItemType { get; set; }
 

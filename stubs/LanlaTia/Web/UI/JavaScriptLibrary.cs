@@ -3,7 +3,14 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         JQuery,
-        JQueryFancyBox
+        Jquery,
+        jQuery,
+        JQueryFancyBox,
+        KendoWeb,
+        KnockoutJS,
+        LanverelJS,
+        Modernizr
     }
 }

@@ -8,14 +8,6 @@ namespace LanlaTia.Web.UI
     /// <summary>A message area that client script fills; rendered in the tag ElementTag names.</summary>
     public class Message : WebControl
     {
-        public Color EndPositiveColor { get; set; }
-
-        public int FadeDuration { get; set; }
-
-        public string MessageText { get; set; }
-
-        public Color StartPositiveColor { get; set; }
-
         public Message()
         {
             this.ElementTag = HtmlTextWriterTag.Div;
@@ -23,7 +15,15 @@ namespace LanlaTia.Web.UI
 
         public HtmlTextWriterTag ElementTag { get; set; }
 
+        public Color EndPositiveColor { get; set; }
+
+        public int FadeDuration { get; set; }
+
+        public string MessageText { get; set; }
+
         public int RemoveAfter { get; set; }
+
+        public Color StartPositiveColor { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

@@ -7,6 +7,10 @@ namespace LanlaTia.Web.UI
     {
         public int DisplayCount { get; set; }
 
+        public PagerNavigationModes NavigationMode { get; set; }
+
+        public int PageSize { get; set; }
+
         public bool ShowPrevAndNext { get; set; }
     }
 }

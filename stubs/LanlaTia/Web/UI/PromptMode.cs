@@ -3,6 +3,13 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Confirm,
+        ConfirmationNo,
+        Input,
+        OK_CANCEL,
+        Prompt,
+        Question,
+        Static,
         Styled
     }
 }

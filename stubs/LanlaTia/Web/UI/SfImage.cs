@@ -3,8 +3,8 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    public class SfImage : WebControl
+    /// <summary>An image.</summary>
+    public class SfImage : Image
     {
-        public string AlternateText { get; set; }
     }
 }

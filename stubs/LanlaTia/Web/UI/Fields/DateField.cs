@@ -1,5 +1,4 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Validation.Definitions;
 namespace LanlaTia.Web.UI.Fields
 {
     public class DateField : FieldControl
@@ -7,7 +6,5 @@ namespace LanlaTia.Web.UI.Fields
         public DateTimeDisplayMode DateTimeDisplayMode { get; set; }
 
         public UtcOffsetMode UtcOffsetMode { get; set; }
-
-        public ValidatorDefinition ValidatorDefinition { get; set; }
     }
 }

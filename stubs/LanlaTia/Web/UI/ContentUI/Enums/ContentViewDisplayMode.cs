@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.ContentUI.Enums
 {
     public enum ContentViewDisplayMode
     {
+        Detail,
         Master
     }
 }

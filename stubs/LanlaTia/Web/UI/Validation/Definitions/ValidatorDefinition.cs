@@ -1,12 +1,16 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using LanlaTia.Web.UI.Validation.Enums;
+
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
+    /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
         public System.Collections.ObjectModel.Collection<global::LanlaTia.Web.UI.Validation.Contracts.IComparingValidatorDefinition> ComparingValidatorDefinitions { get; set; }
 
         public ValidationFormat ExpectedFormat { get; set; }
+
+        public int MaxLength { get; set; }
 
         public string MessageCssClass { get; set; }
 
@@ -16,7 +20,7 @@ namespace LanlaTia.Web.UI.Validation.Definitions
 
         public string RegularExpressionViolationMessage { get; set; }
 
-        public System.Nullable<bool> Required { get; set; }
+        public bool? Required { get; set; }
 
         public string RequiredViolationMessage { get; set; }
     }

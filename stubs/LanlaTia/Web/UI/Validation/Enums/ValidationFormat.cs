@@ -5,6 +5,7 @@ namespace LanlaTia.Web.UI.Validation.Enums
     {
         Custom,
         Double,
+        EmailAddress,
         Integer,
         InternetUrl,
         Number,
