@@ -8,7 +8,7 @@ namespace ASP {
     /// therefore leave the rendered markup unbalanced.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public partial class templates_lanlatia_modules_ecommerce_resources_templates_backend_shipping_fields_upssettingsfield_ascx : global::System.Web.UI.UserControl {
+    public class templates_lanlatia_modules_ecommerce_resources_templates_backend_shipping_fields_upssettingsfield_ascx : global::System.Web.UI.UserControl {
         protected global::LanlaTia.Web.UI.ResourceLinks resourcesLinks;
         
         protected global::LanlaTia.Web.UI.ResourceLinks resourcesLinks2;
