@@ -88,7 +88,6 @@ namespace ASP
     using LanlaTia.Web.Handlers;
     using LanlaTia.Web.UI;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.Extensions;
     using LanlaTia.Frontend.Resources.Web.UI;
     using System.ComponentModel.Design;
     using System.Diagnostics;

@@ -422,6 +422,7 @@ namespace LanlaTia.Forums.Configuration { }
 namespace LanlaTia.Forums.Data { }
 namespace LanlaTia.Forums.Data.Model { }
 namespace LanlaTia.Forums.Events { }
+namespace LanlaTia.Forums.Model { }
 namespace LanlaTia.Forums.News { }
 namespace LanlaTia.Forums.Paging { }
 namespace LanlaTia.Forums.Resources { }
@@ -1106,6 +1107,7 @@ namespace LanlaTia.Search.Web.UI { }
 namespace LanlaTia.Security.Claims { }
 namespace LanlaTia.Security.Claims.SWT { }
 namespace LanlaTia.Security.Clr { }
+namespace LanlaTia.Security.Configuration { }
 namespace LanlaTia.Security.Data { }
 namespace LanlaTia.Security.FieldControls { }
 namespace LanlaTia.Security.Infrastructure { }

@@ -7,7 +7,7 @@ namespace Telerik.Web.UI
     /// <summary>A grid that keeps its settings and renders its master table view.</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadGrid : WebControl, INamingContainer
+    public class RadGrid : RadCompositeDataBoundControl
     {
         private readonly GridClientSettings clientSettings = new GridClientSettings();
         private readonly GridTableView masterTableView = new GridTableView();
@@ -37,7 +37,7 @@ namespace Telerik.Web.UI
             get { return this.pagerStyle; }
         }
 
-        public string Skin { get; set; }
+        public int PageSize { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

@@ -1,11 +1,10 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
 

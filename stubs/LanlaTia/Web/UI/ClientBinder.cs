@@ -26,6 +26,8 @@ namespace LanlaTia.Web.UI
 
         public string DataMembers { get; set; }
 
+        public string DefaultSortExpression { get; set; }
+
         public string LoadingPanelID { get; set; }
 
         public string ServiceUrl { get; set; }

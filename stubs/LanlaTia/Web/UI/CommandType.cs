@@ -4,8 +4,17 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        AddOther,
+        Cancel,
         CancelCommand,
+        ClientOnly,
+        ClientSide,
+        Custom,
+        Master,
+        Normal,
         Parent,
+        Primary,
+        Request,
         SaveCommand,
         SelectCommand
     }

@@ -5,5 +5,6 @@ namespace LanlaTia.Web.UI
 {
     public class LanverelHyperLink : HyperLink
     {
+        public bool ResolveNavigateUrl { get; set; }
     }
 }

@@ -3,7 +3,13 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        Checkboxes,
+        CheckBoxes,
+        DropDown,
+        DropDownList,
         HtmlListItems,
-        SingleCheckBox
+        RadioButtons,
+        SingleCheckBox,
+        VerticalRadioButtons
     }
 }

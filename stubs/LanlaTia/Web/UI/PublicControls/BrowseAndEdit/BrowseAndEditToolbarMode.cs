@@ -3,6 +3,13 @@ namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
 {
     public enum BrowseAndEditToolbarMode
     {
-        ListView
+        Both,
+        ChangeTemplate,
+        Create,
+        Edit,
+        EditMode,
+        ListView,
+        SelectionMode,
+        Simple
     }
 }

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.ModuleEditor.Web.UI
+{
+    /// <summary>A selector of a module's views.</summary>
+    public class ViewsSelector : WebControl
+    {
+
+    }
+}

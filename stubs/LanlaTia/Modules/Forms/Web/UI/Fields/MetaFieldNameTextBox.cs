@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Forms.Web.UI.Fields
+{
+    /// <summary>A text box for the name of a form field.</summary>
+    public class MetaFieldNameTextBox : WebControl
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Libraries.Web.UI.Designers
+{
+    /// <summary>A choice of a custom image size.</summary>
+    public class CustomImageSizeView : WebControl
+    {
+
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
+using System.Reflection;
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary>
+    /// Shows those of its templates whose condition holds. Left names a property of the closest control
+    /// above the container that has it, such as the field control that holds the template; without such
+    /// a control no template is shown.
+    /// </summary>
+    public class ConditionalTemplateContainer : Control
+    {
+        private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Collection<ConditionalTemplate> Templates
+        {
+            get { return this.templates; }
+        }
+
+        protected override void CreateChildControls()
+        {
+            foreach (ConditionalTemplate template in this.Templates)
+            {
+                if (this.Holds(template))
+                {
+                    this.Controls.Add(template);
+                }
+            }
+        }
+
+        private bool Holds(ConditionalTemplate template)
+        {
+            for (Control control = this.Parent; control != null; control = control.Parent)
+            {
+                PropertyInfo property = control.GetType().GetProperty(template.Left);
+                if (property != null)
+                {
+                    object value = property.GetValue(control, null);
+                    return value != null && value.ToString() == template.Right;
+                }
+            }
+            return false;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI.ContentUI
+{
+    /// <summary>The profile of an item's author.</summary>
+    public class PersonProfileView : WebControl
+    {
+
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System;
+
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>An image field.</summary>
+    public class ImageField : FieldControl
+    {
+        public string DataFieldName { get; set; }
+
+        public Type DataFieldType { get; set; }
+
+        public string DefaultSrc { get; set; }
+
+        public bool ShowDeleteImageButton { get; set; }
+
+        public ImageFieldUploadMode UploadMode { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI
+{
+    public enum HideIfNoTextMode
+    {
+        Client,
+        CssClass,
+        Hide,
+        HideWrapper,
+        MarkupAndTag,
+        ParentVisible,
+        Server
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>The tools of a group.</summary>
+    public class ImageEditorToolBaseCollection : Collection<ImageEditorToolBase>
+    {
+
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A strip of tabs.</summary>
+    public class RadTabStrip : WebControl
+    {
+        public bool EnableEmbeddedSkins { get; set; }
+
+        public string MultiPageID { get; set; }
+
+        public string OnClientTabSelected { get; set; }
+
+        public int SelectedIndex { get; set; }
+
+        public string Skin { get; set; }
+    }
+}
