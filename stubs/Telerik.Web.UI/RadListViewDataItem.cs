@@ -3,20 +3,18 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>
-    /// An item of a list view: the controls of its item template, bound to its data item.
-    /// </summary>
+    /// <summary>An item of a RadListView: the container of its item template, holding its data item.</summary>
     public class RadListViewDataItem : Control, IDataItemContainer
     {
-        public RadListViewDataItem(object dataItem, int index)
+        public RadListViewDataItem(object dataItem, int dataItemIndex)
         {
             this.DataItem = dataItem;
-            this.DataItemIndex = index;
+            this.DataItemIndex = dataItemIndex;
         }
 
-        public object DataItem { get; set; }
+        public object DataItem { get; private set; }
 
-        public int DataItemIndex { get; set; }
+        public int DataItemIndex { get; private set; }
 
         public int DisplayIndex
         {

@@ -1,11 +1,13 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A strip of tabs.</summary>
     public class RadTabStrip : WebControl
     {
+        private readonly RadTabCollection tabs = new RadTabCollection();
+
         public bool EnableEmbeddedSkins { get; set; }
 
         public string MultiPageID { get; set; }
@@ -15,5 +17,11 @@ namespace Telerik.Web.UI
         public int SelectedIndex { get; set; }
 
         public string Skin { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public RadTabCollection Tabs
+        {
+            get { return this.tabs; }
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>The base of the suite's controls.</summary>
     public class RadWebControl : WebControl
     {
         public string Skin { get; set; }

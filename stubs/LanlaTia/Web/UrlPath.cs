@@ -3,9 +3,14 @@ using System.Web;
 
 namespace LanlaTia.Web
 {
-    /// <summary>Helpers for URLs.</summary>
     public static class UrlPath
     {
+        /// <summary>Puts the application's virtual path in front of an application-relative path.</summary>
+        public static string AddAppVirtualPath(string path)
+        {
+            return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
+        }
+
         public static string ResolveAbsoluteUrl(string url, bool removeTrailingSlash)
         {
             return VirtualPathUtility.ToAbsolute(url);

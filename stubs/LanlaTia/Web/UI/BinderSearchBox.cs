@@ -1,10 +1,9 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Components;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Components;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A search box that filters a binder's items on the client.</summary>
     public class BinderSearchBox : WebControl
     {
         public string BinderBoxLabelText { get; set; }
@@ -16,5 +15,7 @@ namespace LanlaTia.Web.UI
         public string SearchFields { get; set; }
 
         public SearchTypes SearchType { get; set; }
+
+        public bool UseSearchButton { get; set; }
     }
 }

@@ -3,10 +3,7 @@ using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>
-    /// A part of a template that is shown when the value that Left names equals Right; its content is
-    /// its child controls.
-    /// </summary>
+    /// <summary>Content of a ConditionalTemplateContainer, for when Left compares with Right by Operator.</summary>
     public class ConditionalTemplate : Control
     {
         public string Left { get; set; }

@@ -6,10 +6,12 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Shows those of its templates whose condition holds. Left names a property of the closest control
-    /// above the container that has it, such as the field control that holds the template; without such
-    /// a control no template is shown.
+    /// Holds conditional templates and shows those whose condition holds: Left names a property of
+    /// the closest control above the container that has it, such as the field control that holds
+    /// the template, and its value must equal Right. Where no control above has that property, the
+    /// stand-in has no host value to compare with and renders the template.
     /// </summary>
+    [ParseChildren(true)]
     public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
@@ -35,14 +37,14 @@ namespace LanlaTia.Web.UI
         {
             for (Control control = this.Parent; control != null; control = control.Parent)
             {
-                PropertyInfo property = control.GetType().GetProperty(template.Left);
+                PropertyInfo property = template.Left == null ? null : control.GetType().GetProperty(template.Left);
                 if (property != null)
                 {
                     object value = property.GetValue(control, null);
                     return value != null && value.ToString() == template.Right;
                 }
             }
-            return false;
+            return true;
         }
     }
 }

@@ -1,10 +1,9 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A data member that a selector shows, with the client template of its column.</summary>
-    public class DataMemberInfo : Control
+    public class DataMemberInfo : WebControl
     {
         public string ColumnTemplate { get; set; }
 

@@ -3,6 +3,13 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery
+        FlyoutMenu,
+        JQuery,
+        Jquery,
+        jQuery,
+        KendoWeb,
+        KnockoutJS,
+        LanverelJS,
+        Modernizr
     }
 }

@@ -6,6 +6,5 @@ namespace LanlaTia.Web.UI
     /// <summary>An image.</summary>
     public class SfImage : Image
     {
-
     }
 }

@@ -3,9 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.ModuleEditor.Web.UI
 {
-    /// <summary>A selector of a module's views.</summary>
     public class ViewsSelector : WebControl
     {
-
     }
 }

@@ -4,6 +4,9 @@ namespace LanlaTia.Web.UI.Components
     public enum SearchTypes
     {
         Contains,
-        ContainsWords
+        ContainsWords,
+        Free,
+        SearchButton,
+        ServerSearch
     }
 }

@@ -5,6 +5,8 @@ namespace LanlaTia.Web.UI.Fields
     {
         public bool Enabled { get; set; }
 
+        public bool Selected { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }

@@ -3,14 +3,13 @@ using System;
 
 namespace LanlaTia.Web.UI.Fields
 {
-    /// <summary>An image field.</summary>
     public class ImageField : FieldControl
     {
-        public string DataFieldName { get; set; }
-
         public Type DataFieldType { get; set; }
 
         public string DefaultSrc { get; set; }
+
+        public string ReplacePhotoButtonLabel { get; set; }
 
         public bool ShowDeleteImageButton { get; set; }
 

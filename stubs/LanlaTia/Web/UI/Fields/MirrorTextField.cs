@@ -1,9 +1,14 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI.Fields
 {
-    /// <summary>A text field that mirrors another field's text.</summary>
     public class MirrorTextField : TextField
     {
+        public string ChangeButtonText { get; set; }
+
+        public bool EnableChangeButton { get; set; }
+
+        public bool? Expanded { get; set; }
+
         public int MaxCharactersCount { get; set; }
 
         public string MirroredControlId { get; set; }
@@ -13,5 +18,7 @@ namespace LanlaTia.Web.UI.Fields
         public string ReplaceWith { get; set; }
 
         public bool ToLower { get; set; }
+
+        public bool Trim { get; set; }
     }
 }

@@ -19,6 +19,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public string ExpandText { get; set; }
 
+        public bool IsPasswordMode { get; set; }
+
         public int RecommendedCharactersCount { get; set; }
 
         public int Rows { get; set; }

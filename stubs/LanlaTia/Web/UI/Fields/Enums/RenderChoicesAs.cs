@@ -7,6 +7,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
         CheckBoxes,
         DropDown,
         DropDownList,
+        HorizontalRadioButtons,
         HtmlListItems,
         RadioButtons,
         SingleCheckBox,

@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI.Validation.Definitions
     {
         public ValidationFormat ExpectedFormat { get; set; }
 
+        public int MaxLength { get; set; }
+
         public string MessageCssClass { get; set; }
 
         public string RegularExpression { get; set; }
