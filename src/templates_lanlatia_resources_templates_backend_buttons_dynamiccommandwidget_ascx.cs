@@ -110,7 +110,7 @@ namespace ASP
             // The lookup passes throwOnError false, so a missing assembly or type returns null
             // instead of throwing. Page construction therefore never depends on the tracing helper
             // being installed.
-            System.Type @pageInspectorInternalsType = @global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            System.Type @pageInspectorInternalsType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
             if ((@pageInspectorInternalsType != null))
             {
                 // GetMethod returns null when no public method has this name. Callers must treat a

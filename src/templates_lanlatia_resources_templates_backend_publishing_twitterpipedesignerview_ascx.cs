@@ -439,7 +439,7 @@ namespace ASP {
         /// pieces open and close tags across calls, so reordering produces broken HTML.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void @__BuildControlTree(@global::ASP.templates_lanlatia_resources_templates_backend_publishing_twitterpipedesignerview_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.templates_lanlatia_resources_templates_backend_publishing_twitterpipedesignerview_ascx @__ctrl) {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.@__BuildControl__control2();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

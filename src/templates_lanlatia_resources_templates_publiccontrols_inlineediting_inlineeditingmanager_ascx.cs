@@ -501,7 +501,7 @@ namespace ASP
             this.pageId = @__ctrl;
             // The type attribute is set explicitly, so the markup states hidden even though
             // HtmlInputHidden already renders that type.
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "pageId";
             
@@ -509,7 +509,7 @@ namespace ASP
             #line hidden
             // Nothing here assigns a Value. Unless other code fills pageId before render, the
             // binding receives an empty field.
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: pageId");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: pageId");
 
 #line 1865 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -541,13 +541,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.baseUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "baseUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: baseUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: baseUrl");
 
 #line 1953 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -579,13 +579,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.pageUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "pageUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: pageUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: pageUrl");
 
 #line 2043 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -617,13 +617,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.serviceUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "serviceUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: serviceUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: serviceUrl");
 
 #line 2133 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -655,7 +655,7 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.redirectToRoot = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "redirectToRoot";
             
@@ -663,7 +663,7 @@ namespace ASP
             #line hidden
             // This field sets only its binding, like pageId. Its value is left to whatever assigns
             // redirectToRoot before render.
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: redirectToRoot");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: redirectToRoot");
 
 #line 2229 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -695,7 +695,7 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.isPageLocked = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "isPageLocked";
             
@@ -703,7 +703,7 @@ namespace ASP
             #line hidden
             // The field is posted back and read by the script as text, so any flag put here
             // reaches the client as a string, not a boolean.
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: isPageLocked");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: isPageLocked");
 
 #line 2333 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -735,13 +735,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.currentUICulture = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "currentUICulture";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: currentUICulture");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: currentUICulture");
 
 #line 2433 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -773,13 +773,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.siteBaseUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "siteBaseUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: siteBaseUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: siteBaseUrl");
 
 #line 2541 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -811,13 +811,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.imageServiceUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "imageServiceUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: imageServiceUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: imageServiceUrl");
 
 #line 2639 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -849,13 +849,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.flatTaxonServiceUrl = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "flatTaxonServiceUrl";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: flatTaxonServiceUrl");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: flatTaxonServiceUrl");
 
 #line 2745 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
@@ -887,13 +887,13 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
             this.navigatingAwayMessage = @__ctrl;
-            @__ctrl.Attributes.SetAttribute("type", "hidden");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             @__ctrl.ID = "navigatingAwayMessage";
             
             #line default
             #line hidden
-            @__ctrl.Attributes.SetAttribute("data-bind", "serverValue: navigatingAwayMessage");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("data-bind", "serverValue: navigatingAwayMessage");
             #line 1 "TemplatesPath/resources/templates/publiccontrols/inlineediting/InlineEditingManager.ascx"
             // This is the only hidden field given a value in markup. It carries the localized
             // warning shown when leaving the page with unsaved inline edits. If the resource

@@ -1,5 +1,6 @@
 // Stand-in: the host namespaces that src/ imports and takes no type from. The real host
 // holds them; declared empty here so that the using directives resolve.
+namespace AjaxControlToolkit { }
 namespace ClientDependency { }
 namespace ClientDependency.Core { }
 namespace ClientDependency.Core.Controls { }

@@ -1,9 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadWindow : WebControl
+    public class RadWindow : RadWindowBase
     {
         public WindowBehaviors Behaviors { get; set; }
 
@@ -12,6 +10,10 @@ namespace Telerik.Web.UI
         public string NavigateUrl { get; set; }
 
         public string OnClientClose { get; set; }
+
+        public bool ReloadOnShow { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
 
         public string Skin { get; set; }
 

@@ -1,13 +1,24 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
+
+        public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        public ITemplate PromptTemplate { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public string Skin { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows

@@ -6,6 +6,7 @@ namespace LanlaTia.Web.UI
         None,
         CancelCommand,
         Parent,
+        Primary,
         SaveCommand,
         SelectCommand
     }

@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery
+        JQuery,
+        Jquery,
+        JQueryUI,
+        KendoAll
     }
 }

@@ -29,6 +29,8 @@ namespace LanlaTia.Web.UI
 
         public bool ShowOnLoad { get; set; }
 
+        public string TextFieldTitle { get; set; }
+
         public string Title { get; set; }
 
         protected override HtmlTextWriterTag TagKey

@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum FieldDisplayMode
     {
+        Read,
         Write
     }
 }

@@ -3,7 +3,10 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        CheckBoxes,
+        DropDown,
         HtmlListItems,
+        RadioButtons,
         SingleCheckBox
     }
 }

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Events.Web.UI
+{
+    /// <summary>The dialog that shows one event.</summary>
+    public class ViewEventDialog : WebControl
+    {
+        public bool IsModal { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI.Components
+{
+    /// <summary>A search that filters a client binder.</summary>
+    public class BinderSearch : WebControl
+    {
+    }
+}

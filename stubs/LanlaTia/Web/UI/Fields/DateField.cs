@@ -1,0 +1,17 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Validation.Definitions;
+
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>A date field.</summary>
+    public class DateField : FieldControl
+    {
+        public DateTimeDisplayMode DateTimeDisplayMode { get; set; }
+
+        public string UtcOffsetFieldName { get; set; }
+
+        public UtcOffsetMode UtcOffsetMode { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
+    }
+}

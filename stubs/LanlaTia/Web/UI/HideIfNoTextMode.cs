@@ -1,0 +1,14 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI
+{
+    /// <summary>Where a label with no text is hidden.</summary>
+    public enum HideIfNoTextMode
+    {
+        Client,
+        ClientHidden,
+        CssClass,
+        GenerateCompletelyHidenTag,
+        Server,
+        SuppressHtmlTags
+    }
+}

@@ -1,0 +1,74 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Backend.Elements.Contracts;
+using System.Collections.ObjectModel;
+using System.Web.UI.WebControls;
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI.ItemLists
+{
+    /// <summary>A grid of items bound on the client: it renders its toolbox items, then a header per column.</summary>
+    public class ItemsGrid : WebControl
+    {
+        private readonly Collection<IDialogDefinition> dialogs = new Collection<IDialogDefinition>();
+        private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
+        private readonly Collection<ToolboxItemBase> toolboxItems = new Collection<ToolboxItemBase>();
+
+        public bool BindOnSuccess { get; set; }
+
+        public string CommandTagWrapperName { get; set; }
+
+        public string DataKeyNames { get; set; }
+
+        public string DeleteMultipleConfirmationMessage { get; set; }
+
+        public string DeleteSingleConfirmationMessage { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Collection<IDialogDefinition> Dialogs
+        {
+            get { return this.dialogs; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Collection<ItemDescription> Items
+        {
+            get { return this.items; }
+        }
+
+        public string ServiceBaseUrl { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Collection<ToolboxItemBase> ToolboxItems
+        {
+            get { return this.toolboxItems; }
+        }
+
+        public string WrapperTagCssClass { get; set; }
+
+        public string WrapperTagName { get; set; }
+
+        protected override void CreateChildControls()
+        {
+            foreach (ToolboxItemBase item in this.ToolboxItems)
+            {
+                this.Controls.Add(item);
+            }
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            base.RenderContents(writer);
+            writer.RenderBeginTag(HtmlTextWriterTag.Table);
+            writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+            foreach (ItemDescription item in this.Items)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, item.HeaderCssClass ?? string.Empty);
+                writer.RenderBeginTag(HtmlTextWriterTag.Th);
+                writer.WriteEncodedText(item.HeaderText ?? string.Empty);
+                writer.RenderEndTag();
+            }
+            writer.RenderEndTag();
+            writer.RenderEndTag();
+        }
+    }
+}

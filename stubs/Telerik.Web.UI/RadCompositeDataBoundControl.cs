@@ -1,0 +1,13 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A data-bound control of the suite.</summary>
+    public class RadCompositeDataBoundControl : WebControl
+    {
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
+        public bool EnableEmbeddedSkins { get; set; }
+    }
+}
