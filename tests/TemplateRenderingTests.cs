@@ -91,6 +91,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Components.BackendSearchBox.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Components.BinderSearch.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Events.AddCalendarSection.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.RecurrenceViews.RecurrenceTimeView.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Events.CalendarEventDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Events.CalendarsCheckBoxList.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Events.ViewEventDialog.ascx",
