@@ -3,7 +3,7 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>Renders the windows it manages.</summary>
+    /// <summary>Renders the windows it manages, then its prompt template.</summary>
     public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
@@ -12,6 +12,7 @@ namespace Telerik.Web.UI
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate PromptTemplate { get; set; }
 
         public bool ShowContentDuringLoad { get; set; }
@@ -31,6 +32,10 @@ namespace Telerik.Web.UI
             foreach (RadWindow window in this.Windows)
             {
                 this.Controls.Add(window);
+            }
+            if (this.PromptTemplate != null)
+            {
+                this.PromptTemplate.InstantiateIn(this);
             }
         }
     }
