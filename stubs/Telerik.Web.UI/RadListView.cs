@@ -1,11 +1,14 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System;
 using System.Collections;
 using System.Web.UI;
-using System;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A list view: its layout template, and once it is bound an item template per data item inside the layout's item placeholder.</summary>
+    /// <summary>
+    /// A list view: its layout template, and once it is bound an item template per data item
+    /// inside the layout's item placeholder.
+    /// </summary>
     public class RadListView : RadCompositeDataBoundControl
     {
         public bool AllowPaging { get; set; }

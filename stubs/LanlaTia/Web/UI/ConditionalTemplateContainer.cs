@@ -1,12 +1,16 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Shows the templates whose condition holds for the value that each one's Left names: the property of that name of the nearest control above the container that has one.</summary>
+    /// <summary>
+    /// Shows the templates whose condition holds for the value that each one's Left names: the
+    /// property of that name of the nearest control above the container that has one.
+    /// </summary>
     public class ConditionalTemplateContainer : WebControl
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
@@ -27,7 +31,7 @@ namespace LanlaTia.Web.UI
                     PropertyDescriptor property = TypeDescriptor.GetProperties(control)[template.Left];
                     if (property != null)
                     {
-                        value = System.Convert.ToString(property.GetValue(control));
+                        value = Convert.ToString(property.GetValue(control));
                     }
                 }
                 if ((value == template.Right) == (template.Operator == ConditionOperators.EqualTo))

@@ -1,11 +1,14 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A screen that offers what to do next: its title, message and an action per item, while Displayed.</summary>
+    /// <summary>
+    /// A screen that offers what to do next: its title, message and an action per item, while
+    /// Displayed.
+    /// </summary>
     public class DecisionScreen : WebControl
     {
         private readonly Collection<ActionItem> actionItems = new Collection<ActionItem>();

@@ -1,8 +1,8 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Backend.Elements.Contracts;
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.ItemLists
 {

@@ -1,7 +1,7 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
 using LanlaTia.Web.UI.Validation.Contracts;
 using LanlaTia.Web.UI.Validation.Enums;
-using System.Collections.ObjectModel;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
