@@ -70,6 +70,74 @@ namespace LanlaTia.Templates.Tests
                     // part security
 
                     // part newsletters
+                    "templates_lanlatia_resources_templates_backend_newsletters_wizards_issuemessageview_ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CampaignSegmentEditor.ascx",
+                    "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CriterionEditors.Console.CampaignConsoleEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.NewslettersBasicSettingsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.ABCampaignReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.ABCampaignsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.CampaignPreview.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.CampaignPreviewWindow.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.CampaignReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.CampaignsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.DashboardView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ABCampaignForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.CampaignsStatisticsDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.DynamicMailingListSettings.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ExportSubscribersDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListSubscribersDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ManageSubscribersDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.SubscriberForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.TemplateForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.TestEmailsForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.LicenseWarning.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.MergeTagSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.NewslettersCommandPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.NewslettersContentBlockDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.PlainTexteditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.AbTestComparisonGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.ABTestPerIssue.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.AbTestReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.ABTestsGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.CampaignOverview.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.CampaignOverviewChart.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.ClickedLinksGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.ClicksByHourChart.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.IssueReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.IssuesDecisionPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.IssuesGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.SubscribersLinkClickStatGrid.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.SubscribersReportCommandPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Reports.SubscribersReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.ReportsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.ScheduleCampaign.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.ScheduleDeliveryWindow.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.SelectListsDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.SubscriberReportView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.SubscribersView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.TemplatesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.WizardFramework.Wizard.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.AbTestDetailView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.AbTestIssuePropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.AbTestMessageView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.AbTestMiddleStep.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.AbTestSendView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.CampaignDetailView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.CampaignPropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.CampaignWizard.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.IssuePropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.Steps.CampaignBasicInfo.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.Steps.CampaignMessageStep.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.Steps.ConfirmCampaign.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Wizards.Steps.SelectListStep.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.Designers.SubscribeFormDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.Designers.UnsubscribeFormDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.SubscribeForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Newsletters.UnsubscribeForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.DefaultFieldsEditorDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.MailingListSelector.ascx",
 
                     // part ecommerce
 
@@ -240,6 +308,11 @@ namespace LanlaTia.Templates.Tests
                 if (child.Visible)
                 {
                     yield return child;
+                    // Mono's validators render their Text or ErrorMessage, never their child controls.
+                    if (child is BaseValidator)
+                    {
+                        continue;
+                    }
                     foreach (Control descendant in Descendants(child))
                     {
                         yield return descendant;

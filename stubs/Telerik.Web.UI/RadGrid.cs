@@ -31,13 +31,13 @@ namespace Telerik.Web.UI
             get { return this.masterTableView; }
         }
 
-        public int PageSize { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridPagerStyle PagerStyle
         {
             get { return this.pagerStyle; }
         }
+
+        public int PageSize { get; set; }
 
         public string Skin { get; set; }
 

@@ -3,9 +3,13 @@ namespace Telerik.Web.UI
 {
     public class RadWindow : RadWindowBase
     {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
+
+        public bool Modal { get; set; }
 
         public string NavigateUrl { get; set; }
 
@@ -20,5 +24,7 @@ namespace Telerik.Web.UI
         public string Title { get; set; }
 
         public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
     }
 }

@@ -1,12 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
 namespace LanlaTia.Web.UI
 {
-    /// <summary>An action that a decision screen offers.</summary>
-    public class ActionItem
+    public class ActionItem : WebControl
     {
         public string CommandName { get; set; }
-
-        public string CssClass { get; set; }
 
         public string Title { get; set; }
     }

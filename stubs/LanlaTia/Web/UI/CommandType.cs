@@ -4,7 +4,11 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        Cancel,
         CancelCommand,
+        CausePostBack,
+        Client,
+        ClientCommand,
         Parent,
         Primary,
         SaveCommand,

@@ -30,6 +30,8 @@ namespace LanlaTia.Web.UI
 
         public MessageType MessageType { get; set; }
 
+        public string OnClientActionCommand { get; set; }
+
         public string Title { get; set; }
 
         protected override HtmlTextWriterTag TagKey

@@ -5,7 +5,10 @@ namespace LanlaTia.Web.UI
     {
         JQuery,
         Jquery,
+        jQuery,
         JQueryUI,
-        KendoAll
+        KendoAll,
+        KendoWeb,
+        Modernizr
     }
 }

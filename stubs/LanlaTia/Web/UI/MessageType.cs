@@ -1,9 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
-    /// <summary>The kind of a message.</summary>
     public enum MessageType
     {
-        Error
+        Empty,
+        Error,
+        Info,
+        Neutral
     }
 }

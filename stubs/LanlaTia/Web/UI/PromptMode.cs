@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Confirm,
+        Input,
+        OK_CANCEL,
         Prompt,
         Styled
     }

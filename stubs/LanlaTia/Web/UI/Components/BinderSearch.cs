@@ -3,8 +3,10 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Components
 {
-    /// <summary>A search that filters a client binder.</summary>
     public class BinderSearch : WebControl
     {
+        public bool DisableHighlighting { get; set; }
+
+        public string SearchFields { get; set; }
     }
 }

@@ -13,11 +13,19 @@ namespace LanlaTia.Web.UI.ItemLists
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
         private readonly Collection<ToolboxItemBase> toolboxItems = new Collection<ToolboxItemBase>();
 
+        public bool AllowPaging { get; set; }
+
+        public bool AllowRowSelect { get; set; }
+
+        public bool BindOnLoad { get; set; }
+
         public bool BindOnSuccess { get; set; }
 
         public string CommandTagWrapperName { get; set; }
 
         public string DataKeyNames { get; set; }
+
+        public string DefaultSortExpression { get; set; }
 
         public string DeleteMultipleConfirmationMessage { get; set; }
 
@@ -34,6 +42,8 @@ namespace LanlaTia.Web.UI.ItemLists
         {
             get { return this.items; }
         }
+
+        public int PageSize { get; set; }
 
         public string ServiceBaseUrl { get; set; }
 

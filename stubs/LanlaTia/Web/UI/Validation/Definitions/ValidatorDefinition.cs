@@ -14,6 +14,8 @@ namespace LanlaTia.Web.UI.Validation.Definitions
 
         public string IntegerViolationMessage { get; set; }
 
+        public int MaxLength { get; set; }
+
         public string MessageCssClass { get; set; }
 
         public string MinValueViolationMessage { get; set; }
