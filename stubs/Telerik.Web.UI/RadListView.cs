@@ -6,22 +6,25 @@ using System.Web.UI;
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// A list view: its layout template, and once it is bound an item template per data item
-    /// inside the layout's item placeholder.
+    /// A list that shows its layout template and, when it is bound, an item per data item in
+    /// place of the layout's item placeholder.
     /// </summary>
-    public class RadListView : RadCompositeDataBoundControl
+    [ParseChildren(true)]
+    [PersistChildren(false)]
+    public class RadListView : RadCompositeDataBoundControl, INamingContainer
     {
         public bool AllowPaging { get; set; }
 
-        public IEnumerable DataSource { get; set; }
+        public object DataSource { get; set; }
+
+        public string ItemPlaceholderID { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [TemplateContainer(typeof(RadListViewDataItem))]
         public ITemplate ItemTemplate { get; set; }
 
-        public string ItemPlaceholderID { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(RadListView))]
         public ITemplate LayoutTemplate { get; set; }
 
         protected override HtmlTextWriterTag TagKey
@@ -29,30 +32,36 @@ namespace Telerik.Web.UI
             get { return HtmlTextWriterTag.Div; }
         }
 
-        public override void DataBind()
-        {
-            this.OnDataBinding(EventArgs.Empty);
-            this.EnsureChildControls();
-            Control placeholder = this.FindControl(this.ItemPlaceholderID);
-            if (placeholder == null)
-            {
-                throw new InvalidOperationException("The layout template holds no item placeholder with the ID " + this.ItemPlaceholderID + ".");
-            }
-            int index = 0;
-            foreach (object dataItem in this.DataSource ?? new object[0])
-            {
-                RadListViewDataItem item = new RadListViewDataItem(dataItem, index++);
-                this.ItemTemplate.InstantiateIn(item);
-                placeholder.Controls.Add(item);
-                item.DataBind();
-            }
-        }
-
         protected override void CreateChildControls()
         {
             if (this.LayoutTemplate != null)
             {
                 this.LayoutTemplate.InstantiateIn(this);
+            }
+        }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            this.Controls.Clear();
+            this.CreateChildControls();
+            this.ChildControlsCreated = true;
+            Control placeholder = this.FindControl(this.ItemPlaceholderID ?? string.Empty) ?? this;
+            Control parent = placeholder == this ? this : placeholder.Parent;
+            int index = placeholder == this ? this.Controls.Count : parent.Controls.IndexOf(placeholder);
+            if (placeholder != this)
+            {
+                parent.Controls.Remove(placeholder);
+            }
+            int itemIndex = 0;
+            foreach (object dataItem in (IEnumerable)this.DataSource ?? new object[0])
+            {
+                RadListViewDataItem item = new RadListViewDataItem(dataItem, itemIndex++);
+                if (this.ItemTemplate != null)
+                {
+                    this.ItemTemplate.InstantiateIn(item);
+                }
+                parent.Controls.AddAt(index++, item);
             }
         }
     }

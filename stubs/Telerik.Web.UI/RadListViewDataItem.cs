@@ -3,7 +3,7 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>An item of a list view: the container of one instance of its item template.</summary>
+    /// <summary>An item of a RadListView: the container of its item template, holding its data item.</summary>
     public class RadListViewDataItem : Control, IDataItemContainer, INamingContainer
     {
         public RadListViewDataItem(object dataItem, int dataItemIndex)

@@ -1,11 +1,7 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace LanlaTia.Web.UI
 {
-    /// <summary>The search box of a backend list.</summary>
-    public class BackendSearchBox : WebControl
+    public class BackendSearchBox : BinderSearchBox
     {
-        public bool UseSearchButton { get; set; }
     }
 }

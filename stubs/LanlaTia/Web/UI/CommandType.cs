@@ -9,7 +9,11 @@ namespace LanlaTia.Web.UI
         CausePostBack,
         Client,
         ClientCommand,
+        ClientEvent,
+        Close,
+        Command,
         Parent,
+        PostbackEvent,
         Primary,
         SaveCommand,
         SelectCommand

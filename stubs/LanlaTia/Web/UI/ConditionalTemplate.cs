@@ -1,10 +1,10 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
+using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Markup shown when the value named Left compares with Right as Operator says.</summary>
-    public class ConditionalTemplate : PlaceHolder
+    /// <summary>Content of a ConditionalTemplateContainer, for when Left compares with Right by Operator.</summary>
+    public class ConditionalTemplate : Control
     {
         public string Left { get; set; }
 

@@ -3,15 +3,17 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Shows the templates whose condition holds for the value that each one's Left names: the
-    /// property of that name of the nearest control above the container that has one.
+    /// Holds conditional templates and shows those whose Right equals the value that their Left
+    /// names: the property of that name of the nearest control above the container that has one.
+    /// Where no control above has it, there is no host value to compare with, and the stand-in
+    /// shows them all.
     /// </summary>
-    public class ConditionalTemplateContainer : WebControl
+    [ParseChildren(true)]
+    public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
 
@@ -25,16 +27,13 @@ namespace LanlaTia.Web.UI
         {
             foreach (ConditionalTemplate template in this.Templates)
             {
-                string value = null;
-                for (Control control = this.Parent; control != null && value == null; control = control.Parent)
+                PropertyDescriptor property = null;
+                Control control = this.Parent;
+                while (control != null && (property = TypeDescriptor.GetProperties(control)[template.Left]) == null)
                 {
-                    PropertyDescriptor property = TypeDescriptor.GetProperties(control)[template.Left];
-                    if (property != null)
-                    {
-                        value = Convert.ToString(property.GetValue(control));
-                    }
+                    control = control.Parent;
                 }
-                if ((value == template.Right) == (template.Operator == ConditionOperators.EqualTo))
+                if (property == null || Convert.ToString(property.GetValue(control)) == template.Right)
                 {
                     this.Controls.Add(template);
                 }

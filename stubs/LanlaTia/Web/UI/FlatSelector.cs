@@ -1,4 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Components;
+
 namespace LanlaTia.Web.UI
 {
     public class FlatSelector : ItemSelector
@@ -7,9 +9,15 @@ namespace LanlaTia.Web.UI
 
         public bool BindOnLoad { get; set; }
 
+        public bool DisableProvidersListing { get; set; }
+
         public bool InclueAllProvidersOption { get; set; }
 
         public int PageSize { get; set; }
+
+        public string SearchBoxTitleText { get; set; }
+
+        public SearchTypes SearchType { get; set; }
 
         public string ServiceUrl { get; set; }
 

@@ -3,12 +3,15 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         JQuery,
         Jquery,
         jQuery,
         JQueryUI,
         KendoAll,
         KendoWeb,
+        KnockoutJS,
+        LanverelJS,
         Modernizr
     }
 }

@@ -4,9 +4,12 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Confirm,
+        ConfirmationNo,
         Input,
         OK_CANCEL,
         Prompt,
+        Question,
+        Static,
         Styled
     }
 }

@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI.Components
 {
     public enum SearchTypes
     {
-        SearchButton
+        Free,
+        SearchButton,
+        ServerSearch
     }
 }

@@ -4,5 +4,7 @@ namespace LanlaTia.Web.UI.Fields
     public class PageField : FieldControl
     {
         public bool BindOnLoad { get; set; }
+
+        public bool MarkItemsWithoutTranslation { get; set; }
     }
 }
