@@ -7,8 +7,6 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool EnableChangeButton { get; set; }
 
-        public bool? Expanded { get; set; }
-
         public int MaxCharactersCount { get; set; }
 
         public string MirroredControlId { get; set; }
