@@ -9,8 +9,6 @@ namespace Telerik.Web.UI
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
-        public bool Modal { get; set; }
-
         public string NavigateUrl { get; set; }
 
         public string OnClientClose { get; set; }

@@ -1,6 +1,4 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Validation.Definitions;
-
 namespace LanlaTia.Web.UI.Fields
 {
     /// <summary>A date field.</summary>
@@ -11,7 +9,5 @@ namespace LanlaTia.Web.UI.Fields
         public string UtcOffsetFieldName { get; set; }
 
         public UtcOffsetMode UtcOffsetMode { get; set; }
-
-        public ValidatorDefinition ValidatorDefinition { get; set; }
     }
 }
