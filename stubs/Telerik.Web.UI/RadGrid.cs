@@ -6,7 +6,7 @@ namespace Telerik.Web.UI
     /// <summary>A grid that keeps its settings and renders its master table view.</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadGrid : RadCompositeDataBoundControl
+    public class RadGrid : RadCompositeDataBoundControl, INamingContainer
     {
         private readonly GridClientSettings clientSettings = new GridClientSettings();
         private readonly GridTableView masterTableView = new GridTableView();

@@ -3,10 +3,13 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
+    /// <summary>A tree view.</summary>
     public class RadTreeView : WebControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
+
+        public bool CheckBoxes { get; set; }
 
         public AnimationSettings CollapseAnimation
         {

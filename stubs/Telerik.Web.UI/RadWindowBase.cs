@@ -1,7 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
-    /// <summary>The base of a window and of a window manager.</summary>
+    /// <summary>The base of the suite's windows and of their manager.</summary>
     public class RadWindowBase : RadWebControl
     {
         public WindowBehaviors Behaviors { get; set; }

@@ -3,24 +3,15 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>Renders the windows it manages.</summary>
+    /// <summary>Renders the windows it manages, then its prompt template.</summary>
     public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
 
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
-        public WindowBehaviors Behaviors { get; set; }
-
-        public WindowBehaviors InitialBehaviors { get; set; }
-
-        public bool ShowContentDuringLoad { get; set; }
-
-        public string Skin { get; set; }
-
-        public bool VisibleStatusbar { get; set; }
-
-        public bool VisibleTitlebar { get; set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate PromptTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows
@@ -33,6 +24,10 @@ namespace Telerik.Web.UI
             foreach (RadWindow window in this.Windows)
             {
                 this.Controls.Add(window);
+            }
+            if (this.PromptTemplate != null)
+            {
+                this.PromptTemplate.InstantiateIn(this);
             }
         }
     }

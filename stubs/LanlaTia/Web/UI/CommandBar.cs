@@ -18,6 +18,8 @@ namespace LanlaTia.Web.UI
 
         public bool Displayed { get; set; }
 
+        public string OnClientCommand { get; set; }
+
         public string WrapperCssClass { get; set; }
 
         public string WrapperTag { get; set; }

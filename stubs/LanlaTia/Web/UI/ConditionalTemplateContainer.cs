@@ -1,15 +1,16 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System;
 using System.Collections.ObjectModel;
-using System.Reflection;
+using System.ComponentModel;
 using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Holds conditional templates and shows those whose condition holds: Left names a property of
-    /// the closest control above the container that has it, such as the field control that holds
-    /// the template, and its value must equal Right. Where no control above has that property, the
-    /// stand-in has no host value to compare with and renders the template.
+    /// Holds conditional templates and shows those whose Right equals the value that their Left
+    /// names: the property of that name of the nearest control above the container that has one.
+    /// Where no control above has it, there is no host value to compare with, and the stand-in
+    /// shows them all.
     /// </summary>
     [ParseChildren(true)]
     public class ConditionalTemplateContainer : Control
@@ -26,25 +27,17 @@ namespace LanlaTia.Web.UI
         {
             foreach (ConditionalTemplate template in this.Templates)
             {
-                if (this.Holds(template))
+                PropertyDescriptor property = null;
+                Control control = this.Parent;
+                while (control != null && (property = TypeDescriptor.GetProperties(control)[template.Left]) == null)
+                {
+                    control = control.Parent;
+                }
+                if (property == null || Convert.ToString(property.GetValue(control)) == template.Right)
                 {
                     this.Controls.Add(template);
                 }
             }
-        }
-
-        private bool Holds(ConditionalTemplate template)
-        {
-            for (Control control = this.Parent; control != null; control = control.Parent)
-            {
-                PropertyInfo property = template.Left == null ? null : control.GetType().GetProperty(template.Left);
-                if (property != null)
-                {
-                    object value = property.GetValue(control, null);
-                    return value != null && value.ToString() == template.Right;
-                }
-            }
-            return true;
         }
     }
 }

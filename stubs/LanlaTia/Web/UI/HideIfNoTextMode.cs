@@ -1,14 +1,18 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
+    /// <summary>Where a label with no text is hidden.</summary>
     public enum HideIfNoTextMode
     {
         Client,
+        ClientHidden,
         CssClass,
+        GenerateCompletelyHidenTag,
         Hide,
         HideWrapper,
         MarkupAndTag,
         ParentVisible,
-        Server
+        Server,
+        SuppressHtmlTags
     }
 }

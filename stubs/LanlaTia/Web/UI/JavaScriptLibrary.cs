@@ -7,6 +7,8 @@ namespace LanlaTia.Web.UI
         JQuery,
         Jquery,
         jQuery,
+        JQueryUI,
+        KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,

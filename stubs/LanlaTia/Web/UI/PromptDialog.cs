@@ -31,6 +31,8 @@ namespace LanlaTia.Web.UI
 
         public string TextFieldExample { get; set; }
 
+        public string TextFieldTitle { get; set; }
+
         public string Title { get; set; }
 
         protected override HtmlTextWriterTag TagKey

@@ -3,9 +3,8 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI
 {
-    /// <summary>The profile of an item's author.</summary>
+    /// <summary>The profile of a person.</summary>
     public class PersonProfileView : WebControl
     {
-
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
-using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -9,15 +8,11 @@ namespace LanlaTia.Web.UI.Fields
     {
         public string CharacterCounterDescription { get; set; }
 
-        public string DataFieldName { get; set; }
-
-        public string Description { get; set; }
-
         public string Example { get; set; }
 
-        public bool? Expanded { get; set; }
-
         public string ExpandText { get; set; }
+
+        public bool? Expanded { get; set; }
 
         public bool IsPasswordMode { get; set; }
 
@@ -26,8 +21,6 @@ namespace LanlaTia.Web.UI.Fields
         public int Rows { get; set; }
 
         public bool ShowCharacterCounter { get; set; }
-
-        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
-    /// <summary>The average rating of an item's comments thread.</summary>
+    /// <summary>Shows the average rating of a thread's comments.</summary>
     public class CommentsAverageRatingControl : WebControl
     {
         public string DisplayMode { get; set; }

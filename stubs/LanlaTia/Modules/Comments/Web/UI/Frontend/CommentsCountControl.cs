@@ -3,10 +3,10 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
-    /// <summary>A link that shows the count of an item's comments.</summary>
+    /// <summary>A link that shows how many comments a thread has.</summary>
     public class CommentsCountControl : HyperLink
     {
-        public bool AllowComments { get; set; }
+        public bool? AllowComments { get; set; }
 
         public string DisplayMode { get; set; }
 

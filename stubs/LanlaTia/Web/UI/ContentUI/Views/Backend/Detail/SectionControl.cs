@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI.Views.Backend.Detail
 {
-    /// <summary>A section of a detail view that renders its children.</summary>
+    /// <summary>A section of a backend detail view.</summary>
     public class SectionControl : WebControl
     {
         public bool? Expanded { get; set; }
