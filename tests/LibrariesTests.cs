@@ -78,7 +78,7 @@ namespace LanlaTia.Templates.Tests
         [Fact]
         public void FolderBreadcrumbSeparatesItsFolders()
         {
-            string html = AspNetDomain.Instance.Run(RenderBoundRepeater, new[] { "~/ControlTemplates/LanlaTia.Resources.Templates.Backend.Widgets.FolderBreadcrumbWidget.ascx", "folderPath" });
+            string html = AspNetDomain.Instance.Run(RenderBound, new[] { "~/ControlTemplates/LanlaTia.Resources.Templates.Backend.Widgets.FolderBreadcrumbWidget.ascx", "folderPath" });
 
             Assert.Equal(2, Regex.Matches(html, "<i class=\"sfSep\"> → </i>").Count);
         }
@@ -134,39 +134,36 @@ namespace LanlaTia.Templates.Tests
             return output.ToString();
         }
 
+        /// <summary>Renders the template with its list (a list view or a repeater) bound to two items.</summary>
         private static string RenderBound(string[] pathAndListId)
         {
             StringWriter output = new StringWriter();
-            TemplateHost.TemplateHost.Render(pathAndListId[0], output, (sender, e) =>
-            {
-                RadListView list = (RadListView)((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1]);
-                list.DataSource = Items();
-                list.DataBind();
-            });
+            TemplateHost.TemplateHost.Render(pathAndListId[0], output, (sender, e) => Bind(((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1])));
             return output.ToString();
         }
 
-        private static string RenderBoundRepeater(string[] pathAndListId)
+        private static void Bind(Control list)
         {
-            StringWriter output = new StringWriter();
-            TemplateHost.TemplateHost.Render(pathAndListId[0], output, (sender, e) =>
+            Repeater repeater = list as Repeater;
+            if (repeater != null)
             {
-                Repeater list = (Repeater)((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1]);
-                list.DataSource = Items();
-                list.DataBind();
-            });
-            return output.ToString();
+                repeater.DataSource = Items();
+            }
+            else
+            {
+                ((RadListView)list).DataSource = Items();
+            }
+            list.DataBind();
         }
 
         /// <summary>"id|thread key|thread type" of each comment count and rating in each bound item.</summary>
         private static string[] CommentThreads(string[] pathAndListId)
         {
-            RadListView list = null;
+            Control list = null;
             TemplateHost.TemplateHost.Render(pathAndListId[0], new StringWriter(), (sender, e) =>
             {
-                list = (RadListView)((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1]);
-                list.DataSource = Items();
-                list.DataBind();
+                list = ((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1]);
+                Bind(list);
             });
             return Descendants(list).OfType<RadListViewDataItem>()
                 .SelectMany(item => Descendants(item).Select(control => Thread((MediaItem)item.DataItem, control)))
