@@ -782,7 +782,7 @@ namespace ASP
         /// markup no longer nests.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.templates_lanlatia_resources_templates_frontend_security_registrationform_ascx @__ctrl)
+        private void @__BuildControlTree(global::ASP.templates_lanlatia_resources_templates_frontend_security_registrationform_ascx @__ctrl)
         {
             System.Web.UI.LiteralControl @__tmp1 = this.@__BuildControl__control2();
             @__ctrl.Controls.Add(@__tmp1);

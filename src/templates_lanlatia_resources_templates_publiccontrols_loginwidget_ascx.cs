@@ -6,7 +6,7 @@ namespace ASP {
     ///Templates_lanlatia_resources_templates_publiccontrols_loginwidget_ascx class
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    [global::System.Web.UI.FileLevelControlBuilderAttribute(typeof(global::System.Web.Compilation.ControlBuilder), 56)]
+    [global::System.Web.UI.FileLevelControlBuilderAttribute(typeof(global::System.Web.UI.ControlBuilder))]
     public class templates_lanlatia_resources_templates_publiccontrols_loginwidget_ascx : global::System.Web.UI.UserControl {
         
         protected global::LanlaTia.Web.UI.Fields.FormManager formManager;

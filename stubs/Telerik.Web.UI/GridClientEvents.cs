@@ -4,7 +4,11 @@ namespace Telerik.Web.UI
     /// <summary>Names of the client script functions that handle the grid's events.</summary>
     public class GridClientEvents
     {
+        public string OnDataBound { get; set; }
+
         public string OnGridCreated { get; set; }
+
+        public string OnRowDataBound { get; set; }
 
         public string OnRowDeselected { get; set; }
 

@@ -5,6 +5,9 @@ namespace Telerik.Web.UI
 {
     public class GridTemplateColumn : GridColumn
     {
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate HeaderTemplate { get; set; }
+
         public string SortExpression { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]

@@ -4,13 +4,18 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
+    /// <summary>A tab strip that renders its tabs in order.</summary>
     public class RadTabStrip : WebControl
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
 
+        public bool AutoPostBack { get; set; }
+
         public bool EnableEmbeddedSkins { get; set; }
 
         public string MultiPageID { get; set; }
+
+        public int SelectedIndex { get; set; }
 
         public string Skin { get; set; }
 
@@ -18,6 +23,14 @@ namespace Telerik.Web.UI
         public RadTabCollection Tabs
         {
             get { return this.tabs; }
+        }
+
+        protected override void CreateChildControls()
+        {
+            foreach (RadTab tab in this.Tabs)
+            {
+                this.Controls.Add(tab);
+            }
         }
     }
 }

@@ -15,11 +15,13 @@ namespace Telerik.Web.UI
             get { return this.items; }
         }
 
+        public string OnClientButtonClicking { get; set; }
+
         public string Skin { get; set; }
 
         protected override void CreateChildControls()
         {
-            foreach (RadToolBarButton item in this.Items)
+            foreach (RadToolBarItem item in this.Items)
             {
                 this.Controls.Add(item);
             }

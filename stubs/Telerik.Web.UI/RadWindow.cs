@@ -9,6 +9,8 @@ namespace Telerik.Web.UI
 
         public WindowBehaviors Behaviors { get; set; }
 
+        public bool DestroyOnClose { get; set; }
+
         public WindowBehaviors InitialBehaviors { get; set; }
 
         public bool Modal { get; set; }

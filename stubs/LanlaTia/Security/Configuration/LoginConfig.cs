@@ -4,5 +4,8 @@ namespace LanlaTia.Security.Configuration
     /// <summary>The login settings.</summary>
     public class LoginConfig
     {
+        public bool DefaultRememberMeLoginCheckBoxValue { get; set; }
+
+        public bool DisableBrowserAutocomplete { get; set; }
     }
 }

@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI
     {
         public bool DisableHighlighting { get; set; }
 
+        public bool EnableManualSearch { get; set; }
+
         public int MinCharacters { get; set; }
 
         public string SearchFields { get; set; }

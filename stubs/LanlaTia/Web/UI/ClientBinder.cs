@@ -26,7 +26,27 @@ namespace LanlaTia.Web.UI
 
         public string DataMembers { get; set; }
 
+        public string DefaultSortExpression { get; set; }
+
         public string LoadingPanelID { get; set; }
+
+        public string OnClientBinderInitialized { get; set; }
+
+        public string OnClientDataBound { get; set; }
+
+        public string OnClientDeleted { get; set; }
+
+        public string OnClientError { get; set; }
+
+        public string OnClientItemCommand { get; set; }
+
+        public string OnClientItemDataBound { get; set; }
+
+        public string OnClientItemDeleteCommand { get; set; }
+
+        public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientTargetCommand { get; set; }
 
         public string ServiceUrl { get; set; }
 

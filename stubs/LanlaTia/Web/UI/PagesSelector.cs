@@ -5,5 +5,8 @@ namespace LanlaTia.Web.UI
 {
     public class PagesSelector : WebControl
     {
+        public bool AllowExternalPagesSelection { get; set; }
+
+        public bool AllowMultipleSelection { get; set; }
     }
 }

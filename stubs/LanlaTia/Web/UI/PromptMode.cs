@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Confirm,
+        ConfirmMessage,
         Input,
         OK_CANCEL,
         Prompt,

@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI.ContentUI
     {
         public string TextDataField { get; set; }
 
+        public string TextDataFormat { get; set; }
+
         public string ToolTipDataField { get; set; }
     }
 }

@@ -4,13 +4,18 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI.Fields
 {
     /// <summary>A text box field; the example text is shown after the box.</summary>
+    [ValidationProperty("Value")]
     public class TextField : FieldControl
     {
+        public string DataItemType { get; set; }
+
         public string Example { get; set; }
 
         public bool IsPasswordMode { get; set; }
 
         public int Rows { get; set; }
+
+        public string Value { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

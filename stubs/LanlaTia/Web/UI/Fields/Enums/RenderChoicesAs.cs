@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        CheckBoxes,
         DropDown,
         HorizontalRadioButtons,
         HtmlListItems,

@@ -1,4 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
+using LanlaTia.Web.UI.Validation.Contracts;
 using LanlaTia.Web.UI.Validation.Enums;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
@@ -6,6 +8,8 @@ namespace LanlaTia.Web.UI.Validation.Definitions
     /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
+        public Collection<IComparingValidatorDefinition> ComparingValidatorDefinitions { get; set; }
+
         public ValidationFormat ExpectedFormat { get; set; }
 
         public int MaxLength { get; set; }
@@ -13,5 +17,7 @@ namespace LanlaTia.Web.UI.Validation.Definitions
         public string MessageCssClass { get; set; }
 
         public bool? Required { get; set; }
+
+        public string RequiredViolationMessage { get; set; }
     }
 }

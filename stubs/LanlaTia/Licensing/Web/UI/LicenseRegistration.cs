@@ -1,0 +1,12 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Licensing.Web.UI
+{
+    public class LicenseRegistration : WebControl
+    {
+        public bool DisplayHeaderInformation { get; set; }
+
+        public bool HideGetLicensePanel { get; set; }
+    }
+}

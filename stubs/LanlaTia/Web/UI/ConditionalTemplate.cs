@@ -1,0 +1,15 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary>Markup that its container shows when the condition Left Operator Right holds.</summary>
+    public class ConditionalTemplate : Control
+    {
+        public string Left { get; set; }
+
+        public ConditionOperators Operator { get; set; }
+
+        public string Right { get; set; }
+    }
+}
