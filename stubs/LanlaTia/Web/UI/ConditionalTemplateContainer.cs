@@ -4,6 +4,7 @@ using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
+    /// <summary>Shows each of its templates whose condition holds.</summary>
     public class ConditionalTemplateContainer : Control, INamingContainer
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
@@ -12,6 +13,17 @@ namespace LanlaTia.Web.UI
         public Collection<ConditionalTemplate> Templates
         {
             get { return this.templates; }
+        }
+
+        protected override void CreateChildControls()
+        {
+            foreach (ConditionalTemplate template in this.Templates)
+            {
+                if (template.Holds(this))
+                {
+                    this.Controls.Add(template);
+                }
+            }
         }
     }
 }
