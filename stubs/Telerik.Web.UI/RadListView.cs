@@ -1,21 +1,21 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System;
 using System.Collections;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// A list that shows its layout template and, once bound, its item template per data item in the
-    /// layout's item placeholder.
+    /// A list that shows its layout template and, when it is bound, an item per data item in
+    /// place of the layout's item placeholder.
     /// </summary>
-    public class RadListView : DataBoundControl, INamingContainer
+    [ParseChildren(true)]
+    [PersistChildren(false)]
+    public class RadListView : RadCompositeDataBoundControl, INamingContainer
     {
         public bool AllowPaging { get; set; }
 
-        public bool EnableEmbeddedBaseStylesheet { get; set; }
-
-        public bool EnableEmbeddedSkins { get; set; }
+        public object DataSource { get; set; }
 
         public string ItemPlaceholderID { get; set; }
 
@@ -24,9 +24,8 @@ namespace Telerik.Web.UI
         public ITemplate ItemTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(RadListView))]
         public ITemplate LayoutTemplate { get; set; }
-
-        public string Skin { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {
@@ -41,20 +40,28 @@ namespace Telerik.Web.UI
             }
         }
 
-        protected override void PerformDataBinding(IEnumerable data)
+        protected override void OnDataBinding(EventArgs e)
         {
-            this.EnsureChildControls();
+            base.OnDataBinding(e);
+            this.Controls.Clear();
+            this.CreateChildControls();
+            this.ChildControlsCreated = true;
             Control placeholder = this.FindControl(this.ItemPlaceholderID ?? string.Empty) ?? this;
-            int index = 0;
-            foreach (object dataItem in data ?? new object[0])
+            Control parent = placeholder == this ? this : placeholder.Parent;
+            int index = placeholder == this ? this.Controls.Count : parent.Controls.IndexOf(placeholder);
+            if (placeholder != this)
             {
-                RadListViewDataItem item = new RadListViewDataItem(dataItem, index++);
+                parent.Controls.Remove(placeholder);
+            }
+            int itemIndex = 0;
+            foreach (object dataItem in (IEnumerable)this.DataSource ?? new object[0])
+            {
+                RadListViewDataItem item = new RadListViewDataItem(dataItem, itemIndex++);
                 if (this.ItemTemplate != null)
                 {
                     this.ItemTemplate.InstantiateIn(item);
                 }
-                placeholder.Controls.Add(item);
-                item.DataBind();
+                parent.Controls.AddAt(index++, item);
             }
         }
     }

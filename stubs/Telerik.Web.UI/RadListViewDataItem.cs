@@ -3,13 +3,13 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>One item of a RadListView, the naming container of its item template.</summary>
+    /// <summary>An item of a RadListView: the container of its item template, holding its data item.</summary>
     public class RadListViewDataItem : Control, IDataItemContainer, INamingContainer
     {
-        public RadListViewDataItem(object dataItem, int index)
+        public RadListViewDataItem(object dataItem, int dataItemIndex)
         {
             this.DataItem = dataItem;
-            this.DataItemIndex = index;
+            this.DataItemIndex = dataItemIndex;
         }
 
         public object DataItem { get; private set; }

@@ -1,21 +1,29 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    /// <summary>Renders the windows it manages, then its prompt template.</summary>
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate PromptTemplate { get; set; }
 
         public bool ShowContentDuringLoad { get; set; }
 
         public string Skin { get; set; }
 
         public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows
@@ -28,6 +36,10 @@ namespace Telerik.Web.UI
             foreach (RadWindow window in this.Windows)
             {
                 this.Controls.Add(window);
+            }
+            if (this.PromptTemplate != null)
+            {
+                this.PromptTemplate.InstantiateIn(this);
             }
         }
     }

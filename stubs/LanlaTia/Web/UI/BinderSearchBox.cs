@@ -6,6 +6,8 @@ namespace LanlaTia.Web.UI
 {
     public class BinderSearchBox : WebControl
     {
+        public string BinderBoxLabelText { get; set; }
+
         public bool DisableHighlighting { get; set; }
 
         public bool EnableManualSearch { get; set; }

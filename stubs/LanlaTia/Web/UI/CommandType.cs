@@ -10,9 +10,12 @@ namespace LanlaTia.Web.UI
         CausePostBack,
         Client,
         ClientCommand,
+        ClientEvent,
+        Close,
         Command,
         CommandOrCancel,
         Parent,
+        PostbackEvent,
         Primary,
         SaveCommand,
         SelectCommand

@@ -1,11 +1,19 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Shows each of its templates whose condition holds.</summary>
-    public class ConditionalTemplateContainer : Control, INamingContainer
+    /// <summary>
+    /// Holds conditional templates and shows those whose Right equals the value that their Left
+    /// names: the property of that name of the nearest control above the container that has one.
+    /// Where no control above has it, there is no host value to compare with, and the stand-in
+    /// shows them all.
+    /// </summary>
+    [ParseChildren(true)]
+    public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
 
@@ -19,7 +27,13 @@ namespace LanlaTia.Web.UI
         {
             foreach (ConditionalTemplate template in this.Templates)
             {
-                if (template.Holds(this))
+                PropertyDescriptor property = null;
+                Control control = this.Parent;
+                while (control != null && (property = TypeDescriptor.GetProperties(control)[template.Left]) == null)
+                {
+                    control = control.Parent;
+                }
+                if (property == null || Convert.ToString(property.GetValue(control)) == template.Right)
                 {
                     this.Controls.Add(template);
                 }

@@ -3,11 +3,16 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         Gp,
         JQuery,
         Jquery,
         jQuery,
+        JQueryUI,
+        KendoAll,
         KendoWeb,
+        KnockoutJS,
+        LanverelJS,
         Modernizr
     }
 }

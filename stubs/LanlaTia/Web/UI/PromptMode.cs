@@ -4,10 +4,13 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Confirm,
+        ConfirmationNo,
         ConfirmMessage,
         Input,
         OK_CANCEL,
         Prompt,
+        Question,
+        Static,
         Styled
     }
 }

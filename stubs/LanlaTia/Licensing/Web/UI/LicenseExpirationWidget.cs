@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Licensing.Web.UI
 {
+    /// <summary>Shows when the licence expires; the stand-in has no licence, so it shows nothing of its own.</summary>
     public class LicenseExpirationWidget : WebControl
     {
     }

@@ -9,6 +9,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public string DefaultSrc { get; set; }
 
+        public string ReplacePhotoButtonLabel { get; set; }
+
         public bool ShowDeleteImageButton { get; set; }
 
         public int? SizeInPx { get; set; }

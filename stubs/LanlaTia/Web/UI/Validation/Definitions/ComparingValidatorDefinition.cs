@@ -1,10 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Validation.Contracts;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Validation.Contracts;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
-    public class ComparingValidatorDefinition : ValidatorDefinition, IComparingValidatorDefinition
+    /// <summary>A validation that compares two controls.</summary>
+    public class ComparingValidatorDefinition : IComparingValidatorDefinition
     {
         public string ControlToCompare { get; set; }
 

@@ -5,16 +5,24 @@ using LanlaTia.Web.UI.Validation.Enums;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
-    /// <summary>The validation rules of a field.</summary>
+    /// <summary>What a field's value must be.</summary>
     public class ValidatorDefinition
     {
         public Collection<IComparingValidatorDefinition> ComparingValidatorDefinitions { get; set; }
 
         public ValidationFormat ExpectedFormat { get; set; }
 
+        public string IntegerViolationMessage { get; set; }
+
         public int MaxLength { get; set; }
 
         public string MessageCssClass { get; set; }
+
+        public string MinValueViolationMessage { get; set; }
+
+        public string RegularExpression { get; set; }
+
+        public string RegularExpressionViolationMessage { get; set; }
 
         public bool? Required { get; set; }
 
