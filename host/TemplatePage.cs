@@ -25,6 +25,8 @@ namespace TemplateHost
             HtmlForm form = new HtmlForm();
             form.ID = "form";
             this.Controls.Add(form);
+            // The CMS's pages hold a script manager, which update panels ask for.
+            form.Controls.Add(new ScriptManager());
             this.Template = this.templateType != null ? this.LoadControl(this.templateType, null) : this.LoadControl(this.virtualPath);
             form.Controls.Add(this.Template);
         }

@@ -35,7 +35,6 @@ namespace ASP
     using LanlaTia.Web.UI.Handlers;
     using LanlaTia.Web.UI.LanguageSettings;
     using LanlaTia.Web.UI.Managers;
-    using LanlaTia.Web.UI.Pager;
     using LanlaTia.Web.UI.WebControls;
     using Telerik.Web.UI.Editor;
     using System;

@@ -208,7 +208,7 @@ namespace ASP{
             @__ctrl.Attributes.Add("class", "sys-template sfDragNDropList");
             // The attach attribute is added only when the sys device filter matches. Without it,
             // the template is never bound and no items appear.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 @__ctrl.Attributes.Add("attach", "dataview");
             }
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));

@@ -51,7 +51,6 @@ namespace ASP
             return null;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static global::System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod = __PageInspector_LoadHelper("BeginRenderTracing");
 
         /// <summary>
@@ -64,7 +63,6 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static global::System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod = __PageInspector_LoadHelper("EndRenderTracing");
 
         private void __PageInspector_EndRenderTracing(object[] parameters) {
@@ -82,7 +80,6 @@ namespace ASP
             __ctrl.Add(__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static global::System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
 
         private void __PageInspector_SetTraceData(object[] parameters) {

@@ -257,7 +257,7 @@ namespace ASP {
             // The "attach" attribute set to "dataview" is written only when the request passes the
             // "sys" device filter; without it the client script has nothing to bind the item
             // template to, so the list stays a static, unfilled template.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 
                 #line default
                 #line hidden

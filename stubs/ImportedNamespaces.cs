@@ -652,6 +652,7 @@ namespace LanlaTia.MobileAppBuilder.Config { }
 namespace LanlaTia.MobileAppBuilder.Model { }
 namespace LanlaTia.MobileAppBuilder.Web.UI.Configuration { }
 namespace LanlaTia.Model { }
+namespace LanlaTia.Model.ContentLinks { }
 namespace LanlaTia.Models { }
 namespace LanlaTia.Models.Fluent { }
 namespace LanlaTia.Modules.Admin { }
@@ -1106,6 +1107,7 @@ namespace LanlaTia.Search.Web.UI { }
 namespace LanlaTia.Security.Claims { }
 namespace LanlaTia.Security.Claims.SWT { }
 namespace LanlaTia.Security.Clr { }
+namespace LanlaTia.Security.Configuration { }
 namespace LanlaTia.Security.Data { }
 namespace LanlaTia.Security.FieldControls { }
 namespace LanlaTia.Security.Infrastructure { }

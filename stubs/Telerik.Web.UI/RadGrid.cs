@@ -31,6 +31,8 @@ namespace Telerik.Web.UI
             get { return this.masterTableView; }
         }
 
+        public int PageSize { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridPagerStyle PagerStyle
         {

@@ -7,7 +7,21 @@ namespace Telerik.Web.UI
     /// <summary>A toolbar that renders its buttons in order.</summary>
     public class RadToolBar : WebControl
     {
+        private readonly AnimationSettings collapseAnimation = new AnimationSettings();
+        private readonly AnimationSettings expandAnimation = new AnimationSettings();
         private readonly RadToolBarItemCollection items = new RadToolBarItemCollection();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings CollapseAnimation
+        {
+            get { return this.collapseAnimation; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings ExpandAnimation
+        {
+            get { return this.expandAnimation; }
+        }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public RadToolBarItemCollection Items
@@ -15,11 +29,13 @@ namespace Telerik.Web.UI
             get { return this.items; }
         }
 
+        public string OnClientButtonClicking { get; set; }
+
         public string Skin { get; set; }
 
         protected override void CreateChildControls()
         {
-            foreach (RadToolBarButton item in this.Items)
+            foreach (RadToolBarItem item in this.Items)
             {
                 this.Controls.Add(item);
             }

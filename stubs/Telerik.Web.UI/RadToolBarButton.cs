@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     /// <summary>A toolbar button that renders its text.</summary>
-    public class RadToolBarButton : WebControl
+    public class RadToolBarButton : RadToolBarItem
     {
         public bool CheckOnClick { get; set; }
 
@@ -13,13 +13,27 @@ namespace Telerik.Web.UI
 
         public string Group { get; set; }
 
+        public bool IsSeparator { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate ItemTemplate { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }
 
+        protected override void CreateChildControls()
+        {
+            if (this.ItemTemplate != null)
+            {
+                this.ItemTemplate.InstantiateIn(this);
+            }
+        }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
             writer.WriteEncodedText(this.Text ?? string.Empty);
+            base.RenderContents(writer);
         }
     }
 }

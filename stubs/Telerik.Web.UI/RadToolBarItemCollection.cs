@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace Telerik.Web.UI
 {
-    public class RadToolBarItemCollection : Collection<RadToolBarButton>
+    public class RadToolBarItemCollection : Collection<RadToolBarItem>
     {
     }
 }

@@ -9,6 +9,19 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate PromptTemplate { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public string Skin { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows
         {
@@ -20,6 +33,10 @@ namespace Telerik.Web.UI
             foreach (RadWindow window in this.Windows)
             {
                 this.Controls.Add(window);
+            }
+            if (this.PromptTemplate != null)
+            {
+                this.PromptTemplate.InstantiateIn(this);
             }
         }
     }

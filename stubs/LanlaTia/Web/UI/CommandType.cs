@@ -4,9 +4,16 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        ActionCommand,
+        Cancel,
         CancelCommand,
+        Done,
         Parent,
+        Save,
+        SaveAndClose,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Standard,
+        SubmitCommand
     }
 }

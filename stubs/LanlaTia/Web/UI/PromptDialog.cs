@@ -29,7 +29,11 @@ namespace LanlaTia.Web.UI
 
         public bool ShowOnLoad { get; set; }
 
+        public string TextFieldTitle { get; set; }
+
         public string Title { get; set; }
+
+        public string WrapperCssClass { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        None,
+        Alert,
+        Input,
         Styled
     }
 }

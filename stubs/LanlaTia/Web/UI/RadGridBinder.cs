@@ -6,10 +6,16 @@ namespace LanlaTia.Web.UI
     {
         public string OnClientBinderInitialized { get; set; }
 
+        public string OnClientError { get; set; }
+
+        public string OnClientItemCommand { get; set; }
+
         public string OnClientItemDataBound { get; set; }
 
         public string OnClientItemDeleteCommand { get; set; }
 
         public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientTargetCommand { get; set; }
     }
 }

@@ -1,9 +1,13 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+
 namespace LanlaTia.Web.UI
 {
     /// <summary>A stylesheet, script or script library that a ResourceLinks control links.</summary>
-    public class ResourceFile
+    public class ResourceFile : Control
     {
+        public string AssemblyInfo { get; set; }
+
         public JavaScriptLibrary JavaScriptLibrary { get; set; }
 
         public string Name { get; set; }

@@ -3,6 +3,10 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        CheckBoxes,
+        DropDown,
+        DropDownList,
+        HorizontalRadioButtons,
         HtmlListItems,
         SingleCheckBox
     }

@@ -1,0 +1,14 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Comments.Web.UI.Frontend
+{
+    public class CommentsCountControl : HyperLink
+    {
+        public string DisplayMode { get; set; }
+
+        public string ThreadKey { get; set; }
+
+        public string ThreadType { get; set; }
+    }
+}

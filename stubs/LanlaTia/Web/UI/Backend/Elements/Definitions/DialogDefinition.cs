@@ -1,0 +1,27 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+
+namespace LanlaTia.Web.UI.Backend.Elements.Definitions
+{
+    public class DialogDefinition : Contracts.IDialogDefinition
+    {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
+        public WindowBehaviors Behaviors { get; set; }
+
+        public Unit Height { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        public bool IsModal { get; set; }
+
+        public string Name { get; set; }
+
+        public string OpenOnCommandName { get; set; }
+
+        public string Parameters { get; set; }
+
+        public Unit Width { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI.Backend
+{
+    public class SiteSelector : WebControl
+    {
+        public bool PreventDefaultBehavior { get; set; }
+
+        public bool RenderAsDropDown { get; set; }
+    }
+}

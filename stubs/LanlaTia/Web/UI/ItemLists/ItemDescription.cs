@@ -1,0 +1,16 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.ItemLists
+{
+    public class ItemDescription
+    {
+        public bool DisableSorting { get; set; }
+
+        public string HeaderText { get; set; }
+
+        public bool IsSearchField { get; set; }
+
+        public string Markup { get; set; }
+
+        public string Name { get; set; }
+    }
+}

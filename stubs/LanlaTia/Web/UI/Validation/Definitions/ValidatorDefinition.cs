@@ -1,0 +1,20 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Validation.Enums;
+
+namespace LanlaTia.Web.UI.Validation.Definitions
+{
+    public class ValidatorDefinition
+    {
+        public ValidationFormat ExpectedFormat { get; set; }
+
+        public string MessageCssClass { get; set; }
+
+        public string RegularExpression { get; set; }
+
+        public string RegularExpressionViolationMessage { get; set; }
+
+        public bool Required { get; set; }
+
+        public string RequiredViolationMessage { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web;
+
+namespace LanlaTia.Web
+{
+    public static class UrlPath
+    {
+        /// <summary>An application-relative URL (~/...) made absolute; any other URL as it is.</summary>
+        public static string ResolveUrl(string url)
+        {
+            return url.StartsWith("~/") ? VirtualPathUtility.ToAbsolute(url) : url;
+        }
+    }
+}

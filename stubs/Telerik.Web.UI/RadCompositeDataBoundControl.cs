@@ -1,0 +1,12 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class RadCompositeDataBoundControl : WebControl
+    {
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
+        public bool EnableEmbeddedSkins { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class RadToolTip : WebControl
+    {
+        public bool ManualClose { get; set; }
+
+        public ToolTipPosition Position { get; set; }
+
+        public ToolTipRelativeDisplay RelativeTo { get; set; }
+
+        public ToolTipShowEvent ShowEvent { get; set; }
+
+        public string Skin { get; set; }
+
+        public string TargetControlID { get; set; }
+
+        public string Text { get; set; }
+    }
+}
