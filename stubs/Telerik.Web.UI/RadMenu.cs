@@ -9,7 +9,7 @@ namespace Telerik.Web.UI
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
-        private readonly Collection<RadMenuItem> items = new Collection<RadMenuItem>();
+        private readonly RadMenuItemCollection items = new RadMenuItemCollection();
 
         public bool ClickToOpen { get; set; }
 
@@ -30,10 +30,12 @@ namespace Telerik.Web.UI
         }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public Collection<RadMenuItem> Items
+        public RadMenuItemCollection Items
         {
             get { return this.items; }
         }
+
+        public string OnClientItemClicked { get; set; }
 
         public string OnClientMouseOver { get; set; }
 

@@ -8,6 +8,8 @@ namespace Telerik.Web.UI
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
 
+        public bool EnableEmbeddedSkins { get; set; }
+
         public string MultiPageID { get; set; }
 
         public int SelectedIndex { get; set; }

@@ -14,6 +14,10 @@ namespace LanlaTia.Web.UI
 
         public int MinCharacters { get; set; }
 
+        public string SearchFields { get; set; }
+
         public SearchTypes SearchType { get; set; }
+
+        public bool UseSearchButton { get; set; }
     }
 }

@@ -4,6 +4,9 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         JQuery,
-        KendoWeb
+        Jquery,
+        KendoWeb,
+        Modernizr,
+        jQuery
     }
 }

@@ -29,16 +29,13 @@ namespace LanlaTia.Web.UI
 
         public bool ShowOnLoad { get; set; }
 
+        public string TextFieldExample { get; set; }
+
         public string TextFieldTitle { get; set; }
 
         public string Title { get; set; }
 
         public string WrapperCssClass { get; set; }
-
-        protected override HtmlTextWriterTag TagKey
-        {
-            get { return HtmlTextWriterTag.Div; }
-        }
 
         protected override void CreateChildControls()
         {
@@ -57,6 +54,11 @@ namespace LanlaTia.Web.UI
             writer.WriteEncodedText(this.Message ?? string.Empty);
             writer.RenderEndTag();
             base.RenderContents(writer);
+        }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return HtmlTextWriterTag.Div; }
         }
     }
 }

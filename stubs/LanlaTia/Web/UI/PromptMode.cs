@@ -5,7 +5,10 @@ namespace LanlaTia.Web.UI
     {
         None,
         Alert,
+        Confirm,
         Input,
+        OK_CANCEL,
+        Prompt,
         Styled
     }
 }

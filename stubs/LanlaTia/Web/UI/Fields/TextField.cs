@@ -17,6 +17,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool Expanded { get; set; }
 
+        public bool IsPasswordMode { get; set; }
+
         public int Rows { get; set; }
 
         public ValidatorDefinition ValidatorDefinition { get; set; }

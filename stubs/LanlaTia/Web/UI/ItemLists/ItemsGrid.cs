@@ -9,6 +9,10 @@ namespace LanlaTia.Web.UI.ItemLists
     {
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
 
+        public bool AllowPaging { get; set; }
+
+        public bool AllowRowSelect { get; set; }
+
         public bool BindOnLoad { get; set; }
 
         public bool BindOnSuccess { get; set; }
@@ -26,6 +30,8 @@ namespace LanlaTia.Web.UI.ItemLists
         {
             get { return this.items; }
         }
+
+        public int PageSize { get; set; }
 
         public string ServiceBaseUrl { get; set; }
 

@@ -8,6 +8,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
         DropDownList,
         HorizontalRadioButtons,
         HtmlListItems,
+        RadioButtons,
         SingleCheckBox
     }
 }

@@ -3,9 +3,12 @@ using LanlaTia.Web.UI.Validation.Enums;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
+    /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
         public ValidationFormat ExpectedFormat { get; set; }
+
+        public int MaxLength { get; set; }
 
         public string MessageCssClass { get; set; }
 
@@ -13,7 +16,7 @@ namespace LanlaTia.Web.UI.Validation.Definitions
 
         public string RegularExpressionViolationMessage { get; set; }
 
-        public bool Required { get; set; }
+        public bool? Required { get; set; }
 
         public string RequiredViolationMessage { get; set; }
     }
