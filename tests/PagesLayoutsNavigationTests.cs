@@ -32,6 +32,31 @@ namespace LanlaTia.Templates.Tests
             Assert.True(html.IndexOf(">Home", StringComparison.Ordinal) < html.IndexOf(">About", StringComparison.Ordinal), html);
         }
 
+        /// <summary>A node's child nodes are shown, through the next level's template, in the child list of the node's own entry.</summary>
+        [Theory]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.Dropdown.ascx")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.VerticalWithSubLevelsList.ascx")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.HorizontalWithDropDownMenusList.ascx")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.SitemapInColumnsList.ascx")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.SitemapInRowsList.ascx")]
+        public void NavigationListShowsChildNodesInTheirParentsEntry(string path)
+        {
+            string html = AspNetDomain.Instance.Run(RenderNavigation, new[] { path, "Home" });
+
+            Match home = Regex.Match(html, ">\\s*Home\\s*</(?:a|option)>(.*?)>\\s*About\\s*</(?:a|option)>", RegexOptions.Singleline);
+            Assert.True(home.Success, html);
+            Assert.Matches("['\"]/home/team['\"][^>]*>[^<]*Team\\s*</", home.Groups[1].Value);
+        }
+
+        /// <summary>The tabs list shows the top nodes in its first row and the selected node's child nodes in its second.</summary>
+        [Fact]
+        public void TabsListShowsTheSelectedNodesChildNodesInItsSecondRow()
+        {
+            string html = AspNetDomain.Instance.Run(RenderNavigation, new[] { "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.HorizontalWithTabsList.ascx", "Home" });
+
+            Assert.Matches("(?s)<ul class=\"[^\"]*sfLevel1\">.*>\\s*Home\\s*</a>.*>\\s*About\\s*</a>.*</ul>.*id=\"[^\"]*childNodesContainer[^\"]*\"[^>]*>.*>\\s*Team\\s*</a>", html);
+        }
+
         /// <summary>The selected node is shown through the selected template, which marks its link; the others are not marked.</summary>
         [Fact]
         public void VerticalListMarksTheSelectedNodeOnly()
@@ -70,13 +95,16 @@ namespace LanlaTia.Templates.Tests
             StringWriter output = new StringWriter();
             TemplateHost.TemplateHost.Render(pathAndSelectedTitle[0], output, (sender, e) =>
             {
-                NavigationContainer container = Descendants(((TemplateHost.TemplatePage)sender).Template).OfType<NavigationContainer>().First();
-                container.DataSource = new[]
+                // Each container of the template is bound to the same nodes, as through the one data source they name.
+                foreach (NavigationContainer container in Descendants(((TemplateHost.TemplatePage)sender).Template).OfType<NavigationContainer>().ToArray())
                 {
-                    new Node("Home", "~/home", pathAndSelectedTitle[1] == "Home"),
-                    new Node("About", "~/about", pathAndSelectedTitle[1] == "About"),
-                };
-                container.DataBind();
+                    container.DataSource = new[]
+                    {
+                        new Node("Home", "~/home", pathAndSelectedTitle[1] == "Home", new Node("Team", "~/home/team", false)),
+                        new Node("About", "~/about", pathAndSelectedTitle[1] == "About"),
+                    };
+                    container.DataBind();
+                }
             });
             return output.ToString();
         }
@@ -123,12 +151,15 @@ namespace LanlaTia.Templates.Tests
         /// <summary>A site map node as the navigation templates bind it.</summary>
         public class Node
         {
-            public Node(string title, string url, bool isSelected)
+            public Node(string title, string url, bool isSelected, params Node[] childNodes)
             {
+                this.ChildNodes = childNodes;
                 this.Title = title;
                 this.Url = url;
                 this.IsSelected = isSelected;
             }
+
+            public Node[] ChildNodes { get; private set; }
 
             public bool IsSelected { get; private set; }
 

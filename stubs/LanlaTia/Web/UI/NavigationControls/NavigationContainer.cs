@@ -9,9 +9,10 @@ using System.Web.UI.WebControls;
 namespace LanlaTia.Web.UI.NavigationControls
 {
     /// <summary>
-    /// Shows its nodes, when it is bound, each in a node container through the template of the
-    /// first level: the node's Template, or SelectedTemplate for a node that IsSelected names.
-    /// It renders no tag of its own, only its nodes.
+    /// Shows its nodes, when it is bound, each in a node container through the template of its
+    /// level (or the template of no level): the Template, or the SelectedTemplate for a node that
+    /// IsSelected names. A node's ChildNodes go, one level down, into the control of its template
+    /// that is called childNodesContainer. It renders no tag of its own, only its nodes.
     /// </summary>
     public class NavigationContainer : WebControl, INamingContainer
     {
@@ -32,15 +33,7 @@ namespace LanlaTia.Web.UI.NavigationControls
         {
             this.OnDataBinding(EventArgs.Empty);
             this.Controls.Clear();
-            NavigationTemplate template = this.Templates.Find(t => t.Level == null || t.Level == 0);
-            int index = 0;
-            foreach (object node in this.DataSource ?? new object[0])
-            {
-                NavigationNodeContainer container = new NavigationNodeContainer(node, index++);
-                ITemplate nodeTemplate = NavigationContainer.IsSelected(node) && template.SelectedTemplate != null ? template.SelectedTemplate : template.Template;
-                nodeTemplate.InstantiateIn(container);
-                this.Controls.Add(container);
-            }
+            this.AddNodes(this, this.DataSource ?? new object[0], 0);
             this.ChildControlsCreated = true;
             this.DataBindChildren();
         }
@@ -50,10 +43,29 @@ namespace LanlaTia.Web.UI.NavigationControls
             this.RenderChildren(writer);
         }
 
-        private static bool IsSelected(object node)
+        private static object Property(object node, string name)
         {
-            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(node);
-            return properties["IsSelected"] != null && (bool)properties["IsSelected"].GetValue(node);
+            PropertyDescriptor property = TypeDescriptor.GetProperties(node)[name];
+            return property == null ? null : property.GetValue(node);
+        }
+
+        private void AddNodes(Control parent, IEnumerable nodes, int level)
+        {
+            NavigationTemplate template = this.Templates.Find(t => t.Level == level) ?? this.Templates.Find(t => t.Level == null);
+            int index = 0;
+            foreach (object node in nodes)
+            {
+                NavigationNodeContainer container = new NavigationNodeContainer(node, index++);
+                ITemplate nodeTemplate = true.Equals(Property(node, "IsSelected")) && template.SelectedTemplate != null ? template.SelectedTemplate : template.Template;
+                nodeTemplate.InstantiateIn(container);
+                parent.Controls.Add(container);
+                Control childNodesContainer = container.FindControl("childNodesContainer");
+                IEnumerable childNodes = Property(node, "ChildNodes") as IEnumerable;
+                if (childNodesContainer != null && childNodes != null)
+                {
+                    this.AddNodes(childNodesContainer, childNodes, level + 1);
+                }
+            }
         }
     }
 }
