@@ -2,47 +2,35 @@
 using System;
 using System.Collections;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// A list that shows its layout template and, when it is bound, an item template per data
-    /// item in place of the control that ItemPlaceholderID names.
+    /// A list that shows its layout template and, when it is bound, an item per data item in
+    /// place of the layout's item placeholder.
     /// </summary>
+    [ParseChildren(true)]
+    [PersistChildren(false)]
     public class RadListView : RadCompositeDataBoundControl, INamingContainer
     {
         public bool AllowPaging { get; set; }
 
-        /// <summary>The items to show; the host sets them where the CMS binds the list on the client.</summary>
-        public IEnumerable DataSource { get; set; }
+        public object DataSource { get; set; }
 
         public string ItemPlaceholderID { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(RadListViewDataItem))]
         public ITemplate ItemTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(RadListView))]
         public ITemplate LayoutTemplate { get; set; }
 
-        public override void DataBind()
+        protected override HtmlTextWriterTag TagKey
         {
-            this.OnDataBinding(EventArgs.Empty);
-            this.EnsureChildControls();
-            Control placeholder = this.FindControl(this.ItemPlaceholderID);
-            Control items = placeholder == null ? this : placeholder.Parent;
-            int at = placeholder == null ? items.Controls.Count : items.Controls.IndexOf(placeholder);
-            if (placeholder != null)
-            {
-                items.Controls.Remove(placeholder);
-            }
-            int index = 0;
-            foreach (object dataItem in this.DataSource ?? new object[0])
-            {
-                RadListViewDataItem item = new RadListViewDataItem(dataItem, index++);
-                this.ItemTemplate.InstantiateIn(item);
-                items.Controls.AddAt(at++, item);
-            }
-            this.DataBindChildren();
+            get { return HtmlTextWriterTag.Div; }
         }
 
         protected override void CreateChildControls()
@@ -50,6 +38,31 @@ namespace Telerik.Web.UI
             if (this.LayoutTemplate != null)
             {
                 this.LayoutTemplate.InstantiateIn(this);
+            }
+        }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            this.Controls.Clear();
+            this.CreateChildControls();
+            this.ChildControlsCreated = true;
+            Control placeholder = this.FindControl(this.ItemPlaceholderID ?? string.Empty) ?? this;
+            Control parent = placeholder == this ? this : placeholder.Parent;
+            int index = placeholder == this ? this.Controls.Count : parent.Controls.IndexOf(placeholder);
+            if (placeholder != this)
+            {
+                parent.Controls.Remove(placeholder);
+            }
+            int itemIndex = 0;
+            foreach (object dataItem in (IEnumerable)this.DataSource ?? new object[0])
+            {
+                RadListViewDataItem item = new RadListViewDataItem(dataItem, itemIndex++);
+                if (this.ItemTemplate != null)
+                {
+                    this.ItemTemplate.InstantiateIn(item);
+                }
+                parent.Controls.AddAt(index++, item);
             }
         }
     }

@@ -9,6 +9,8 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
@@ -21,6 +23,8 @@ namespace Telerik.Web.UI
         public string Skin { get; set; }
 
         public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows

@@ -5,6 +5,12 @@ namespace LanlaTia.Web
 {
     public static class UrlPath
     {
+        /// <summary>Puts the application's virtual path in front of an application-relative path.</summary>
+        public static string AddAppVirtualPath(string path)
+        {
+            return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
+        }
+
         /// <summary>An application-relative URL (~/...) made absolute; any other URL as it is.</summary>
         public static string ResolveUrl(string url)
         {

@@ -3,12 +3,16 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Shows the templates whose condition holds for the value that each one's Left names: the property of that name of the nearest control above the container that has one.</summary>
-    public class ConditionalTemplateContainer : WebControl
+    /// <summary>
+    /// Holds conditional templates and shows those whose condition holds for the value that each
+    /// one's Left names: the property of that name of the nearest control above the container
+    /// that has one.
+    /// </summary>
+    [ParseChildren(true)]
+    public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();
 
@@ -31,7 +35,7 @@ namespace LanlaTia.Web.UI
                         value = Convert.ToString(property.GetValue(control));
                     }
                 }
-                if ((value == template.Right) == (template.Operator == ConditionOperators.Equal))
+                if (value == template.Right)
                 {
                     this.Controls.Add(template);
                 }

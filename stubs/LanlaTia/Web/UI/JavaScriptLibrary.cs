@@ -3,9 +3,12 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         JQuery,
         Jquery,
         KendoWeb,
+        KnockoutJS,
+        LanverelJS,
         Modernizr,
         jQuery
     }

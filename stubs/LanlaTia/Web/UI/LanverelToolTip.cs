@@ -5,5 +5,10 @@ namespace LanlaTia.Web.UI
 {
     public class LanverelToolTip : WebControl
     {
+        public string Content { get; set; }
+
+        public string TargetCssClass { get; set; }
+
+        public string Text { get; set; }
     }
 }

@@ -6,9 +6,12 @@ namespace LanlaTia.Web.UI
         None,
         Alert,
         Confirm,
+        ConfirmationNo,
         Input,
         OK_CANCEL,
         Prompt,
+        Question,
+        Static,
         Styled
     }
 }

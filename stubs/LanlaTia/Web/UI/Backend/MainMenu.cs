@@ -6,9 +6,5 @@ namespace LanlaTia.Web.UI.Backend
     public class MainMenu : RadMenu
     {
         public bool DisableExpandOnMouseOver { get; set; }
-
-        public bool EnableEmbeddedSkins { get; set; }
-
-        public string Skin { get; set; }
     }
 }

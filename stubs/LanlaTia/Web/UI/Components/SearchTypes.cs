@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI.Components
     public enum SearchTypes
     {
         ClientSide,
-        SearchButton
+        Free,
+        SearchButton,
+        ServerSearch
     }
 }

@@ -5,6 +5,8 @@ namespace LanlaTia.Web.UI.Fields
     {
         public bool BindOnLoad { get; set; }
 
+        public bool MarkItemsWithoutTranslation { get; set; }
+
         public string WebServiceUrl { get; set; }
     }
 }
