@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
+    /// <summary>A data-bound control of the suite.</summary>
     public class RadCompositeDataBoundControl : WebControl
     {
         public bool EnableEmbeddedBaseStylesheet { get; set; }

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {

@@ -1,12 +1,13 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
+    /// <summary>A tree view.</summary>
     public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
+
+        public bool CheckBoxes { get; set; }
 
         public AnimationSettings CollapseAnimation
         {

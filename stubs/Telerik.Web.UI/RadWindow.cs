@@ -1,17 +1,13 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadWindow : WebControl
+    public class RadWindow : RadWindowBase
     {
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
-
-        public bool Modal { get; set; }
 
         public string NavigateUrl { get; set; }
 

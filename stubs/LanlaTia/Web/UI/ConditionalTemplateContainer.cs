@@ -7,9 +7,10 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Holds conditional templates and shows those whose condition holds for the value that each
-    /// one's Left names: the property of that name of the nearest control above the container
-    /// that has one.
+    /// Holds conditional templates and shows those whose Right equals the value that their Left
+    /// names: the property of that name of the nearest control above the container that has one.
+    /// Where no control above has it, there is no host value to compare with, and the stand-in
+    /// shows them all.
     /// </summary>
     [ParseChildren(true)]
     public class ConditionalTemplateContainer : Control
@@ -26,16 +27,13 @@ namespace LanlaTia.Web.UI
         {
             foreach (ConditionalTemplate template in this.Templates)
             {
-                string value = null;
-                for (Control control = this.Parent; control != null && value == null; control = control.Parent)
+                PropertyDescriptor property = null;
+                Control control = this.Parent;
+                while (control != null && (property = TypeDescriptor.GetProperties(control)[template.Left]) == null)
                 {
-                    PropertyDescriptor property = TypeDescriptor.GetProperties(control)[template.Left];
-                    if (property != null)
-                    {
-                        value = Convert.ToString(property.GetValue(control));
-                    }
+                    control = control.Parent;
                 }
-                if (value == template.Right)
+                if (property == null || Convert.ToString(property.GetValue(control)) == template.Right)
                 {
                     this.Controls.Add(template);
                 }

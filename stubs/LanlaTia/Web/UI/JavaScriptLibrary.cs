@@ -5,7 +5,9 @@ namespace LanlaTia.Web.UI
     {
         FlyoutMenu,
         JQuery,
+        JQueryUI,
         Jquery,
+        KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,

@@ -3,8 +3,11 @@ using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A stylesheet, script or script library that a ResourceLinks control links.</summary>
-    public class ResourceFile : Control
+    /// <summary>
+    /// A stylesheet, script or script library that a ResourceLinks control links. The templates'
+    /// parser code may hand it the whitespace inside its tag, which it ignores.
+    /// </summary>
+    public class ResourceFile : IParserAccessor
     {
         public string AssemblyInfo { get; set; }
 
@@ -13,5 +16,9 @@ namespace LanlaTia.Web.UI
         public string Name { get; set; }
 
         public bool Static { get; set; }
+
+        void IParserAccessor.AddParsedSubObject(object obj)
+        {
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.PublicControls
 {
+    /// <summary>The name of the user logged in.</summary>
     public class LoginNameControl : WebControl
     {
     }

@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.PublicControls
 {
+    /// <summary>A link to log in or out.</summary>
     public class LoginStatusControl : WebControl
     {
         public LogoutAction LogoutAction { get; set; }

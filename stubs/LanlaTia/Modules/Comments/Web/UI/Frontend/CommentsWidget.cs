@@ -3,8 +3,11 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
+    /// <summary>The comments of one item with their submit form.</summary>
     public class CommentsWidget : WebControl
     {
+        public bool? AllowComments { get; set; }
+
         public string DataSource { get; set; }
 
         public string GroupKey { get; set; }
