@@ -1,10 +1,9 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A block of markup with server expressions: renders its children.</summary>
-    public class RadCodeBlock : Control
+    public class RadCodeBlock : PlaceHolder
     {
     }
 }

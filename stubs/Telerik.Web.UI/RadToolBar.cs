@@ -7,7 +7,21 @@ namespace Telerik.Web.UI
     /// <summary>A toolbar that renders its buttons in order.</summary>
     public class RadToolBar : WebControl
     {
+        private readonly AnimationSettings collapseAnimation = new AnimationSettings();
+        private readonly AnimationSettings expandAnimation = new AnimationSettings();
         private readonly RadToolBarItemCollection items = new RadToolBarItemCollection();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings CollapseAnimation
+        {
+            get { return this.collapseAnimation; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings ExpandAnimation
+        {
+            get { return this.expandAnimation; }
+        }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public RadToolBarItemCollection Items

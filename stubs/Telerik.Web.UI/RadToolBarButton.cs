@@ -13,6 +13,8 @@ namespace Telerik.Web.UI
 
         public string Group { get; set; }
 
+        public bool IsSeparator { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate ItemTemplate { get; set; }
 

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>An item of a toolbar.</summary>
+    /// <summary>An item of a toolbar: a button or a drop-down.</summary>
     public class RadToolBarItem : WebControl
     {
     }

@@ -15,6 +15,8 @@ namespace Telerik.Web.UI
 
         public string Skin { get; set; }
 
+        public string TargetControlID { get; set; }
+
         public string Text { get; set; }
     }
 }

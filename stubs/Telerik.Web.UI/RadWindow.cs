@@ -15,6 +15,10 @@ namespace Telerik.Web.UI
 
         public string OnClientClose { get; set; }
 
+        public string OnClientShow { get; set; }
+
+        public string OpenerElementID { get; set; }
+
         public bool ReloadOnShow { get; set; }
 
         public bool ShowContentDuringLoad { get; set; }

@@ -3,6 +3,6 @@ namespace Telerik.Web.UI
 {
     public enum ToolTipPosition
     {
-        BottomLeft,
+        BottomLeft
     }
 }

@@ -3,6 +3,6 @@ namespace Telerik.Web.UI
 {
     public enum ToolTipRelativeDisplay
     {
-        Element,
+        Element
     }
 }

@@ -12,6 +12,8 @@ namespace LanlaTia.Web.UI
 
         public bool EnableManualSearch { get; set; }
 
+        public string ExtendedSearchFields { get; set; }
+
         public int MinCharacters { get; set; }
 
         public string SearchFields { get; set; }

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        ActionCommand,
         Cancel,
         CancelCommand,
         CancelNoConfirmAndClose,
@@ -14,10 +15,15 @@ namespace LanlaTia.Web.UI
         Close,
         Command,
         CommandOrCancel,
+        Done,
         Parent,
         PostbackEvent,
         Primary,
+        Save,
+        SaveAndClose,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Standard,
+        SubmitCommand
     }
 }

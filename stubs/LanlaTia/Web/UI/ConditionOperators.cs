@@ -5,7 +5,7 @@ namespace LanlaTia.Web.UI
     public enum ConditionOperators
     {
         Equal,
-        Equals,
-        EqualTo
+        EqualTo,
+        Equals
     }
 }

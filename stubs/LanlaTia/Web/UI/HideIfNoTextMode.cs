@@ -5,9 +5,15 @@ namespace LanlaTia.Web.UI
     public enum HideIfNoTextMode
     {
         Client,
+        ClientAndServer,
         ClientHidden,
+        ClosestControlTag,
+        ContainerTag,
         CssClass,
         GenerateCompletelyHidenTag,
+        HideContainer,
+        HideHtmlTags,
+        LeaveHTMLTags,
         Server,
         SuppressHtmlTags
     }

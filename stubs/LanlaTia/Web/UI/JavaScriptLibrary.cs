@@ -6,13 +6,13 @@ namespace LanlaTia.Web.UI
         FlyoutMenu,
         Gp,
         JQuery,
-        Jquery,
-        jQuery,
         JQueryUI,
+        Jquery,
         KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr
+        Modernizr,
+        jQuery
     }
 }

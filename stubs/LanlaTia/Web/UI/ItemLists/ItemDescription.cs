@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI.ItemLists
     /// <summary>A column of an items list: its header and the markup of its items.</summary>
     public class ItemDescription
     {
+        public bool DisableSorting { get; set; }
+
         public string HeaderCssClass { get; set; }
 
         public string HeaderText { get; set; }

@@ -23,6 +23,8 @@ namespace LanlaTia.Web.UI.ItemLists
 
         public string CommandTagWrapperName { get; set; }
 
+        public string ConstantFilter { get; set; }
+
         public string DataKeyNames { get; set; }
 
         public string DefaultSortExpression { get; set; }
