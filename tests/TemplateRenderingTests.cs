@@ -58,6 +58,94 @@ namespace LanlaTia.Templates.Tests
                     "~/LanlaTia/Resources/Templates/Frontend/Libraries/Documents/MasterTableDetailView.ascx",
 
                     // part pages-layouts-navigation
+                    "MenuTemplate",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ControlTemplates.ControlTemplateEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ControlTemplates.ControlTemplateVersionReview.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.DatabaseBlobSettingsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.EmptyBlobSettingsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.FileSystemBlobSettingsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Files.MasterPageSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Files.FilesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.MainMenuPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.MenuSection.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Multisite.PageBehaviourControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pager.ClientPager.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.BackendPagesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.BackendPagesWarningView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.BackendTemplatesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.ChangePageOwnerDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.ChangePageParentDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.CreatePagePropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.CreateSectionPropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.CreateTemplatePropertiesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.EditorToolBar.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.EditPagePropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.EditSectionPropertiesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.LanguageToolBar.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.LayoutEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PagePropertiesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PagesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PageTakeOwnershipDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PageTemplateField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PageVersionHistoryDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.PageViewVersionDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.ResponsiveLayoutField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.SelectTemplateView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.TemplatePagesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.TemplateSelectorDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.TemplatesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Pages.ThemesEditorToolbox.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Publishing.PagePipeDesignerView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.CssSelectorField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.MobilePreviewView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.PagesandTemplatesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.CustomSelectedPagesTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.DropMenu.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.ExternalPagesSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.GenericPageSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.PageItemsBuilder.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.PagesSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Workflow.PagesWorkflowScopeView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Workflow.WorkflowMenu.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.ExternalPageField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.PageField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.PageUrlMirrorTextField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Fields.PageWorkflowStatusInfoField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Lists.Page.Detail.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Lists.Page.MasterTitle.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.Dropdown.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.HorizontalList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.HorizontalWithDropDownMenusList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.HorizontalWithTabsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.SitemapInColumnsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.SitemapInRowsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.ToggleMenu.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.VerticalList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Navigation.VerticalWithSubLevelsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.NoChildPages.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column1Template.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column2Template1.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column2Template2.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column2Template3.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column2Template4.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column2Template5.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column3Template1.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column4Template1.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Column5Template1.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Labeled.Column1Template.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Labeled.Column1TemplateFooter.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Labeled.Column1TemplateHeader.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Labeled.Column1TemplatePromo.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Layouts.Labeled.Column2Template1.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Pager.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.BrowseAndEditManager.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.BrowseAndEditPageMenu.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.BrowseAndEditToolbarControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.ContentBrowseAndEditToolbarControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.ItemsPerPageSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.NavigationControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.PageSharing.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Test.ControlTemplate.ascx",
 
                     // part content-taxonomies-selectors
 
@@ -160,6 +248,70 @@ namespace LanlaTia.Templates.Tests
                     // part configuration-sites-languages
 
                     // part security
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.UserAuthenticationBasicSettingsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Content.ModulePermissionsPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.BasicLicenseView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.LicenseDataView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.LicenseExpirationWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.LicenseInformation.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.SystemInfo.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Scheduling.JQueryCron.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.ChangePassword_ChangePasswordTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.ChangePassword_SuccessTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.CreateUserWizardCreateUserStepTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.LogoutForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.NeedAdminRightsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.PasswordRecoveryQuestionTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.PasswordRecoverySuccessTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.PasswordRecoveryUserNameTemplate.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.ActionUsersSelection.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.GlobalPermissionsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.ItemActionPermissionsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.ModulePermissionsDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.PrincipalPermissionsDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.SelectUsersAndRolesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.SimpleUsersAndRolesSelector.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.UserPermissionsEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Permissions.UserPermissionsList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.AssignRolesDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.AssignUsersToRoleDialog.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.RolesView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.UserEdit.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.UsersCommandPanel.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.Principals.UsersList.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.ProfileView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.StsLoginForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserAlreadyLoggedInForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserChangePasswordQuestionAndAnswerViewBackend.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserChangePasswordViewBackend.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserLimitReachedControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserProfileReadAutoGeneratedFieldsViewBackend.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Security.UserProfileWriteAutoGeneratedFieldsViewBackend.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.UserProfiles.EmailTemplateEditor.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.UserProfiles.UserProfilesControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.UserProfiles.UserProvidersField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Designers.UserProfiles.RegistrationFormAccountActivationView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Designers.UserProfiles.UserProfileDesigner.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Designers.UserProfiles.UsersListUserView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.RegistrationConfirmationEmail.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.RegistrationForm.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.RegistrationFormBasic.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.RegistrationSuccessEmail.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserActivationControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserChangePasswordQuestionAndAnswerView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserChangePasswordQuestionAndAnswerWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserChangePasswordView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserChangePasswordWidget.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileMasterView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileMasterViewNamesOnly.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileReadView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileReadViewNoUser.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileWriteAutoGeneratedFieldsView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Frontend.Security.UserProfileWriteView.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginControl.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginStatus_LoggedIn.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginStatus_LoggedOut.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginWidget.ascx",
 
                     // part newsletters
                     "templates_lanlatia_resources_templates_backend_newsletters_wizards_issuemessageview_ascx",
@@ -488,7 +640,7 @@ namespace LanlaTia.Templates.Tests
             int position = -1;
             foreach (Control child in template.Controls)
             {
-                if (child.Visible && child.ID != null && (child is WebControl || child is HtmlControl))
+                if (Shown(child) && child.ID != null && (child is WebControl || child is HtmlControl))
                 {
                     string id = "id=\"" + child.ClientID + "\"";
                     // A valid validator and a check box or radio button list with no items render nothing.
@@ -514,11 +666,18 @@ namespace LanlaTia.Templates.Tests
             return problems.ToArray();
         }
 
+        /// <summary>Visible, and not a validator whose check holds: ASP.NET leaves that out of the HTML.</summary>
+        private static bool Shown(Control control)
+        {
+            BaseValidator validator = control as BaseValidator;
+            return control.Visible && (validator == null || !validator.IsValid);
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
             {
-                if (child.Visible)
+                if (Shown(child))
                 {
                     yield return child;
                     // Mono's validators render their Text or ErrorMessage, never their child controls.

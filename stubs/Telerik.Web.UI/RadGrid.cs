@@ -30,13 +30,13 @@ namespace Telerik.Web.UI
             get { return this.masterTableView; }
         }
 
+        public int PageSize { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridPagerStyle PagerStyle
         {
             get { return this.pagerStyle; }
         }
-
-        public int PageSize { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

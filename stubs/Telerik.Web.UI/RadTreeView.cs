@@ -1,10 +1,8 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
     /// <summary>A tree view.</summary>
-    public class RadTreeView : WebControl
+    public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
@@ -22,7 +20,5 @@ namespace Telerik.Web.UI
         }
 
         public bool ShowLineImages { get; set; }
-
-        public string Skin { get; set; }
     }
 }

@@ -15,5 +15,11 @@ namespace LanlaTia.Web
         {
             return VirtualPathUtility.ToAbsolute(url);
         }
+
+        /// <summary>An application-relative URL (~/...) made absolute; any other URL as it is.</summary>
+        public static string ResolveUrl(string url)
+        {
+            return url.StartsWith("~/") ? VirtualPathUtility.ToAbsolute(url) : url;
+        }
     }
 }

@@ -4,9 +4,11 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        ActionCommand,
         AddOther,
         Cancel,
         CancelCommand,
+        CancelNoConfirmAndClose,
         CausePostBack,
         Client,
         ClientCommand,
@@ -15,14 +17,20 @@ namespace LanlaTia.Web.UI
         ClientSide,
         Close,
         Command,
+        CommandOrCancel,
         Custom,
+        Done,
         Master,
         Normal,
         Parent,
         PostbackEvent,
         Primary,
         Request,
+        Save,
+        SaveAndClose,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Standard,
+        SubmitCommand
     }
 }

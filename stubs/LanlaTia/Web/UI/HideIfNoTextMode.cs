@@ -5,11 +5,17 @@ namespace LanlaTia.Web.UI
     public enum HideIfNoTextMode
     {
         Client,
+        ClientAndServer,
         ClientHidden,
+        ClosestControlTag,
+        ContainerTag,
         CssClass,
         GenerateCompletelyHidenTag,
         Hide,
+        HideContainer,
+        HideHtmlTags,
         HideWrapper,
+        LeaveHTMLTags,
         MarkupAndTag,
         ParentVisible,
         Server,

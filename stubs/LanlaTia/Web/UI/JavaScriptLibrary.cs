@@ -4,14 +4,15 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         FlyoutMenu,
+        Gp,
         JQuery,
-        Jquery,
-        jQuery,
         JQueryUI,
+        Jquery,
         KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr
+        Modernizr,
+        jQuery
     }
 }

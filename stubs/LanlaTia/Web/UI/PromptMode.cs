@@ -3,8 +3,11 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        None,
+        Alert,
         Confirm,
         ConfirmationNo,
+        ConfirmMessage,
         Input,
         OK_CANCEL,
         Prompt,

@@ -3,9 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Workflow.UI
 {
-    /// <summary>The workflow menu.</summary>
     public class WorkflowMenu : WebControl
     {
-
     }
 }

@@ -13,6 +13,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool ShowDeleteImageButton { get; set; }
 
+        public int? SizeInPx { get; set; }
+
         public ImageFieldUploadMode UploadMode { get; set; }
     }
 }

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI.Validation.Enums
     public enum ValidationFormat
     {
         EmailAddress,
-        Integer
+        Integer,
+        URL
     }
 }
