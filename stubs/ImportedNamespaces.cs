@@ -424,6 +424,7 @@ namespace LanlaTia.Forums.Configuration { }
 namespace LanlaTia.Forums.Data { }
 namespace LanlaTia.Forums.Data.Model { }
 namespace LanlaTia.Forums.Events { }
+namespace LanlaTia.Forums.Model { }
 namespace LanlaTia.Forums.News { }
 namespace LanlaTia.Forums.Paging { }
 namespace LanlaTia.Forums.Resources { }
@@ -654,6 +655,7 @@ namespace LanlaTia.MobileAppBuilder.Config { }
 namespace LanlaTia.MobileAppBuilder.Model { }
 namespace LanlaTia.MobileAppBuilder.Web.UI.Configuration { }
 namespace LanlaTia.Model { }
+namespace LanlaTia.Model.ContentLinks { }
 namespace LanlaTia.Models { }
 namespace LanlaTia.Models.Fluent { }
 namespace LanlaTia.Modules.Admin { }

@@ -3,10 +3,13 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
+    /// <summary>A data-bound control of the suite.</summary>
     public class RadCompositeDataBoundControl : WebControl
     {
         public bool EnableEmbeddedBaseStylesheet { get; set; }
 
         public bool EnableEmbeddedSkins { get; set; }
+
+        public string Skin { get; set; }
     }
 }

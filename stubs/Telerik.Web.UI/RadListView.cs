@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
@@ -16,8 +15,11 @@ namespace Telerik.Web.UI
     {
         public bool AllowPaging { get; set; }
 
-        public object DataSource { get; set; }
+        public string[] ClientDataKeyNames { get; set; }
 
+        public string[] DataKeyNames { get; set; }
+
+        public object DataSource { get; set; }
 
         public string ItemPlaceholderID { get; set; }
 

@@ -1,12 +1,13 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadTreeView : WebControl
+    /// <summary>A tree view.</summary>
+    public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
+
+        public bool CheckBoxes { get; set; }
 
         public AnimationSettings CollapseAnimation
         {
@@ -19,7 +20,5 @@ namespace Telerik.Web.UI
         }
 
         public bool ShowLineImages { get; set; }
-
-        public string Skin { get; set; }
     }
 }

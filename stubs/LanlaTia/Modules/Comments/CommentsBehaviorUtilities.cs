@@ -1,12 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System;
-
 namespace LanlaTia.Modules.Comments
 {
+    /// <summary>Helpers of the comments behaviour.</summary>
     public static class CommentsBehaviorUtilities
     {
-        /// <summary>The stand-in keys threads by item alone, with no suffix.</summary>
-        public static string GetLocalizedKeySuffix(string type)
+        /// <summary>The suffix of a thread key for items of the type named; the stand-in gives none.</summary>
+        public static string GetLocalizedKeySuffix(string itemTypeName)
         {
             return string.Empty;
         }

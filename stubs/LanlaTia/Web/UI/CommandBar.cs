@@ -16,6 +16,10 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        public bool Displayed { get; set; }
+
+        public string OnClientCommand { get; set; }
+
         public string WrapperCssClass { get; set; }
 
         public string WrapperTag { get; set; }

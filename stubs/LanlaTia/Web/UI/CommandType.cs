@@ -4,18 +4,33 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        ActionCommand,
+        AddOther,
         Cancel,
         CancelCommand,
+        CancelNoConfirmAndClose,
         CausePostBack,
         Client,
         ClientCommand,
         ClientEvent,
+        ClientOnly,
+        ClientSide,
         Close,
         Command,
+        CommandOrCancel,
+        Custom,
+        Done,
+        Master,
+        Normal,
         Parent,
         PostbackEvent,
         Primary,
+        Request,
+        Save,
+        SaveAndClose,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Standard,
+        SubmitCommand
     }
 }

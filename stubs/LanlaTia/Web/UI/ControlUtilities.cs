@@ -1,17 +1,25 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
+    /// <summary>Helpers of the CMS's controls.</summary>
     public static class ControlUtilities
     {
-        /// <summary>The key of an item: its id, then the suffix.</summary>
-        public static string GetLocalizedKey(object id, string culture, string suffix)
+        /// <summary>The item's key.</summary>
+        public static string GetLocalizedKey(object id)
         {
-            return System.Convert.ToString(id) + suffix;
+            return GetLocalizedKey(id, null, null);
         }
 
-        public static string GetUniqueProviderKey(string managerType, string providerName)
+        /// <summary>The item's key in the culture, followed by the suffix.</summary>
+        public static string GetLocalizedKey(object id, string culture, string suffix)
         {
-            return managerType + providerName;
+            return id + culture + suffix;
+        }
+
+        /// <summary>The key of a provider of a manager.</summary>
+        public static string GetUniqueProviderKey(string managerTypeName, string providerName)
+        {
+            return managerTypeName + providerName;
         }
     }
 }

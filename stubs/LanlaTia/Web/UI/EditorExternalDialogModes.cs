@@ -4,6 +4,9 @@ namespace LanlaTia.Web.UI
     public enum EditorExternalDialogModes
     {
         Document,
-        RadWindow
+        Image,
+        Multiple,
+        RadWindow,
+        SelectExisting
     }
 }

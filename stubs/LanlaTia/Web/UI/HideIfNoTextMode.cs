@@ -1,9 +1,25 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
+    /// <summary>Where a label with no text is hidden.</summary>
     public enum HideIfNoTextMode
     {
+        Client,
+        ClientAndServer,
+        ClientHidden,
+        ClosestControlTag,
+        ContainerTag,
         CssClass,
-        KeepMarkup
+        GenerateCompletelyHidenTag,
+        Hide,
+        HideContainer,
+        HideHtmlTags,
+        HideWrapper,
+        KeepMarkup,
+        LeaveHTMLTags,
+        MarkupAndTag,
+        ParentVisible,
+        Server,
+        SuppressHtmlTags
     }
 }

@@ -4,13 +4,16 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         FlyoutMenu,
+        Gp,
         JQuery,
-        Jquery,
-        jQuery,
         JQueryFancyBox,
+        JQueryUI,
+        Jquery,
+        KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr
+        Modernizr,
+        jQuery
     }
 }

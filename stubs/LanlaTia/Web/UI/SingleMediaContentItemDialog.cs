@@ -4,6 +4,7 @@ using System;
 
 namespace LanlaTia.Web.UI
 {
+    /// <summary>A dialog that selects one media item.</summary>
     public class SingleMediaContentItemDialog : WebControl
     {
         public bool AllowCreateLibrary { get; set; }

@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI.Components
 {
     public enum SearchTypes
     {
+        ClientSide,
+        Contains,
+        ContainsWords,
         Free,
         SearchButton,
         ServerSearch

@@ -10,6 +10,8 @@ namespace LanlaTia.Web.UI.ContentUI
 
         public string TextDataField { get; set; }
 
+        public string TextDataFormat { get; set; }
+
         public string ToolTipDataField { get; set; }
     }
 }

@@ -3,7 +3,11 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
+    /// <summary>A selector of content filters.</summary>
     public class ContentFilterSelector : WebControl
     {
+        public bool HideDatesSelector { get; set; }
+
+        public string ItemTypeName { get; set; }
     }
 }

@@ -2,7 +2,6 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using LanlaTia.Web.UI.Fields.Enums;
-using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -24,8 +23,6 @@ namespace LanlaTia.Web.UI.Fields
         public bool MutuallyExclusive { get; set; }
 
         public RenderChoicesAs RenderChoicesAs { get; set; }
-
-        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

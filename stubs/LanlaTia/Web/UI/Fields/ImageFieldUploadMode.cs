@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI.Fields
 {
     public enum ImageFieldUploadMode
     {
-        Dialog
+        Dialog,
+        SelectExisting,
+        UseLibraryService
     }
 }

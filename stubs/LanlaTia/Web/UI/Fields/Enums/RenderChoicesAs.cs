@@ -3,12 +3,14 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        Checkboxes,
         CheckBoxes,
         DropDown,
         DropDownList,
         HorizontalRadioButtons,
         HtmlListItems,
         RadioButtons,
-        SingleCheckBox
+        SingleCheckBox,
+        VerticalRadioButtons
     }
 }

@@ -11,6 +11,7 @@ namespace LanlaTia.Web.UI.Validation.Enums
         Number,
         Numeric,
         NumericZeroOrMore,
+        URL,
         Url
     }
 }

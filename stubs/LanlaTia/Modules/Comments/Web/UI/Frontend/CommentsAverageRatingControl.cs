@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
+    /// <summary>Shows the average rating of a thread's comments.</summary>
     public class CommentsAverageRatingControl : WebControl
     {
         public string DisplayMode { get; set; }

@@ -3,8 +3,11 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
+    /// <summary>A link that shows how many comments a thread has.</summary>
     public class CommentsCountControl : HyperLink
     {
+        public bool? AllowComments { get; set; }
+
         public string DisplayMode { get; set; }
 
         public string ThreadKey { get; set; }
