@@ -383,7 +383,7 @@ namespace ASP
             #line 30 ".\Templates\LanlaTia.Resources.Templates.Backend.Forms.ChoiceItemsBuilder.ascx"
             // The attach attribute is only added when the "sys" device filter matches. If it does
             // not match, no dataview is attached and the template is never expanded on the client.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 
             #line default
             #line hidden

@@ -252,8 +252,8 @@ namespace ASP
             @__ctrl.AutoSizeBehaviors = global::Telerik.Web.UI.WindowAutoSizeBehaviors.Width | global::Telerik.Web.UI.WindowAutoSizeBehaviors.Height;
             // Invariant culture makes "250.0" parse the same on servers whose culture uses a comma
             // as the decimal separator.
-            @__ctrl.Height = System.Web.UI.WebControls.Unit.Parse("250.0", global::System.Globalization.CultureInfo.InvariantCulture);
-            @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("395.0", global::System.Globalization.CultureInfo.InvariantCulture);
+            @__ctrl.Height = System.Web.UI.WebControls.Unit.Parse("250", global::System.Globalization.CultureInfo.InvariantCulture);
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("395", global::System.Globalization.CultureInfo.InvariantCulture);
             @__ctrl.Modal = true;
             // Opens the field property editor dialog. The window's NavigateUrl is that dialog's
             // address.
@@ -278,8 +278,8 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "createCustomField";
             @__ctrl.AutoSizeBehaviors = global::Telerik.Web.UI.WindowAutoSizeBehaviors.Width | global::Telerik.Web.UI.WindowAutoSizeBehaviors.Height;
-            @__ctrl.Height = System.Web.UI.WebControls.Unit.Parse("250.0", global::System.Globalization.CultureInfo.InvariantCulture);
-            @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("395.0", global::System.Globalization.CultureInfo.InvariantCulture);
+            @__ctrl.Height = System.Web.UI.WebControls.Unit.Parse("250", global::System.Globalization.CultureInfo.InvariantCulture);
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("395", global::System.Globalization.CultureInfo.InvariantCulture);
             @__ctrl.Modal = true;
             // Same window setup as the edit dialog, but it opens the wizard for adding a new
             // field.

@@ -4,7 +4,7 @@ namespace ASP
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -223,9 +223,6 @@ namespace ASP
 #line hidden
             
 #line 64 "Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.LayoutTransformField.ascx"
-            // When the label renders, the associated ID must resolve to a control reachable from
-            // this label's naming container. If it does not, rendering the <label for> throws.
-            @__ctrl.AssociatedControlID = "mediaQueryRules";
             
 #line default
 #line hidden

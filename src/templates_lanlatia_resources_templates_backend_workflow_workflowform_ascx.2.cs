@@ -1,5 +1,4 @@
 namespace ASP {
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class templates_lanlatia_resources_templates_backend_workflow_workflowform_ascx : System.Web.UI.UserControl {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -572,8 +572,6 @@ namespace ASP {
             return null;
         }
         
-        private static global::System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod;
-        
         private void __PageInspector_BeginRenderTracing(object[] parameters) {
             // The static MethodInfo is only invoked when it was resolved. With no tracing
             // assembly, each trace call quietly does nothing.
@@ -583,8 +581,6 @@ namespace ASP {
                 global::ASP.templates_lanlatia_resources_templates_backend_workflow_workflowform_ascx.__PageInspector_BeginRenderTracingMethod.Invoke(null, parameters);
             }
         }
-        
-        private static global::System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod;
         
         private void __PageInspector_EndRenderTracing(object[] parameters) {
             // Same null guard as the begin-tracing call. Tracing must stay optional so the form
@@ -665,8 +661,6 @@ namespace ASP {
             #line hidden
             return @__ctrl;
         }
-        
-        private static global::System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
         
         private void __PageInspector_SetTraceData(object[] parameters) {
             // Guarded like the other trace hooks. Every control builder below calls this, so a

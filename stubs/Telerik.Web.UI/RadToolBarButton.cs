@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A toolbar button that renders its text.</summary>
+    /// <summary>A toolbar button that renders its text, then its item template.</summary>
     public class RadToolBarButton : WebControl
     {
         public bool CheckOnClick { get; set; }
@@ -13,13 +13,26 @@ namespace Telerik.Web.UI
 
         public string Group { get; set; }
 
+        public ITemplate ItemTemplate { get; set; }
+
+        public string NavigateUrl { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }
 
+        protected override void CreateChildControls()
+        {
+            if (this.ItemTemplate != null)
+            {
+                this.ItemTemplate.InstantiateIn(this);
+            }
+        }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
             writer.WriteEncodedText(this.Text ?? string.Empty);
+            base.RenderContents(writer);
         }
     }
 }

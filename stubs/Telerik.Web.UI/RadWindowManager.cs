@@ -9,6 +9,14 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowBehaviors Behaviors { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public string Skin { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows
         {

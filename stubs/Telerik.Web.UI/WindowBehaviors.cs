@@ -7,6 +7,7 @@ namespace Telerik.Web.UI
     public enum WindowBehaviors
     {
         None = 0,
+        Close = 2,
         Maximize = 1
     }
 }

@@ -4,9 +4,20 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        Cancel,
         CancelCommand,
+        Client,
+        Dialog,
+        Master,
+        NormalCommand,
         Parent,
+        Primary,
+        Save,
+        SaveAndContinue,
         SaveCommand,
-        SelectCommand
+        Secondary,
+        SelectCommand,
+        Standard,
+        Submit
     }
 }

@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Alert,
+        Informational,
         Styled
     }
 }

@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI
     /// <summary>A client binder whose target is a grid; the OnClient names are script functions.</summary>
     public class RadGridBinder : ClientBinder
     {
+        public string DefaultSortExpression { get; set; }
+
         public string OnClientBinderInitialized { get; set; }
 
         public string OnClientItemDataBound { get; set; }

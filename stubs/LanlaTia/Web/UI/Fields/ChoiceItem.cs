@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI.Fields
 {
     public class ChoiceItem
     {
+        public bool Selected { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }

@@ -13,7 +13,13 @@ namespace LanlaTia.Web.UI.Fields
             this.WrapperTag = HtmlTextWriterTag.Div;
         }
 
+        public string DataFieldName { get; set; }
+
+        public string Description { get; set; }
+
         public FieldDisplayMode DisplayMode { get; set; }
+
+        public string Example { get; set; }
 
         public string Title { get; set; }
 

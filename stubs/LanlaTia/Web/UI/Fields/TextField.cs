@@ -1,12 +1,21 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
     /// <summary>A text box field; the example text is shown after the box.</summary>
     public class TextField : FieldControl
     {
-        public string Example { get; set; }
+        public bool? Expanded { get; set; }
+
+        public string ExpandText { get; set; }
+
+        public int Rows { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
+
+        public object Value { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum FieldDisplayMode
     {
+        Edit,
+        Read,
         Write
     }
 }

@@ -3,7 +3,13 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        CheckBoxes,
+        DropDown,
+        DropDownList,
         HtmlListItems,
-        SingleCheckBox
+        List,
+        RadioButtons,
+        SingleCheckBox,
+        VerticalRadioButtons
     }
 }

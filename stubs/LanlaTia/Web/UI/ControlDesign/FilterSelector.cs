@@ -1,0 +1,41 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.Generic;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI.ControlDesign
+{
+    /// <summary>A list of filters to choose from; it renders its items.</summary>
+    [ParseChildren(true)]
+    [PersistChildren(false)]
+    public class FilterSelector : WebControl
+    {
+        private readonly List<FilterSelectorItem> items = new List<FilterSelectorItem>();
+
+        public bool AllowMultipleSelection { get; set; }
+
+        public string DisabledTextCssClass { get; set; }
+
+        public string ItemTag { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public List<FilterSelectorItem> Items
+        {
+            get { return this.items; }
+        }
+
+        public string ItemsContainerCssClass { get; set; }
+
+        public string ItemsContainerTag { get; set; }
+
+        public string RadioGroupName { get; set; }
+
+        protected override void CreateChildControls()
+        {
+            foreach (FilterSelectorItem item in this.Items)
+            {
+                this.Controls.Add(item);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI
+{
+    /// <summary>A column of a selector: the data member it shows and how.</summary>
+    public class DataMemberInfo
+    {
+        public string ColumnTemplate { get; set; }
+
+        public string HeaderText { get; set; }
+
+        public string ID { get; set; }
+
+        public bool IsExtendedSearchField { get; set; }
+
+        public bool IsSearchField { get; set; }
+
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.ItemLists
+{
+    /// <summary>A column of an items list: its header and the client markup of its cells.</summary>
+    public class ItemDescription
+    {
+        public string HeaderCssClass { get; set; }
+
+        public string HeaderText { get; set; }
+
+        public string ItemCssClass { get; set; }
+
+        public string Markup { get; set; }
+    }
+}

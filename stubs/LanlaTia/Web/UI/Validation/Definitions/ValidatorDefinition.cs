@@ -1,0 +1,25 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using LanlaTia.Web.UI.Validation.Enums;
+
+namespace LanlaTia.Web.UI.Validation.Definitions
+{
+    /// <summary>The rules that a field checks its value against.</summary>
+    public class ValidatorDefinition
+    {
+        public ValidationFormat ExpectedFormat { get; set; }
+
+        public string IntegerViolationMessage { get; set; }
+
+        public string MessageCssClass { get; set; }
+
+        public string MinValueViolationMessage { get; set; }
+
+        public string RegularExpression { get; set; }
+
+        public string RegularExpressionViolationMessage { get; set; }
+
+        public bool? Required { get; set; }
+
+        public string RequiredViolationMessage { get; set; }
+    }
+}

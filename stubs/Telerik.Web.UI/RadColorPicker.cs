@@ -1,0 +1,16 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class RadColorPicker : WebControl
+    {
+        public PaletteModes PaletteModes { get; set; }
+
+        public bool ShowEmptyColor { get; set; }
+
+        public bool ShowIcon { get; set; }
+
+        public string Skin { get; set; }
+    }
+}

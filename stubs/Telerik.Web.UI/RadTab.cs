@@ -1,0 +1,23 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary>A tab of a tab strip: it renders its text.</summary>
+    public class RadTab : WebControl
+    {
+        public string PageViewID { get; set; }
+
+        public bool Selected { get; set; }
+
+        public string Text { get; set; }
+
+        public string Value { get; set; }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(this.Text ?? string.Empty);
+        }
+    }
+}
