@@ -8,6 +8,7 @@ namespace Telerik.Web.UI
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
+        private readonly RadComboBoxItemCollection items = new RadComboBoxItemCollection();
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public AnimationSettings CollapseAnimation
@@ -19,6 +20,12 @@ namespace Telerik.Web.UI
         public AnimationSettings ExpandAnimation
         {
             get { return this.expandAnimation; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public RadComboBoxItemCollection Items
+        {
+            get { return this.items; }
         }
 
         public string Skin { get; set; }

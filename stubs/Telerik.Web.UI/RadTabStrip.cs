@@ -4,10 +4,11 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A tab strip that renders its tabs in order.</summary>
     public class RadTabStrip : WebControl
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
+
+        public bool EnableEmbeddedSkins { get; set; }
 
         public string MultiPageID { get; set; }
 
@@ -21,14 +22,6 @@ namespace Telerik.Web.UI
         public RadTabCollection Tabs
         {
             get { return this.tabs; }
-        }
-
-        protected override void CreateChildControls()
-        {
-            foreach (RadTab tab in this.Tabs)
-            {
-                this.Controls.Add(tab);
-            }
         }
     }
 }

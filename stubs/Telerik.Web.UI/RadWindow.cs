@@ -28,5 +28,7 @@ namespace Telerik.Web.UI
         public string Title { get; set; }
 
         public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
     }
 }

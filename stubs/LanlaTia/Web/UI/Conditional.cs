@@ -4,13 +4,18 @@ using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Shows its Then template where If holds, its Else template where not; If is set when it is bound.</summary>
+    /// <summary>Shows its Then template when If holds and its Else template otherwise; If is set when it is data-bound.</summary>
+    [ParseChildren(true)]
     public class Conditional : Control
     {
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(Conditional))]
         public ITemplate Else { get; set; }
 
         public bool If { get; set; }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(Conditional))]
         public ITemplate Then { get; set; }
 
         protected override void CreateChildControls()

@@ -6,8 +6,8 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Markup shown when the property named Left, of the nearest control above the container that
-    /// has it, reads as Right; where no control above has it, the markup is not shown.
+    /// Content of a ConditionalTemplateContainer, for when Left compares with Right by Operator:
+    /// Left names a property of the nearest control above the container that has it.
     /// </summary>
     public class ConditionalTemplate : Control
     {
@@ -17,6 +17,7 @@ namespace LanlaTia.Web.UI
 
         public string Right { get; set; }
 
+        /// <summary>Whether the property that Left names reads as Right; false where no control above has it.</summary>
         internal bool Holds(Control container)
         {
             for (Control control = container.Parent; control != null; control = control.Parent)

@@ -5,11 +5,10 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>
-    /// Shows, of its templates, those whose condition holds for the control that holds it (see
-    /// ConditionalTemplate); it renders no tag of its own.
+    /// Holds conditional templates and shows those whose condition holds for the controls above
+    /// it (see ConditionalTemplate).
     /// </summary>
     [ParseChildren(true)]
-    [PersistChildren(false)]
     public class ConditionalTemplateContainer : Control
     {
         private readonly Collection<ConditionalTemplate> templates = new Collection<ConditionalTemplate>();

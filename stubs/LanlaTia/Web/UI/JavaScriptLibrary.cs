@@ -3,7 +3,14 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         JQuery,
-        KendoAll
+        Jquery,
+        jQuery,
+        KendoAll,
+        KendoWeb,
+        KnockoutJS,
+        LanverelJS,
+        Modernizr
     }
 }

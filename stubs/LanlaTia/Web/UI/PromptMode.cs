@@ -4,7 +4,14 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Alert,
+        Confirm,
+        ConfirmationNo,
         Informational,
+        Input,
+        OK_CANCEL,
+        Prompt,
+        Question,
+        Static,
         Styled
     }
 }

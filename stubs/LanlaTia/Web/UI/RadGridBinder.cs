@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI
 
         public string OnClientBinderInitialized { get; set; }
 
+        public string OnClientItemCommand { get; set; }
+
         public string OnClientItemDataBound { get; set; }
 
         public string OnClientItemDeleteCommand { get; set; }

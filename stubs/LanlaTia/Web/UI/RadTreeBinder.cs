@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI
 {
     public class RadTreeBinder : ClientBinder
     {
+        public string DefaultSortExpression { get; set; }
+
         public string ParentDataKeyName { get; set; }
 
         public string ServiceChildItemsBaseUrl { get; set; }

@@ -5,9 +5,8 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary>A list of filters to choose from; it renders its items.</summary>
+    /// <summary>A list of filters; it renders its items in the container tag.</summary>
     [ParseChildren(true)]
-    [PersistChildren(false)]
     public class FilterSelector : WebControl
     {
         private readonly List<FilterSelectorItem> items = new List<FilterSelectorItem>();
@@ -16,7 +15,9 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string DisabledTextCssClass { get; set; }
 
-        public string ItemTag { get; set; }
+        public string ItemsContainerCssClass { get; set; }
+
+        public string ItemsContainerTag { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public List<FilterSelectorItem> Items
@@ -24,9 +25,7 @@ namespace LanlaTia.Web.UI.ControlDesign
             get { return this.items; }
         }
 
-        public string ItemsContainerCssClass { get; set; }
-
-        public string ItemsContainerTag { get; set; }
+        public string ItemTag { get; set; }
 
         public string RadioGroupName { get; set; }
 

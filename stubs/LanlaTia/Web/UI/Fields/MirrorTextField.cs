@@ -7,6 +7,10 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool EnableChangeButton { get; set; }
 
+        public bool? Expanded { get; set; }
+
+        public int MaxCharactersCount { get; set; }
+
         public string MirroredControlId { get; set; }
 
         public string RegularExpressionFilter { get; set; }

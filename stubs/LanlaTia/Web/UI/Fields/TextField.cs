@@ -1,6 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
-using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -11,9 +10,9 @@ namespace LanlaTia.Web.UI.Fields
 
         public string ExpandText { get; set; }
 
-        public int Rows { get; set; }
+        public bool IsPasswordMode { get; set; }
 
-        public ValidatorDefinition ValidatorDefinition { get; set; }
+        public int Rows { get; set; }
 
         public object Value { get; set; }
 

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
-    /// <summary>A grid filled on the client from a service; on the server it renders its column headers.</summary>
     public class ItemsGrid : WebControl
     {
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
@@ -16,9 +15,13 @@ namespace LanlaTia.Web.UI.ItemLists
 
         public bool AllowRowSelect { get; set; }
 
+        public bool BindOnLoad { get; set; }
+
         public bool BindOnSuccess { get; set; }
 
         public string DataKeyNames { get; set; }
+
+        public string DefaultSortExpression { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public Collection<ItemDescription> Items
@@ -30,15 +33,8 @@ namespace LanlaTia.Web.UI.ItemLists
 
         public string ServiceBaseUrl { get; set; }
 
-        protected override void RenderContents(HtmlTextWriter writer)
-        {
-            foreach (ItemDescription item in this.Items)
-            {
-                writer.AddAttribute(HtmlTextWriterAttribute.Class, item.HeaderCssClass ?? string.Empty);
-                writer.RenderBeginTag(HtmlTextWriterTag.Span);
-                writer.WriteEncodedText(item.HeaderText ?? string.Empty);
-                writer.RenderEndTag();
-            }
-        }
+        public string WrapperTagCssClass { get; set; }
+
+        public string WrapperTagName { get; set; }
     }
 }

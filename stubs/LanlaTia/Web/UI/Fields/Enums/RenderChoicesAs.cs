@@ -6,6 +6,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
         CheckBoxes,
         DropDown,
         DropDownList,
+        HorizontalRadioButtons,
         HtmlListItems,
         List,
         RadioButtons,

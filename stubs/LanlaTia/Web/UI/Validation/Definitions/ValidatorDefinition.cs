@@ -3,12 +3,14 @@ using LanlaTia.Web.UI.Validation.Enums;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
-    /// <summary>The rules that a field checks its value against.</summary>
+    /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
         public ValidationFormat ExpectedFormat { get; set; }
 
         public string IntegerViolationMessage { get; set; }
+
+        public int MaxLength { get; set; }
 
         public string MessageCssClass { get; set; }
 
