@@ -16,10 +16,14 @@ namespace LanlaTia.Templates.Tests
         /// <summary>A list bound to two items shows the fields of each item through the template's own binding code.</summary>
         [Theory]
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.BackendScreensTweaks.ascx", "contentTypesRepeater", "Id,Name")]
-        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.CodeReference.ascx", "contentTypesRepeater", "ContentTypeId")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.CodeReference.ascx", "contentTypesRepeater", "ContentTypeId,Text")]
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ContentTypesMasterView.ascx", "contentTypesRepeater", "ContentTypeId,Text")]
-        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.LayoutTransformField.ascx", "layoutsRepeater", "Title")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.ResponsiveDesign.LayoutTransformField.ascx", "layoutsRepeater", "Title,Name,GroupName")]
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.ContentView.HierarchicalContentViewDesigner.ascx", "contentTypesRepeater", "TypeName,DisplayName")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.ContentView.HierarchicalContentViewDesigner.ascx", "dynamicContentSelectorsRepeater", "TypeName")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.ContentView.HierarchicalContentViewDesigner.ascx", "pagesSelectorTitlesRepeater", "TypeName")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.ContentView.HierarchicalContentViewDesigner.ascx", "listSettingsRepeater", "PluralDisplayName,TypeName")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.ContentView.HierarchicalContentViewDesigner.ascx", "templatesRepeater", "PluralDisplayName,TypeName")]
         public void BoundListShowsTheFieldsOfEachItem(string path, string listId, string fields)
         {
             string html = AspNetDomain.Instance.Run(RenderBound, new[] { path, listId });
@@ -116,6 +120,8 @@ namespace LanlaTia.Templates.Tests
             public string Id { get { return this.name + "Id"; } }
 
             public string Name { get { return this.name + "Name"; } }
+
+            public string PluralDisplayName { get { return this.name + "PluralDisplayName"; } }
 
             public string Text { get { return this.name + "Text"; } }
 
