@@ -3,9 +3,16 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
+    /// <summary>A color picker.</summary>
     public class RadColorPicker : WebControl
     {
+        public bool AutoPostBack { get; set; }
+
         public PaletteModes PaletteModes { get; set; }
+
+        public ColorPreset Preset { get; set; }
+
+        public bool PreviewColor { get; set; }
 
         public bool ShowEmptyColor { get; set; }
 

@@ -5,6 +5,8 @@ namespace Telerik.Web.UI
 {
     public class RadFileExplorer : WebControl
     {
+        public string OnClientLoad { get; set; }
+
         public string Skin { get; set; }
     }
 }

@@ -1,13 +1,14 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadTreeView : WebControl
+    /// <summary>A tree view.</summary>
+    public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly RadTreeNodeBindingCollection dataBindings = new RadTreeNodeBindingCollection();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
+
+        public bool CheckBoxes { get; set; }
 
         public AnimationSettings CollapseAnimation
         {
@@ -29,7 +30,5 @@ namespace Telerik.Web.UI
         public string OnClientNodeClicked { get; set; }
 
         public bool ShowLineImages { get; set; }
-
-        public string Skin { get; set; }
     }
 }

@@ -1,9 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadWindow : WebControl
+    public class RadWindow : RadWindowBase
     {
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
@@ -13,11 +11,13 @@ namespace Telerik.Web.UI
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
-        public bool Modal { get; set; }
-
         public string NavigateUrl { get; set; }
 
         public string OnClientClose { get; set; }
+
+        public string OnClientShow { get; set; }
+
+        public string OpenerElementID { get; set; }
 
         public bool ReloadOnShow { get; set; }
 

@@ -1,11 +1,10 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    /// <summary>Renders the windows it manages, then its prompt template.</summary>
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
 
@@ -14,6 +13,9 @@ namespace Telerik.Web.UI
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate PromptTemplate { get; set; }
 
         public bool ShowContentDuringLoad { get; set; }
 
@@ -34,6 +36,10 @@ namespace Telerik.Web.UI
             foreach (RadWindow window in this.Windows)
             {
                 this.Controls.Add(window);
+            }
+            if (this.PromptTemplate != null)
+            {
+                this.PromptTemplate.InstantiateIn(this);
             }
         }
     }

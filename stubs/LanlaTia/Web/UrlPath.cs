@@ -10,5 +10,11 @@ namespace LanlaTia.Web
         {
             return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
         }
+
+        /// <summary>An application-relative URL (~/...) made absolute; any other URL as it is.</summary>
+        public static string ResolveUrl(string url)
+        {
+            return url.StartsWith("~/") ? VirtualPathUtility.ToAbsolute(url) : url;
+        }
     }
 }

@@ -9,6 +9,8 @@ namespace LanlaTia.Web.UI
     {
         private readonly Collection<ClientLableBase> labels = new Collection<ClientLableBase>();
 
+        public ResourceCulture ClientLabelManagerCulture { get; set; }
+
         public Collection<ClientLableBase> Labels
         {
             get { return this.labels; }

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI
     public enum CommandType
     {
         None,
+        ActionCommand,
         Cancel,
         CancelCommand,
         CausePostBack,
@@ -13,17 +14,20 @@ namespace LanlaTia.Web.UI
         Close,
         Command,
         Dialog,
+        Done,
         Master,
         NormalCommand,
         Parent,
         PostbackEvent,
         Primary,
         Save,
+        SaveAndClose,
         SaveAndContinue,
         SaveCommand,
         Secondary,
         SelectCommand,
         Standard,
-        Submit
+        Submit,
+        SubmitCommand
     }
 }

@@ -7,6 +7,7 @@ namespace LanlaTia.Web.UI
         JQuery,
         Jquery,
         jQuery,
+        JQueryUI,
         KendoAll,
         KendoWeb,
         KnockoutJS,

@@ -31,12 +31,11 @@ namespace LanlaTia.Web.UI
 
         public string TextFieldExample { get; set; }
 
+        public string TextFieldTitle { get; set; }
+
         public string Title { get; set; }
 
-        protected override HtmlTextWriterTag TagKey
-        {
-            get { return HtmlTextWriterTag.Div; }
-        }
+        public string WrapperCssClass { get; set; }
 
         protected override void CreateChildControls()
         {
@@ -55,6 +54,11 @@ namespace LanlaTia.Web.UI
             writer.WriteEncodedText(this.Message ?? string.Empty);
             writer.RenderEndTag();
             base.RenderContents(writer);
+        }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return HtmlTextWriterTag.Div; }
         }
     }
 }

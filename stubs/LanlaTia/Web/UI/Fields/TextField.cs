@@ -6,9 +6,9 @@ namespace LanlaTia.Web.UI.Fields
     /// <summary>A text box field; the example text is shown after the box.</summary>
     public class TextField : FieldControl
     {
-        public bool? Expanded { get; set; }
-
         public string ExpandText { get; set; }
+
+        public bool? Expanded { get; set; }
 
         public bool IsPasswordMode { get; set; }
 

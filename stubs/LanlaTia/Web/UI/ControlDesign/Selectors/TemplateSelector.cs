@@ -3,6 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign.Selectors
 {
+    /// <summary>Picks a template of a widget.</summary>
     public class TemplateSelector : WebControl
     {
     }

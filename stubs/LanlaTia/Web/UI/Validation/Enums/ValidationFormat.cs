@@ -7,6 +7,7 @@ namespace LanlaTia.Web.UI.Validation.Enums
         DefaultRegEx,
         EmailAddress,
         Integer,
-        InternetUrl
+        InternetUrl,
+        URL
     }
 }
