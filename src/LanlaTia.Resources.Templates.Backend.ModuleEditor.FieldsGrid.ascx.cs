@@ -250,7 +250,7 @@ namespace ASP
             // The window resizes to its content in both directions. The height and width below are
             // only its starting size.
             @__ctrl.AutoSizeBehaviors = global::Telerik.Web.UI.WindowAutoSizeBehaviors.Width | global::Telerik.Web.UI.WindowAutoSizeBehaviors.Height;
-            // Invariant culture makes "250.0" parse the same on servers whose culture uses a comma
+            // Invariant culture makes the sizes parse the same on servers whose culture uses a comma
             // as the decimal separator.
             @__ctrl.Height = System.Web.UI.WebControls.Unit.Parse("250", global::System.Globalization.CultureInfo.InvariantCulture);
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Parse("395", global::System.Globalization.CultureInfo.InvariantCulture);
