@@ -424,6 +424,7 @@ namespace LanlaTia.Forums.Configuration { }
 namespace LanlaTia.Forums.Data { }
 namespace LanlaTia.Forums.Data.Model { }
 namespace LanlaTia.Forums.Events { }
+namespace LanlaTia.Forums.Model { }
 namespace LanlaTia.Forums.News { }
 namespace LanlaTia.Forums.Paging { }
 namespace LanlaTia.Forums.Resources { }

@@ -9,5 +9,7 @@ namespace Telerik.Web.UI
         public bool EnableEmbeddedBaseStylesheet { get; set; }
 
         public bool EnableEmbeddedSkins { get; set; }
+
+        public string Skin { get; set; }
     }
 }

@@ -1,13 +1,12 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>A grid that keeps its settings and renders its master table view.</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadGrid : WebControl, INamingContainer
+    public class RadGrid : RadCompositeDataBoundControl, INamingContainer
     {
         private readonly GridClientSettings clientSettings = new GridClientSettings();
         private readonly GridTableView masterTableView = new GridTableView();
@@ -38,8 +37,6 @@ namespace Telerik.Web.UI
         {
             get { return this.pagerStyle; }
         }
-
-        public string Skin { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

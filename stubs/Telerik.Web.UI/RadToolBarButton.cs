@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A toolbar button that renders its text.</summary>
+    /// <summary>A toolbar button that renders its text, then its item template.</summary>
     public class RadToolBarButton : RadToolBarItem
     {
         public bool CheckOnClick { get; set; }

@@ -1,11 +1,21 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    /// <summary>The base of the suite's windows.</summary>
-    public class RadWindowBase : WebControl
+    /// <summary>The base of the suite's windows and of their manager.</summary>
+    public class RadWindowBase : RadWebControl
     {
+        public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
         public bool Modal { get; set; }
+
+        public bool ReloadOnShow { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
     }
 }

@@ -10,20 +10,8 @@ namespace Telerik.Web.UI
 
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
-        public WindowBehaviors Behaviors { get; set; }
-
-        public WindowBehaviors InitialBehaviors { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate PromptTemplate { get; set; }
-
-        public bool ShowContentDuringLoad { get; set; }
-
-        public string Skin { get; set; }
-
-        public bool VisibleStatusbar { get; set; }
-
-        public bool VisibleTitlebar { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows

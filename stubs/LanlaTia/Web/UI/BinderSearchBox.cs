@@ -10,6 +10,8 @@ namespace LanlaTia.Web.UI
 
         public bool DisableHighlighting { get; set; }
 
+        public bool EnableManualSearch { get; set; }
+
         public string ExtendedSearchFields { get; set; }
 
         public int MinCharacters { get; set; }

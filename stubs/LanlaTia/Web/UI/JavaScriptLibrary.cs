@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         FlyoutMenu,
+        Gp,
         JQuery,
         Jquery,
         jQuery,

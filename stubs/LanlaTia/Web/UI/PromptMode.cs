@@ -7,6 +7,7 @@ namespace LanlaTia.Web.UI
         Alert,
         Confirm,
         ConfirmationNo,
+        ConfirmMessage,
         Informational,
         Input,
         OK_CANCEL,

@@ -3,5 +3,7 @@ namespace LanlaTia.Localization.Web.UI
 {
     public enum LanguageSource
     {
+        Backend,
+        UserCulture
     }
 }

@@ -11,6 +11,10 @@ namespace LanlaTia.Web.UI.Fields
 
         public string ReplacePhotoButtonLabel { get; set; }
 
+        public bool ShowDeleteImageButton { get; set; }
+
+        public int? SizeInPx { get; set; }
+
         public ImageFieldUploadMode UploadMode { get; set; }
     }
 }

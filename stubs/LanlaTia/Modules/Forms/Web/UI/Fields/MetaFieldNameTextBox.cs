@@ -3,7 +3,9 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Forms.Web.UI.Fields
 {
+    /// <summary>A text box for the name of a form field.</summary>
     public class MetaFieldNameTextBox : WebControl
     {
+
     }
 }
