@@ -4,6 +4,8 @@ namespace Telerik.Web.UI
     /// <summary>The palettes that a color picker offers.</summary>
     public enum PaletteModes
     {
+        All,
+        HSV,
         WebPalette
     }
 }

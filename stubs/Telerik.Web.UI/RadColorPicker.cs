@@ -17,5 +17,7 @@ namespace Telerik.Web.UI
         public bool ShowEmptyColor { get; set; }
 
         public bool ShowIcon { get; set; }
+
+        public string Skin { get; set; }
     }
 }

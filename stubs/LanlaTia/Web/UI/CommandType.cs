@@ -19,18 +19,23 @@ namespace LanlaTia.Web.UI
         Command,
         CommandOrCancel,
         Custom,
+        Dialog,
         Done,
         Master,
         Normal,
+        NormalCommand,
         Parent,
         PostbackEvent,
         Primary,
         Request,
         Save,
         SaveAndClose,
+        SaveAndContinue,
         SaveCommand,
+        Secondary,
         SelectCommand,
         Standard,
+        Submit,
         SubmitCommand
     }
 }

@@ -9,11 +9,11 @@ namespace LanlaTia.Web.UI
         JQueryFancyBox,
         JQueryUI,
         Jquery,
+        jQuery,
         KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr,
-        jQuery
+        Modernizr
     }
 }

@@ -8,6 +8,7 @@ namespace LanlaTia.Web.UI
         Confirm,
         ConfirmationNo,
         ConfirmMessage,
+        Informational,
         Input,
         OK_CANCEL,
         Prompt,

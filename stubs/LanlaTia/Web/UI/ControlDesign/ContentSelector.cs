@@ -9,6 +9,8 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public bool BindOnLoad { get; set; }
 
+        public string ItemType { get; set; }
+
         public string ItemsFilter { get; set; }
 
         public string ListModeClientTemplate { get; set; }
@@ -17,12 +19,19 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string SearchBoxTitleText { get; set; }
 
+        public string ServiceUrl { get; set; }
+
         public string TitleText { get; set; }
 
         public SelectorWorkMode WorkMode { get; set; }
 
         public enum SelectorWorkMode
         {
+            Dialog,
+            List,
+            ListOnly,
+            Selector,
+            Taxons,
             Tree
         }
     }

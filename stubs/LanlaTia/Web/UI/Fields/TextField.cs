@@ -1,6 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
-using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -10,13 +9,7 @@ namespace LanlaTia.Web.UI.Fields
     {
         public string CharacterCounterDescription { get; set; }
 
-        public string DataFieldName { get; set; }
-
         public string DataItemType { get; set; }
-
-        public string Description { get; set; }
-
-        public string Example { get; set; }
 
         public string ExpandText { get; set; }
 
@@ -30,9 +23,7 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool ShowCharacterCounter { get; set; }
 
-        public ValidatorDefinition ValidatorDefinition { get; set; }
-
-        public string Value { get; set; }
+        public object Value { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -13,6 +13,8 @@ namespace LanlaTia.Web.UI.ItemLists
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
         private readonly Collection<ToolboxItemBase> toolboxItems = new Collection<ToolboxItemBase>();
 
+        public bool AllowMultipleSelection { get; set; }
+
         public bool AllowPaging { get; set; }
 
         public bool AllowRowSelect { get; set; }

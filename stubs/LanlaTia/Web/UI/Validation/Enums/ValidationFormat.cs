@@ -3,7 +3,9 @@ namespace LanlaTia.Web.UI.Validation.Enums
 {
     public enum ValidationFormat
     {
+        CssClass,
         Custom,
+        DefaultRegEx,
         Double,
         EmailAddress,
         Integer,
