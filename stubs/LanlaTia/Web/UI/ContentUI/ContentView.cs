@@ -1,6 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.ContentUI.Enums;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.ContentUI.Enums;
 
 namespace LanlaTia.Web.UI.ContentUI
 {

@@ -1,6 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Ecommerce.Catalog.Model;
 using System.Web.UI.WebControls;
+using LanlaTia.Ecommerce.Catalog.Model;
 
 namespace LanlaTia.Modules.Ecommerce.Catalog.Web.UI
 {

@@ -1,6 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
 using System;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Ecommerce.Orders.Web.UI
 {

@@ -1,6 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Ecommerce.Orders.Model;
 using System.Web.UI.WebControls;
+using LanlaTia.Ecommerce.Orders.Model;
 
 namespace LanlaTia.Modules.Ecommerce.Orders.Web.UI
 {
