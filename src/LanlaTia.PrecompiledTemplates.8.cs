@@ -4,7 +4,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -2477,7 +2476,7 @@ namespace ASP {
             #line 124 "..\..\Templates\LanlaTia.Resources.Templates.Backend.Configuration.Basic.LocalizationBasicSettingsView.ascx"
             // The attach attribute is written only when the "sys" device filter matches the
             // request. Otherwise no data view is attached and no domain rows appear.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 
             #line default
             #line hidden

@@ -1,7 +1,6 @@
 namespace ASP
 {
     using ClientDependency.Core.Controls;
-    using DalteFen;
     using System;
     using System.Data.SqlClient;
     using System.Reflection;

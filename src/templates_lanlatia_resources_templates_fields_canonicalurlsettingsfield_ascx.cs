@@ -498,7 +498,7 @@ namespace ASP
             #line 18 "LanlaTia.PrecompiledTemplates/Templates/LanlaTia.Resources.Templates.Fields.CanonicalUrlSettingsField.ascx"
             // The attach attribute is added only when the current device filter "sys" matches;
             // other requests get the div without it.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("attach", "dataview");
             }
             

@@ -6,6 +6,8 @@ namespace Telerik.Web.UI
     {
         public string OnGridCreated { get; set; }
 
+        public string OnRowDataBound { get; set; }
+
         public string OnRowDeselected { get; set; }
 
         public string OnRowSelected { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public class RadComboBox : WebControl
+    public class RadComboBox : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
@@ -27,7 +27,5 @@ namespace Telerik.Web.UI
         {
             get { return this.items; }
         }
-
-        public string Skin { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace Telerik.Web.UI
     /// <summary>A grid that keeps its settings and renders its master table view.</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadGrid : WebControl, INamingContainer
+    public class RadGrid : RadCompositeDataBoundControl, INamingContainer
     {
         private readonly GridClientSettings clientSettings = new GridClientSettings();
         private readonly GridTableView masterTableView = new GridTableView();
@@ -25,6 +25,10 @@ namespace Telerik.Web.UI
             get { return this.clientSettings; }
         }
 
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
+        public bool EnableEmbeddedSkins { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridTableView MasterTableView
         {
@@ -39,7 +43,7 @@ namespace Telerik.Web.UI
 
         public int PageSize { get; set; }
 
-        public string Skin { get; set; }
+        public bool ShowHeader { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

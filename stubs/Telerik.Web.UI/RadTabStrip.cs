@@ -12,6 +12,10 @@ namespace Telerik.Web.UI
 
         public string MultiPageID { get; set; }
 
+        public string OnClientTabSelected { get; set; }
+
+        public int SelectedIndex { get; set; }
+
         public string Skin { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]

@@ -5,23 +5,11 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     /// <summary>Renders the windows it manages.</summary>
-    public class RadWindowManager : WebControl
+    public class RadWindowManager : RadWindowBase
     {
         private readonly WindowCollection windows = new WindowCollection();
 
-        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
-
-        public WindowBehaviors Behaviors { get; set; }
-
-        public WindowBehaviors InitialBehaviors { get; set; }
-
-        public bool ShowContentDuringLoad { get; set; }
-
-        public string Skin { get; set; }
-
-        public bool VisibleStatusbar { get; set; }
-
-        public bool VisibleTitlebar { get; set; }
+        public bool Modal { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows

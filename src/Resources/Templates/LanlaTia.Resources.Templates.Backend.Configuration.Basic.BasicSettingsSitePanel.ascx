@@ -1,4 +1,4 @@
-<%@ Control Language="C#" %>
+<%@ Control Language="C#" Inherits="ASP.templates_lanlatia_resources_templates_backend_configuration_basic_basicsettingssitepanel_ascx" %>
 <%@ Register Assembly="LanlaTia" Namespace="LanlaTia.Web.UI" TagPrefix="lanverel" %>
 <lanverel:ClientLabelManager id="clientLabelManager" runat="server">
     <Labels>

@@ -10,5 +10,11 @@ namespace LanlaTia.Web
         {
             return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
         }
+
+        /// <summary>Resolves an application-relative path against the application's virtual path.</summary>
+        public static string ResolveAbsoluteUrl(string url, bool absolute)
+        {
+            return VirtualPathUtility.ToAbsolute(url);
+        }
     }
 }

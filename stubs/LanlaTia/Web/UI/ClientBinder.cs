@@ -28,6 +28,12 @@ namespace LanlaTia.Web.UI
 
         public string LoadingPanelID { get; set; }
 
+        public string OnClientItemSaving { get; set; }
+
+        public string OnClientItemSelectCommand { get; set; }
+
+        public string OnClientSaved { get; set; }
+
         public string ServiceUrl { get; set; }
 
         public string TargetId { get; set; }

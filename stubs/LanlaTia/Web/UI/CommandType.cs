@@ -3,18 +3,24 @@ namespace LanlaTia.Web.UI
 {
     public enum CommandType
     {
-        None,
         Cancel,
         CancelCommand,
+        CancelDialog,
         CausePostBack,
         Client,
         ClientCommand,
         ClientEvent,
         Close,
+        CloseDialog,
         Command,
+        ExecuteCommand,
+        Javascript,
+        None,
+        OkCommand,
         Parent,
         PostbackEvent,
         Primary,
+        Save,
         SaveCommand,
         SelectCommand
     }

@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI
 {
     public enum ConditionOperators
     {
+        Equal,
         Equals
     }
 }

@@ -3,5 +3,20 @@ namespace LanlaTia.Web.UI
 {
     public class FormBinder : ClientBinder
     {
+        public string OnClientDeleted { get; set; }
+
+        public string OnClientItemCancelCommand { get; set; }
+
+        public string OnClientItemDataBound { get; set; }
+
+        public string OnClientItemDeleteCommand { get; set; }
+
+        public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientItemSaveCommand { get; set; }
+
+        public string OnClientItemSaving { get; set; }
+
+        public string OnClientSaved { get; set; }
     }
 }

@@ -3,5 +3,6 @@ namespace LanlaTia.Web.UI
 {
     public class GenericCollectionBinder : ClientBinder
     {
+        public string OnClientDataBound { get; set; }
     }
 }

@@ -21,6 +21,8 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        public ITemplate CustomTemplate { get; set; }
+
         public int InputRows { get; set; }
 
         public string Message { get; set; }

@@ -4,8 +4,12 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Confirm,
+        ConfirmationDialog,
         ConfirmationNo,
+        Custom,
+        Dialog,
         Input,
+        JsConfirmation,
         OK_CANCEL,
         Prompt,
         Question,

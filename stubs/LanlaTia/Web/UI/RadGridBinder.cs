@@ -8,6 +8,10 @@ namespace LanlaTia.Web.UI
 
         public string OnClientBinderInitialized { get; set; }
 
+        public string OnClientDataBound { get; set; }
+
+        public string OnClientError { get; set; }
+
         public string OnClientItemCommand { get; set; }
 
         public string OnClientItemDataBound { get; set; }
@@ -15,5 +19,9 @@ namespace LanlaTia.Web.UI
         public string OnClientItemDeleteCommand { get; set; }
 
         public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientItemSaving { get; set; }
+
+        public string OnClientSaved { get; set; }
     }
 }

@@ -7,6 +7,8 @@ namespace LanlaTia.Web.UI
     /// <summary>An item of a command bar or dialog: it renders its text inside its wrapper tag.</summary>
     public class ToolboxItemBase : WebControl
     {
+        public ITemplate ItemTemplate { get; set; }
+
         public string Text { get; set; }
 
         public string WrapperTagName { get; set; }

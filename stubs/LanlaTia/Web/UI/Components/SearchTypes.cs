@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Components
 {
     public enum SearchTypes
     {
+        BroadSearch,
         Free,
         SearchButton,
         ServerSearch

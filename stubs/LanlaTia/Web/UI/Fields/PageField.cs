@@ -6,5 +6,7 @@ namespace LanlaTia.Web.UI.Fields
         public bool BindOnLoad { get; set; }
 
         public bool MarkItemsWithoutTranslation { get; set; }
+
+        public string WebServiceUrl { get; set; }
     }
 }

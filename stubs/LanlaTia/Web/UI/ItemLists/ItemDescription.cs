@@ -15,5 +15,7 @@ namespace LanlaTia.Web.UI.ItemLists
         public string Markup { get; set; }
 
         public string Name { get; set; }
+
+        public int Width { get; set; }
     }
 }

@@ -2,12 +2,16 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
     public class ItemsGrid : WebControl
     {
+        private readonly Collection<IDialogDefinition> dialogs = new Collection<IDialogDefinition>();
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
+
+        public bool AllowMultipleSelection { get; set; }
 
         public bool AllowPaging { get; set; }
 
@@ -17,9 +21,19 @@ namespace LanlaTia.Web.UI.ItemLists
 
         public bool BindOnSuccess { get; set; }
 
+        public string CommandTagWrapperName { get; set; }
+
         public string DataKeyNames { get; set; }
 
         public string DefaultSortExpression { get; set; }
+
+        public string DeleteSingleConfirmationMessage { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Collection<IDialogDefinition> Dialogs
+        {
+            get { return this.dialogs; }
+        }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public Collection<ItemDescription> Items

@@ -8,6 +8,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
         HorizontalRadioButtons,
         HtmlListItems,
         RadioButtons,
-        SingleCheckBox
+        SingleCheckBox,
+        VerticalRadioButtons
     }
 }

@@ -19,5 +19,7 @@ namespace LanlaTia.Web.UI.Validation.Definitions
         public bool? Required { get; set; }
 
         public string RequiredViolationMessage { get; set; }
+
+        public bool ValidateIfInvisible { get; set; }
     }
 }

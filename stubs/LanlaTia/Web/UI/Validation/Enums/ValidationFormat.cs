@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Validation.Enums
 {
     public enum ValidationFormat
     {
+        Custom,
         EmailAddress
     }
 }

@@ -1,0 +1,28 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Backend.Elements.Contracts;
+using Telerik.Web.UI;
+
+namespace LanlaTia.Web.UI.Backend.Elements.Definitions
+{
+    public class DialogDefinition : IDialogDefinition
+    {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
+        public WindowBehaviors Behaviors { get; set; }
+
+        public Unit Height { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        public bool IsFullScreen { get; set; }
+
+        public bool IsModal { get; set; }
+
+        public string Name { get; set; }
+
+        public string OpenOnCommandName { get; set; }
+
+        public Unit Width { get; set; }
+    }
+}

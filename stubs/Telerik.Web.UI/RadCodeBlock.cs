@@ -1,0 +1,9 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
+
+namespace Telerik.Web.UI
+{
+    public class RadCodeBlock : Control
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+namespace Telerik.Web.UI
+{
+    public class RadListBoxLocalization
+    {
+        public string MoveDown { get; set; }
+
+        public string MoveUp { get; set; }
+    }
+}

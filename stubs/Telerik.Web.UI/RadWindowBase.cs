@@ -1,0 +1,22 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+namespace Telerik.Web.UI
+{
+    public class RadWindowBase : RadWebControl
+    {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
+        public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        public bool Modal { get; set; }
+
+        public bool ReloadOnShow { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
+    }
+}
