@@ -5,10 +5,12 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI
 {
     /// <summary>Keeps the labels that client script asks for; it renders nothing of its own.</summary>
+    [ParseChildren(true)]
     public class ClientLabelManager : Control
     {
         private readonly Collection<ClientLableBase> labels = new Collection<ClientLableBase>();
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public Collection<ClientLableBase> Labels
         {
             get { return this.labels; }

@@ -6,9 +6,6 @@ namespace LanlaTia.Web.UI
     /// <summary>A toolbox item whose content is its template.</summary>
     public class LiteralToolboxItem : ToolboxItemBase
     {
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public ITemplate ItemTemplate { get; set; }
-
         protected override void CreateChildControls()
         {
             if (this.ItemTemplate != null)

@@ -21,6 +21,7 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate CustomTemplate { get; set; }
 
         public int InputRows { get; set; }
@@ -45,6 +46,10 @@ namespace LanlaTia.Web.UI
             foreach (CommandToolboxItem command in this.Commands)
             {
                 this.Controls.Add(command);
+            }
+            if (this.CustomTemplate != null)
+            {
+                this.CustomTemplate.InstantiateIn(this);
             }
         }
 

@@ -7,6 +7,7 @@ namespace LanlaTia.Web.UI
     /// <summary>An item of a command bar or dialog: it renders its text inside its wrapper tag.</summary>
     public class ToolboxItemBase : WebControl
     {
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate ItemTemplate { get; set; }
 
         public string Text { get; set; }
