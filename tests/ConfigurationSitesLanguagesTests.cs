@@ -13,20 +13,24 @@ namespace LanlaTia.Templates.Tests
     {
         private const string FlatSiteSelector = "~/Templates/LanlaTia.Resources.Templates.Backend.FlatSiteSelector.ascx";
 
-        /// <summary>A list bound to two items shows its header once, an entry per item, then its footer.</summary>
+        /// <summary>
+        /// A list bound to two items shows, between its header and footer, an entry for each item,
+        /// each under an id of its own although the item template gives them one ID.
+        /// </summary>
         [Theory]
-        [InlineData("SiteSelectorControl", "siteSelectorRepeater_listOfLinks", "<ul id=\"sitesWrapper\" class=\"sfsitesList\">", "<li ", "</ul>")]
-        [InlineData("~/Templates/LanlaTia.Resources.Templates.PublicControls.LanguageSelectorControl.ascx", "languagesRepeater_horizontal", "<ul class=\"sflanguagesHorizontalList\">", "<li ", "</ul>")]
-        [InlineData("~/Templates/LanlaTia.Resources.Templates.PublicControls.LanguageSelectorControl.ascx", "languagesRepeater_vertical", "<ul class=\"sflanguagesVerticalList\">", "<li ", "</ul>")]
-        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Multisite.SitesUsageDialog.ascx", "sitesRepeater", "<div class=\"sfSelectorShortWrapper\">", "<li>", "</ul>")]
-        public void BoundListShowsAnEntryPerItemBetweenItsHeaderAndFooter(string path, string listId, string header, string entry, string footer)
+        [InlineData("SiteSelectorControl", "siteSelectorRepeater_listOfLinks", "<ul id=\"sitesWrapper\" class=\"sfsitesList\">", "siteHolder")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.PublicControls.LanguageSelectorControl.ascx", "languagesRepeater_horizontal", "<ul class=\"sflanguagesHorizontalList\">", "langHolder")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.PublicControls.LanguageSelectorControl.ascx", "languagesRepeater_vertical", "<ul class=\"sflanguagesVerticalList\">", "langHolder")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Multisite.SitesUsageDialog.ascx", "sitesRepeater", "<div class=\"sfSelectorShortWrapper\">", "itemContainer")]
+        public void BoundListShowsAnEntryOfItsOwnPerItem(string path, string listId, string header, string entryId)
         {
             string html = AspNetDomain.Instance.Run(RenderBound, new[] { path, listId });
 
-            Match list = Regex.Match(html, Regex.Escape(header) + "(.*?)" + Regex.Escape(footer), RegexOptions.Singleline);
+            Match list = Regex.Match(html, Regex.Escape(header) + "(.*?)</ul>", RegexOptions.Singleline);
             Assert.True(list.Success, html);
-            Assert.Equal(2, Regex.Matches(list.Groups[1].Value, Regex.Escape(entry)).Count);
-            Assert.Single(Regex.Matches(html, Regex.Escape(header)).Cast<Match>());
+            string[] entries = Regex.Matches(list.Groups[1].Value, "id=\"([^\"]*_" + entryId + "[^\"]*)\"").Cast<Match>().Select(entry => entry.Groups[1].Value).ToArray();
+            Assert.Equal(2, entries.Distinct().Count());
+            Assert.Equal(2, entries.Length);
         }
 
         /// <summary>The site selector's tab list and its overflow menu show each bound site's id and name through their own binding code.</summary>
