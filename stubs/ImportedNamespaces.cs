@@ -654,6 +654,7 @@ namespace LanlaTia.MobileAppBuilder.Config { }
 namespace LanlaTia.MobileAppBuilder.Model { }
 namespace LanlaTia.MobileAppBuilder.Web.UI.Configuration { }
 namespace LanlaTia.Model { }
+namespace LanlaTia.Model.ContentLinks { }
 namespace LanlaTia.Models { }
 namespace LanlaTia.Models.Fluent { }
 namespace LanlaTia.Modules.Admin { }

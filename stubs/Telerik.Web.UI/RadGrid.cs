@@ -25,23 +25,19 @@ namespace Telerik.Web.UI
             get { return this.clientSettings; }
         }
 
-        public bool EnableEmbeddedBaseStylesheet { get; set; }
-
-        public bool EnableEmbeddedSkins { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridTableView MasterTableView
         {
             get { return this.masterTableView; }
         }
 
+        public int PageSize { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridPagerStyle PagerStyle
         {
             get { return this.pagerStyle; }
         }
-
-        public int PageSize { get; set; }
 
         public bool ShowHeader { get; set; }
 

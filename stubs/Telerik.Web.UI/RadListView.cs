@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
@@ -12,13 +11,11 @@ namespace Telerik.Web.UI
     /// </summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadListView : WebControl, INamingContainer
+    public class RadListView : RadCompositeDataBoundControl, INamingContainer
     {
+        public bool AllowPaging { get; set; }
+
         public object DataSource { get; set; }
-
-        public bool EnableEmbeddedBaseStylesheet { get; set; }
-
-        public bool EnableEmbeddedSkins { get; set; }
 
         public string ItemPlaceholderID { get; set; }
 

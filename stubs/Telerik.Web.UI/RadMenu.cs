@@ -1,4 +1,5 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -18,6 +19,8 @@ namespace Telerik.Web.UI
             get { return this.collapseAnimation; }
         }
 
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
         public bool EnableEmbeddedSkins { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
@@ -33,6 +36,8 @@ namespace Telerik.Web.UI
         }
 
         public string OnClientItemClicked { get; set; }
+
+        public string OnClientMouseOver { get; set; }
 
         public string Skin { get; set; }
     }

@@ -4,5 +4,17 @@ namespace Telerik.Web.UI
     public class RadToolTip : RadWebControl
     {
         public bool IsClientID { get; set; }
+
+        public bool ManualClose { get; set; }
+
+        public ToolTipPosition Position { get; set; }
+
+        public ToolTipRelativeDisplay RelativeTo { get; set; }
+
+        public ToolTipShowEvent ShowEvent { get; set; }
+
+        public string TargetControlID { get; set; }
+
+        public string Text { get; set; }
     }
 }

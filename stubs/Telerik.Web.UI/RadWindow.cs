@@ -3,9 +3,15 @@ namespace Telerik.Web.UI
 {
     public class RadWindow : RadWindowBase
     {
+        public bool DestroyOnClose { get; set; }
+
         public string NavigateUrl { get; set; }
 
         public string OnClientClose { get; set; }
+
+        public string OnClientShow { get; set; }
+
+        public string OpenerElementID { get; set; }
 
         public string Title { get; set; }
     }

@@ -1,6 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
+    /// <summary>The base of the suite's windows.</summary>
     public class RadWindowBase : RadWebControl
     {
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }

@@ -10,6 +10,8 @@ namespace LanlaTia.Web.UI
     {
         private readonly Collection<ClientLableBase> labels = new Collection<ClientLableBase>();
 
+        public ResourceCulture ClientLabelManagerCulture { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public Collection<ClientLableBase> Labels
         {

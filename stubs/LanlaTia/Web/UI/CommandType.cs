@@ -3,9 +3,12 @@ namespace LanlaTia.Web.UI
 {
     public enum CommandType
     {
+        None,
+        ActionCommand,
         Cancel,
         CancelCommand,
         CancelDialog,
+        CancelNoConfirmAndClose,
         CausePostBack,
         Client,
         ClientCommand,
@@ -13,15 +16,19 @@ namespace LanlaTia.Web.UI
         Close,
         CloseDialog,
         Command,
+        CommandOrCancel,
+        Done,
         ExecuteCommand,
         Javascript,
-        None,
         OkCommand,
         Parent,
         PostbackEvent,
         Primary,
         Save,
+        SaveAndClose,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Standard,
+        SubmitCommand
     }
 }

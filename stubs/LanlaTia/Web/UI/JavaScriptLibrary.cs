@@ -4,12 +4,15 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         FlyoutMenu,
+        Gp,
         JQuery,
+        JQueryUI,
         Jquery,
-        jQuery,
+        KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr
+        Modernizr,
+        jQuery
     }
 }

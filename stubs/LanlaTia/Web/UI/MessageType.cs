@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI
     public enum MessageType
     {
         Empty,
+        Error,
         Info,
         Neutral
     }

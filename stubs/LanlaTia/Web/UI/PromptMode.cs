@@ -3,9 +3,12 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        None,
+        Alert,
         Confirm,
         ConfirmationDialog,
         ConfirmationNo,
+        ConfirmMessage,
         Custom,
         Dialog,
         Input,

@@ -3,8 +3,5 @@ namespace LanlaTia.Web.UI
 {
     public class RadListBoxBinder : ClientBinder
     {
-        public string OnClientBinderInitialized { get; set; }
-
-        public string OnClientSaved { get; set; }
     }
 }

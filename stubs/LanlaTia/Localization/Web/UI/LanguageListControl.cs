@@ -6,5 +6,7 @@ namespace LanlaTia.Localization.Web.UI
     public class LanguageListControl : WebControl
     {
         public LanguageSource LanguageSource { get; set; }
+
+        public string Title { get; set; }
     }
 }

@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI.Components
     public enum SearchTypes
     {
         BroadSearch,
+        ClientSide,
+        Contains,
         Free,
         SearchButton,
         ServerSearch

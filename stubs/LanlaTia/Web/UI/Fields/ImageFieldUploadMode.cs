@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Fields
 {
     public enum ImageFieldUploadMode
     {
-        Dialog
+        Dialog,
+        UseLibraryService
     }
 }

@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI.Validation.Enums
     public enum ValidationFormat
     {
         Custom,
-        EmailAddress
+        EmailAddress,
+        Integer,
+        URL
     }
 }

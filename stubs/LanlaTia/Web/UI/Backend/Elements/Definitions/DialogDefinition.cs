@@ -5,11 +5,14 @@ using Telerik.Web.UI;
 
 namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 {
+    /// <summary>The definition of a dialog that a grid opens.</summary>
     public class DialogDefinition : IDialogDefinition
     {
         public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
 
         public WindowBehaviors Behaviors { get; set; }
+
+        public string CssClass { get; set; }
 
         public Unit Height { get; set; }
 
@@ -22,6 +25,8 @@ namespace LanlaTia.Web.UI.Backend.Elements.Definitions
         public string Name { get; set; }
 
         public string OpenOnCommandName { get; set; }
+
+        public string Parameters { get; set; }
 
         public Unit Width { get; set; }
     }
