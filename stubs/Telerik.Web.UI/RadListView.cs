@@ -15,6 +15,10 @@ namespace Telerik.Web.UI
     {
         public bool AllowPaging { get; set; }
 
+        public string[] ClientDataKeyNames { get; set; }
+
+        public string[] DataKeyNames { get; set; }
+
         public object DataSource { get; set; }
 
         public string ItemPlaceholderID { get; set; }

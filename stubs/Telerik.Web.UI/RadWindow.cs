@@ -3,6 +3,8 @@ namespace Telerik.Web.UI
 {
     public class RadWindow : RadWindowBase
     {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public bool DestroyOnClose { get; set; }
 
         public string NavigateUrl { get; set; }

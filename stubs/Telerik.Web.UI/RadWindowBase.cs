@@ -1,11 +1,9 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
-    /// <summary>The base of the suite's windows.</summary>
+    /// <summary>The base of the suite's windows and of their manager.</summary>
     public class RadWindowBase : RadWebControl
     {
-        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
-
         public WindowBehaviors Behaviors { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }

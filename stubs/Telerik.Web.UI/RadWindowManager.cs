@@ -8,6 +8,8 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate PromptTemplate { get; set; }
 

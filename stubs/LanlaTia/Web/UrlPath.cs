@@ -11,8 +11,7 @@ namespace LanlaTia.Web
             return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
         }
 
-        /// <summary>Resolves an application-relative path against the application's virtual path.</summary>
-        public static string ResolveAbsoluteUrl(string url, bool absolute)
+        public static string ResolveAbsoluteUrl(string url, bool removeTrailingSlash)
         {
             return VirtualPathUtility.ToAbsolute(url);
         }

@@ -4,6 +4,12 @@ namespace LanlaTia.Web.UI
     /// <summary>Helpers of the CMS's controls.</summary>
     public static class ControlUtilities
     {
+        /// <summary>The item's key.</summary>
+        public static string GetLocalizedKey(object id)
+        {
+            return GetLocalizedKey(id, null, null);
+        }
+
         /// <summary>The item's key in the culture, followed by the suffix.</summary>
         public static string GetLocalizedKey(object id, string culture, string suffix)
         {

@@ -11,9 +11,13 @@ namespace LanlaTia.Web.UI
         ContainerTag,
         CssClass,
         GenerateCompletelyHidenTag,
+        Hide,
         HideContainer,
         HideHtmlTags,
+        HideWrapper,
         LeaveHTMLTags,
+        MarkupAndTag,
+        ParentVisible,
         Server,
         SuppressHtmlTags
     }

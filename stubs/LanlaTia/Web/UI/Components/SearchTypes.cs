@@ -6,6 +6,7 @@ namespace LanlaTia.Web.UI.Components
         BroadSearch,
         ClientSide,
         Contains,
+        ContainsWords,
         Free,
         SearchButton,
         ServerSearch

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI.Fields
     public enum ImageFieldUploadMode
     {
         Dialog,
+        SelectExisting,
         UseLibraryService
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -7,7 +8,13 @@ namespace LanlaTia.Web.UI.Fields
     [ValidationProperty("Value")]
     public class TextField : FieldControl
     {
+        public string CharacterCounterDescription { get; set; }
+
+        public string DataFieldName { get; set; }
+
         public string DataItemType { get; set; }
+
+        public string Description { get; set; }
 
         public string Example { get; set; }
 
@@ -17,7 +24,13 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool IsPasswordMode { get; set; }
 
+        public int RecommendedCharactersCount { get; set; }
+
         public int Rows { get; set; }
+
+        public bool ShowCharacterCounter { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         public string Value { get; set; }
 

@@ -3,7 +3,13 @@ namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
 {
     public enum BrowseAndEditToolbarMode
     {
+        Both,
+        ChangeTemplate,
+        Create,
         Edit,
-        ListView
+        EditMode,
+        ListView,
+        SelectionMode,
+        Simple
     }
 }
