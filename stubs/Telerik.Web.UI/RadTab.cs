@@ -7,6 +7,10 @@ namespace Telerik.Web.UI
     /// <summary>A tab that renders its text, then its tab template.</summary>
     public class RadTab : WebControl
     {
+        public string PageViewID { get; set; }
+
+        public bool Selected { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate TabTemplate { get; set; }
 

@@ -18,6 +18,8 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate ItemTemplate { get; set; }
 
+        public string NavigateUrl { get; set; }
+
         public string Text { get; set; }
 
         public string Value { get; set; }

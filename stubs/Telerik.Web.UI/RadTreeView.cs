@@ -5,6 +5,7 @@ namespace Telerik.Web.UI
     public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
+        private readonly RadTreeNodeBindingCollection dataBindings = new RadTreeNodeBindingCollection();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
 
         public bool CheckBoxes { get; set; }
@@ -14,10 +15,19 @@ namespace Telerik.Web.UI
             get { return this.collapseAnimation; }
         }
 
+        public RadTreeNodeBindingCollection DataBindings
+        {
+            get { return this.dataBindings; }
+        }
+
+        public string DataSourceID { get; set; }
+
         public AnimationSettings ExpandAnimation
         {
             get { return this.expandAnimation; }
         }
+
+        public string OnClientNodeClicked { get; set; }
 
         public bool ShowLineImages { get; set; }
     }

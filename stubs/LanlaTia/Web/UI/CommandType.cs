@@ -21,11 +21,13 @@ namespace LanlaTia.Web.UI
         Command,
         CommandOrCancel,
         Custom,
+        Dialog,
         Done,
         ExecuteCommand,
         Javascript,
         Master,
         Normal,
+        NormalCommand,
         OkCommand,
         Parent,
         PostbackEvent,
@@ -33,9 +35,12 @@ namespace LanlaTia.Web.UI
         Request,
         Save,
         SaveAndClose,
+        SaveAndContinue,
         SaveCommand,
+        Secondary,
         SelectCommand,
         Standard,
+        Submit,
         SubmitCommand
     }
 }

@@ -6,13 +6,13 @@ namespace LanlaTia.Web.UI
         FlyoutMenu,
         Gp,
         JQuery,
-        JQueryUI,
         Jquery,
+        jQuery,
+        JQueryUI,
         KendoAll,
         KendoWeb,
         KnockoutJS,
         LanverelJS,
-        Modernizr,
-        jQuery
+        Modernizr
     }
 }

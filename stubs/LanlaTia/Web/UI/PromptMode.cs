@@ -11,6 +11,7 @@ namespace LanlaTia.Web.UI
         ConfirmMessage,
         Custom,
         Dialog,
+        Informational,
         Input,
         JsConfirmation,
         OK_CANCEL,

@@ -20,6 +20,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public FieldDisplayMode DisplayMode { get; set; }
 
+        public string Example { get; set; }
+
         public string Title { get; set; }
 
         public ValidatorDefinition ValidatorDefinition { get; set; }

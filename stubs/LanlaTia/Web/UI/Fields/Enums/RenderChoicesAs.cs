@@ -9,6 +9,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
         DropDownList,
         HorizontalRadioButtons,
         HtmlListItems,
+        List,
         RadioButtons,
         SingleCheckBox,
         VerticalRadioButtons
