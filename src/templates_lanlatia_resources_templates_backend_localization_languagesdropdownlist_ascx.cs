@@ -1,6 +1,7 @@
 namespace ASP
 {
     using ClientDependency.Core.Controls;
+    using DalteFen;
     using System;
     using System.Data.SqlClient;
     using System.Reflection;
