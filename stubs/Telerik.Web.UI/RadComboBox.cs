@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     [ValidationProperty("Text")]
-    public class RadComboBox : WebControl
+    public class RadComboBox : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
         private readonly AnimationSettings expandAnimation = new AnimationSettings();
@@ -30,8 +30,6 @@ namespace Telerik.Web.UI
         }
 
         public RenderMode RenderMode { get; set; }
-
-        public string Skin { get; set; }
 
         public string Text { get; set; }
     }

@@ -1,10 +1,10 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    public class RadToolTip : WebControl
+    public class RadToolTip : RadWebControl
     {
+        public bool IsClientID { get; set; }
+
         public bool ManualClose { get; set; }
 
         public ToolTipPosition Position { get; set; }
@@ -12,8 +12,6 @@ namespace Telerik.Web.UI
         public ToolTipRelativeDisplay RelativeTo { get; set; }
 
         public ToolTipShowEvent ShowEvent { get; set; }
-
-        public string Skin { get; set; }
 
         public string TargetControlID { get; set; }
 

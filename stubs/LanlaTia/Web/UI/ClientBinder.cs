@@ -38,6 +38,8 @@ namespace LanlaTia.Web.UI
 
         public string OnClientError { get; set; }
 
+        public string OnClientItemCancelCommand { get; set; }
+
         public string OnClientItemCommand { get; set; }
 
         public string OnClientItemDataBound { get; set; }
@@ -45,6 +47,24 @@ namespace LanlaTia.Web.UI
         public string OnClientItemDeleteCommand { get; set; }
 
         public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientItemSaveCommand { get; set; }
+
+        public string OnClientItemSaving { get; set; }
+
+        public string OnClientItemSelectCommand { get; set; }
+
+        public string OnClientNodeBoundComplete { get; set; }
+
+        public string OnClientNodeClicked { get; set; }
+
+        public string OnClientNodeExpanding { get; set; }
+
+        public string OnClientNodeItemBound { get; set; }
+
+        public string OnClientNodeItemBoundComplete { get; set; }
+
+        public string OnClientSaved { get; set; }
 
         public string OnClientTargetCommand { get; set; }
 

@@ -9,8 +9,6 @@ namespace LanlaTia.Web.UI
     {
         private readonly Dictionary<string, string> attributes = new Dictionary<string, string>();
 
-        public string OnClientItemSelectCommand { get; set; }
-
         string IAttributeAccessor.GetAttribute(string key)
         {
             string value;

@@ -5,5 +5,6 @@ namespace LanlaTia.Web.UI
 {
     public class SocialShareOptions : WebControl
     {
+        public bool UseBasicSettings { get; set; }
     }
 }

@@ -4,6 +4,7 @@ namespace LanlaTia.Localization.Web.UI
     public enum LanguageSource
     {
         Backend,
+        UserAccountSettings,
         UserCulture
     }
 }

@@ -18,6 +18,8 @@ namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 
         public WindowBehaviors InitialBehaviors { get; set; }
 
+        public bool IsFullScreen { get; set; }
+
         public bool IsModal { get; set; }
 
         public string Name { get; set; }
