@@ -45,6 +45,16 @@ namespace LanlaTia.Templates.Tests
         }
 
         [Fact]
+        public void DocumentsGridShowsARowPerFileWithItsNameTypeAndSize()
+        {
+            string html = AspNetDomain.Instance.Run(RenderFiles, "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Frontend.Catalog.ProductDocumentsAndFilesControl.ascx");
+
+            string text = Regex.Replace(html, "\\s+", " ");
+            Assert.Matches("<tr> <td> <a id=\"[^\"]*fileDisplayName_0\" class=\"sfPdf sfdownloadFile sfItmTitle\">Manual</a> <span [^>]*>PDF</span>, <span [^>]*>2 MB</span> </td> </tr>", text);
+            Assert.Matches("<tr> <td> <a id=\"[^\"]*fileDisplayName_1\" class=\"sfZip sfdownloadFile sfItmTitle\">Drivers</a> <span [^>]*>ZIP</span>, <span [^>]*>9 MB</span> </td> </tr>", text);
+        }
+
+        [Fact]
         public void CurrenciesFieldWritesTheRowTemplateOfItsBinder()
         {
             string html = AspNetDomain.Instance.Run(Render, "~/CurrenciesOrderedListField.ascx");
@@ -87,6 +97,22 @@ namespace LanlaTia.Templates.Tests
                     new { Title = "Loyal customer", SavingsAmountFormatted = "2 off" },
                 };
                 list.DataBind();
+            });
+            return output.ToString();
+        }
+
+        private static string RenderFiles(string path)
+        {
+            StringWriter output = new StringWriter();
+            TemplateHost.TemplateHost.Render(path, output, (sender, e) =>
+            {
+                Telerik.Web.UI.RadGrid grid = (Telerik.Web.UI.RadGrid)((TemplateHost.TemplatePage)sender).Template.FindControl("documentsAndFilesGrid");
+                grid.DataSource = new[]
+                {
+                    new { FileDisplayName = "Manual", FileTypeIconClass = "sfPdf", FileType = "PDF", FileSize = "2 MB" },
+                    new { FileDisplayName = "Drivers", FileTypeIconClass = "sfZip", FileType = "ZIP", FileSize = "9 MB" },
+                };
+                grid.DataBind();
             });
             return output.ToString();
         }

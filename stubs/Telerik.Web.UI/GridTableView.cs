@@ -1,4 +1,5 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Collections;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -6,8 +7,9 @@ using System.Web.UI.WebControls;
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// The grid's table: a header row with each column's header template or text and, as the
-    /// stand-in grid holds no data, the no-records template when it is enabled.
+    /// The grid's table: a header row with each column's header template or text, then, when the
+    /// grid is bound, a row per data item with each template column's item template, or else the
+    /// no-records template when it is enabled.
     /// </summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
@@ -15,6 +17,7 @@ namespace Telerik.Web.UI
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
         private readonly Dictionary<GridColumn, Control> headers = new Dictionary<GridColumn, Control>();
+        private readonly List<GridItem> items = new List<GridItem>();
         private Control noRecords;
 
         public bool AllowNaturalSort { get; set; }
@@ -62,6 +65,31 @@ namespace Telerik.Web.UI
             }
         }
 
+        /// <summary>Adds a row per data item, each holding a cell per column.</summary>
+        internal void CreateItems(IEnumerable dataSource)
+        {
+            this.EnsureChildControls();
+            int index = 0;
+            foreach (object dataItem in dataSource)
+            {
+                GridItem item = new GridItem();
+                item.DataItem = dataItem;
+                item.DataItemIndex = index++;
+                foreach (GridColumn column in this.Columns)
+                {
+                    Control cell = new Control();
+                    GridTemplateColumn templateColumn = column as GridTemplateColumn;
+                    if (templateColumn != null && templateColumn.ItemTemplate != null)
+                    {
+                        templateColumn.ItemTemplate.InstantiateIn(cell);
+                    }
+                    item.Controls.Add(cell);
+                }
+                this.Controls.Add(item);
+                this.items.Add(item);
+            }
+        }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
@@ -81,7 +109,18 @@ namespace Telerik.Web.UI
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
-            if (this.noRecords != null)
+            foreach (GridItem item in this.items)
+            {
+                writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+                foreach (Control cell in item.Controls)
+                {
+                    writer.RenderBeginTag(HtmlTextWriterTag.Td);
+                    cell.RenderControl(writer);
+                    writer.RenderEndTag();
+                }
+                writer.RenderEndTag();
+            }
+            if (this.noRecords != null && this.items.Count == 0)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 writer.AddAttribute(HtmlTextWriterAttribute.Colspan, this.Columns.Count.ToString());

@@ -1,9 +1,14 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System;
+using System.Collections;
 using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A grid that keeps its settings and renders its master table view.</summary>
+    /// <summary>
+    /// A grid that keeps its settings and renders its master table view, which shows a row per
+    /// data item when the grid is bound.
+    /// </summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
     public class RadGrid : RadCompositeDataBoundControl, INamingContainer
@@ -23,6 +28,8 @@ namespace Telerik.Web.UI
         {
             get { return this.clientSettings; }
         }
+
+        public object DataSource { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridTableView MasterTableView
@@ -50,6 +57,13 @@ namespace Telerik.Web.UI
         protected override void CreateChildControls()
         {
             this.Controls.Add(this.MasterTableView);
+        }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            this.EnsureChildControls();
+            this.MasterTableView.CreateItems((IEnumerable)this.DataSource ?? new object[0]);
         }
     }
 }
