@@ -57,6 +57,17 @@ namespace LanlaTia.Templates.Tests
             Assert.DoesNotContain(hidden, html);
         }
 
+        /// <summary>The analytics view binds the host's settings into its client script when it loads.</summary>
+        [Fact]
+        public void AnalyticsViewGivesItsScriptTheHostsSettings()
+        {
+            string html = AspNetDomain.Instance.Run(path => new TemplateHost.TemplateHost().Render(path), "~/Templates/LanlaTia.Analytics.Server.Infrastructure.Resources.Backend.AnalyticsView.ascx");
+
+            Assert.Contains("ServiceBaseUrl: 'http://localhost/analytics/api/',", html);
+            Assert.Contains("IsAnalyticsAdmin: true,", html);
+            Assert.Contains("var isConfigured = false;", html);
+        }
+
         private static string RenderForumList(string nickname)
         {
             StringWriter output = new StringWriter();
