@@ -54,6 +54,19 @@ namespace LanlaTia.Templates.Tests
             Assert.Matches("<tr> <td> <a id=\"[^\"]*fileDisplayName_1\" class=\"sfZip sfdownloadFile sfItmTitle\">Drivers</a> <span [^>]*>ZIP</span>, <span [^>]*>9 MB</span> </td> </tr>", text);
         }
 
+        /// <summary>The add-to-cart quantity must be a whole number from 1 to 9999.</summary>
+        [Theory]
+        [InlineData("1", true)]
+        [InlineData("9999", true)]
+        [InlineData("0", false)]
+        [InlineData("10000", false)]
+        [InlineData("2.5", false)]
+        [InlineData("", false)]
+        public void AddToCartAcceptsAWholeQuantityFromOneTo9999(string quantity, bool valid)
+        {
+            Assert.Equal(valid, AspNetDomain.Instance.Run(ValidateQuantity, quantity));
+        }
+
         [Fact]
         public void CurrenciesFieldWritesTheRowTemplateOfItsBinder()
         {
@@ -115,6 +128,19 @@ namespace LanlaTia.Templates.Tests
                 grid.DataBind();
             });
             return output.ToString();
+        }
+
+        private static bool ValidateQuantity(string quantity)
+        {
+            bool valid = false;
+            TemplateHost.TemplateHost.Render("templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_addtocartwidget_ascx", new StringWriter(), (sender, e) =>
+            {
+                Page page = (Page)sender;
+                ((TextBox)((TemplateHost.TemplatePage)sender).Template.FindControl("UpdatePanel").FindControl("quantity")).Text = quantity;
+                page.Validate("addToCart");
+                valid = page.IsValid;
+            });
+            return valid;
         }
 
         private static string[] RenderOptions(string path)
