@@ -57,6 +57,12 @@ namespace ASP
             }
         }
 
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
+
         private global::System.Web.UI.WebControls.Label __BuildControltitleLabel()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;

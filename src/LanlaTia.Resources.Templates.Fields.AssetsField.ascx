@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="false" CodeFile="LanlaTia.Resources.Templates.Fields.AssetsField.ascx.cs" Inherits="templates_lanlatia_resources_templates_fields_assetsfield_ascx" %>
+<%@ Control Language="C#" AutoEventWireup="false" Inherits="templates_lanlatia_resources_templates_fields_assetsfield_ascx" %>
 <%@ Register TagPrefix="sf" Namespace="LanlaTia.Web.UI" Assembly="LanlaTia" %>
 <%@ Register TagPrefix="sfPublic" Namespace="LanlaTia.Web.UI.PublicControls" Assembly="LanlaTia" %>
 <%@ Register TagPrefix="sfImages" Namespace="LanlaTia.Modules.Libraries.Web.UI.Images" Assembly="LanlaTia" %>

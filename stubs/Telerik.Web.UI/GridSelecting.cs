@@ -4,5 +4,7 @@ namespace Telerik.Web.UI
     public class GridSelecting
     {
         public bool AllowRowSelect { get; set; }
+
+        public bool EnableDragToSelectRows { get; set; }
     }
 }

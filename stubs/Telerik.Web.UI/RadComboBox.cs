@@ -1,10 +1,28 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     public class RadComboBox : WebControl
     {
+        private readonly AnimationSettings collapseAnimation = new AnimationSettings();
+        private readonly AnimationSettings expandAnimation = new AnimationSettings();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings CollapseAnimation
+        {
+            get { return this.collapseAnimation; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public AnimationSettings ExpandAnimation
+        {
+            get { return this.expandAnimation; }
+        }
+
+        public RenderMode RenderMode { get; set; }
+
         public string Skin { get; set; }
     }
 }

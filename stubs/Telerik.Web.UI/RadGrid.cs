@@ -37,6 +37,8 @@ namespace Telerik.Web.UI
             get { return this.pagerStyle; }
         }
 
+        public int PageSize { get; set; }
+
         public string Skin { get; set; }
 
         protected override HtmlTextWriterTag TagKey

@@ -9,6 +9,20 @@ namespace Telerik.Web.UI
     {
         private readonly WindowCollection windows = new WindowCollection();
 
+        public WindowBehaviors Behaviors { get; set; }
+
+        public WindowBehaviors InitialBehaviors { get; set; }
+
+        public string OnClientClose { get; set; }
+
+        public bool ShowContentDuringLoad { get; set; }
+
+        public string Skin { get; set; }
+
+        public bool VisibleStatusbar { get; set; }
+
+        public bool VisibleTitlebar { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public WindowCollection Windows
         {

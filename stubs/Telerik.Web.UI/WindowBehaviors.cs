@@ -6,7 +6,8 @@ namespace Telerik.Web.UI
     [Flags]
     public enum WindowBehaviors
     {
-        None = 0,
-        Maximize = 1
+        Close = 2,
+        Maximize = 1,
+        None = 0
     }
 }

@@ -2,7 +2,7 @@
 namespace LanlaTia.Web.UI
 {
     /// <summary>A resource label, by class and key, that is sent to client script.</summary>
-    public class ClientLabel
+    public class ClientLabel : ClientLableBase
     {
         public string ClassId { get; set; }
 

@@ -7,9 +7,9 @@ namespace LanlaTia.Web.UI
     /// <summary>Keeps the labels that client script asks for; it renders nothing of its own.</summary>
     public class ClientLabelManager : Control
     {
-        private readonly Collection<ClientLabel> labels = new Collection<ClientLabel>();
+        private readonly Collection<ClientLableBase> labels = new Collection<ClientLableBase>();
 
-        public Collection<ClientLabel> Labels
+        public Collection<ClientLableBase> Labels
         {
             get { return this.labels; }
         }

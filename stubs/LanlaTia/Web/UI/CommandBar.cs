@@ -16,6 +16,8 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        public string OnClientCommand { get; set; }
+
         public string WrapperCssClass { get; set; }
 
         public string WrapperTag { get; set; }

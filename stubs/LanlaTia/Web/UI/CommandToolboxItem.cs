@@ -3,6 +3,8 @@ namespace LanlaTia.Web.UI
 {
     public class CommandToolboxItem : ToolboxItemBase
     {
+        public bool CausesValidation { get; set; }
+
         public string CommandName { get; set; }
 
         public CommandType CommandType { get; set; }

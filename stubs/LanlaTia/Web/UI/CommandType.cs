@@ -3,10 +3,20 @@ namespace LanlaTia.Web.UI
 {
     public enum CommandType
     {
-        None,
+        ActionCommand,
+        Cancel,
         CancelCommand,
+        Client,
+        Command,
+        DeleteCommand,
+        Master,
+        None,
         Parent,
+        Primary,
         SaveCommand,
-        SelectCommand
+        SelectCommand,
+        Simple,
+        UnlockCommand,
+        ViewCommand
     }
 }

@@ -3,5 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public class GenericCollectionBinder : ClientBinder
     {
+        public string OnClientDataBound { get; set; }
+
+        public string OnClientItemDataBound { get; set; }
+
+        public string OnClientItemSelectCommand { get; set; }
     }
 }

@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
-        JQuery
+        JQuery,
+        jQuery,
+        jQueryUI,
+        Kendo
     }
 }

@@ -14,7 +14,7 @@ namespace LanlaTia.Web.UI
 
         public bool HideIfNoText { get; set; }
 
-        public string HideIfNoTextMode { get; set; }
+        public HideIfNoTextMode HideIfNoTextMode { get; set; }
 
         public HtmlTextWriterTag WrapperTagName { get; set; }
 

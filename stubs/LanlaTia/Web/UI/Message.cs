@@ -14,6 +14,8 @@ namespace LanlaTia.Web.UI
 
         public HtmlTextWriterTag ElementTag { get; set; }
 
+        public int FadeDuration { get; set; }
+
         public int RemoveAfter { get; set; }
 
         protected override HtmlTextWriterTag TagKey

@@ -5,5 +5,6 @@ namespace LanlaTia.Web.UI
 {
     public class Pager : WebControl
     {
+        public PagerNavigationModes NavigationMode { get; set; }
     }
 }

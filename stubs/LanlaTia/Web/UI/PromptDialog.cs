@@ -2,6 +2,7 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI
 {
@@ -21,13 +22,22 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        public ValidatorDefinition InnerValidatorDefinition { get; set; }
+
         public int InputRows { get; set; }
 
         public string Message { get; set; }
 
         public PromptMode Mode { get; set; }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate CustomTemplate { get; set; }
+
         public bool ShowOnLoad { get; set; }
+
+        public string TextFieldExample { get; set; }
+
+        public string TextFieldTitle { get; set; }
 
         public string Title { get; set; }
 

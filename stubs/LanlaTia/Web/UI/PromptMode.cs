@@ -3,6 +3,9 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Async,
+        DecisionScreen,
+        Standard,
         Styled
     }
 }

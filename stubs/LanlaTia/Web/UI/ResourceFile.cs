@@ -4,6 +4,8 @@ namespace LanlaTia.Web.UI
     /// <summary>A stylesheet, script or script library that a ResourceLinks control links.</summary>
     public class ResourceFile
     {
+        public string AssemblyInfo { get; set; }
+
         public JavaScriptLibrary JavaScriptLibrary { get; set; }
 
         public string Name { get; set; }

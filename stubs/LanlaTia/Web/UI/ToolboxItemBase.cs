@@ -7,7 +7,11 @@ namespace LanlaTia.Web.UI
     /// <summary>An item of a command bar or dialog: it renders its text inside its wrapper tag.</summary>
     public class ToolboxItemBase : WebControl
     {
+        public string ContainerId { get; set; }
+
         public string Text { get; set; }
+
+        public string WrapperTagCssClass { get; set; }
 
         public string WrapperTagName { get; set; }
 

@@ -2,6 +2,7 @@
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using LanlaTia.Web.UI.Fields.Enums;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI.Fields
 {
@@ -16,6 +17,8 @@ namespace LanlaTia.Web.UI.Fields
         public FieldDisplayMode DisplayMode { get; set; }
 
         public string Title { get; set; }
+
+        public ValidatorDefinition ValidatorDefinition { get; set; }
 
         public HtmlTextWriterTag WrapperTag { get; set; }
 

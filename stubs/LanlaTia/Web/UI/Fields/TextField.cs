@@ -8,6 +8,10 @@ namespace LanlaTia.Web.UI.Fields
     {
         public string Example { get; set; }
 
+        public bool? Expanded { get; set; }
+
+        public int Rows { get; set; }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
             base.RenderContents(writer);

@@ -3,7 +3,12 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        Buttons,
+        DropDown,
+        DropDownList,
+        HorizontalRadioButtons,
         HtmlListItems,
+        RadioButtons,
         SingleCheckBox
     }
 }

@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
 {
     public enum BrowseAndEditToolbarMode
     {
+        All,
         ListView
     }
 }

@@ -1,0 +1,12 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Localization.Web.UI
+{
+    /// <summary></summary>
+    public class LanguagesDropDownListWidget : WebControl
+    {
+        public LanguageSource LanguageSource { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Blogs.Web.UI
+{
+    /// <summary></summary>
+    public class BlogSelector : WebControl
+    {
+        public bool BindOnLoad { get; set; }
+
+        public string DoneButtonText { get; set; }
+
+        public string ListModeClientTemplate { get; set; }
+
+        public string SearchBoxTitleText { get; set; }
+
+        public LanlaTia.Web.UI.ControlDesign.ContentSelector.SelectorWorkMode WorkMode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Libraries.Web.UI.Designers
+{
+    /// <summary>Selects media content from a library; it keeps its settings.</summary>
+    public class MediaContentSelectorView : WebControl
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Modules.Libraries.Web.UI.Videos
+{
+    /// <summary>Shows videos of a library.</summary>
+    public class VideosView : WebControl
+    {
+        public string MasterViewName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Security.Configuration
+{
+    /// <summary>The login settings.</summary>
+    public class LoginConfig
+    {
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Taxonomies.Web.UI.Hierarchical
+{
+    /// <summary></summary>
+    public class HierarchicalTaxonSelector : WebControl
+    {
+        public bool AllowMultipleSelection { get; set; }
+
+        public bool AllowRootSelection { get; set; }
+
+        public bool ShowCreateNewTaxonButton { get; set; }
+
+        public bool ShowDoneSelectingButton { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI.ContentUI.Views.Backend.Detail
+{
+    /// <summary></summary>
+    public class SectionControl : WebControl
+    {
+    }
+}

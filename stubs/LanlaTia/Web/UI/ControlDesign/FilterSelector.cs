@@ -1,0 +1,29 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.Generic;
+using System.Web.UI.WebControls;
+using System.Web.UI;
+
+namespace LanlaTia.Web.UI.ControlDesign
+{
+    /// <summary></summary>
+    public class FilterSelector : WebControl
+    {
+        private readonly List<FilterSelectorItem> items = new List<FilterSelectorItem>();
+
+        public bool AllowMultipleSelection { get; set; }
+
+        public string DisabledTextCssClass { get; set; }
+
+        public string ItemTag { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public List<FilterSelectorItem> Items
+        {
+            get { return this.items; }
+        }
+
+        public string ItemsContainerCssClass { get; set; }
+
+        public string ItemsContainerTag { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>A date field.</summary>
+    public class DateField : FieldControl
+    {
+    }
+}

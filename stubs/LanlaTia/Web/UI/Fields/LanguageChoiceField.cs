@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>A field that chooses among the site's languages.</summary>
+    public class LanguageChoiceField : ChoiceField
+    {
+        public bool ChangeCultureOnSave { get; set; }
+
+        public LanguagesSelection LanguagesToShow { get; set; }
+    }
+}

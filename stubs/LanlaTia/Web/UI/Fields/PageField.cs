@@ -1,0 +1,11 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+namespace LanlaTia.Web.UI.Fields
+{
+    /// <summary>A field that selects a page.</summary>
+    public class PageField : FieldControl
+    {
+        public bool BindOnLoad { get; set; }
+
+        public bool MarkItemsWithoutTranslation { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary></summary>
+    public class FlatTaxonSelectorResultView : WebControl
+    {
+        public bool AllowMultipleSelection { get; set; }
+
+        public string WebServiceUrl { get; set; }
+    }
+}

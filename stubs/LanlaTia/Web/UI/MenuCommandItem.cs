@@ -1,0 +1,12 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary></summary>
+    public class MenuCommandItem
+    {
+        public string CommandName { get; set; }
+
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary></summary>
+    public class RadListViewBinder : WebControl
+    {
+        public bool BindOnLoad { get; set; }
+
+        public string ServiceUrl { get; set; }
+
+        public string TargetId { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace LanlaTia.Web.UI
+{
+    /// <summary>A dialog that selects or uploads one media item; it keeps its settings.</summary>
+    public class SingleMediaContentItemDialog : WebControl
+    {
+        public bool BindOnLoad { get; set; }
+
+        public string BodyCssClass { get; set; }
+
+        public EditorExternalDialogModes DialogMode { get; set; }
+
+        public bool HostedInRadWindow { get; set; }
+    }
+}

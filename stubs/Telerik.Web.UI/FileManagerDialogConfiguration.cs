@@ -1,0 +1,14 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+
+namespace Telerik.Web.UI
+{
+    /// <summary></summary>
+    public class FileManagerDialogConfiguration
+    {
+        public string[] DeletePaths { get; set; }
+
+        public string[] UploadPaths { get; set; }
+
+        public string[] ViewPaths { get; set; }
+    }
+}

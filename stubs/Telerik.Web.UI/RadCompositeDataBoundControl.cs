@@ -1,0 +1,11 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+namespace Telerik.Web.UI
+{
+    /// <summary></summary>
+    public class RadCompositeDataBoundControl : RadDataBoundControl
+    {
+        public bool EnableEmbeddedBaseStylesheet { get; set; }
+
+        public bool EnableEmbeddedSkins { get; set; }
+    }
+}

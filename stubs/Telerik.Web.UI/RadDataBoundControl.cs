@@ -1,0 +1,11 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    /// <summary></summary>
+    public class RadDataBoundControl : WebControl
+    {
+        public string Skin { get; set; }
+    }
+}

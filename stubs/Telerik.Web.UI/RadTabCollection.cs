@@ -1,0 +1,10 @@
+// Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
+using System.Collections.ObjectModel;
+
+namespace Telerik.Web.UI
+{
+    /// <summary></summary>
+    public class RadTabCollection : Collection<RadTab>
+    {
+    }
+}
