@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>An item of a control, such as a tab: it keeps its value.</summary>
     public class ControlItem : WebControl
     {
         public string Value { get; set; }

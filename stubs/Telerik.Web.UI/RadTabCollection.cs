@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
     public class RadTabCollection : Collection<RadTab>
     {
     }

@@ -4,10 +4,13 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
     public class RadTabStrip : WebControl
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
+
+        public bool EnableEmbeddedSkins { get; set; }
+
+        public string MultiPageID { get; set; }
 
         public int SelectedIndex { get; set; }
 

@@ -6,7 +6,7 @@ namespace Telerik.Web.UI
     [Flags]
     public enum WindowAutoSizeBehaviors
     {
-        Height = 1,
-        Width = 2
+        Height = 4,
+        Width = 1
     }
 }

@@ -5,7 +5,5 @@ namespace LanlaTia.Web.UI
     public class ClientLabel : ClientLableBase
     {
         public string ClassId { get; set; }
-
-        public string Key { get; set; }
     }
 }

@@ -3,14 +3,16 @@ namespace LanlaTia.Web.UI
 {
     public enum CommandType
     {
+        None,
         ActionCommand,
         Cancel,
         CancelCommand,
+        CausePostBack,
         Client,
+        ClientCommand,
         Command,
         DeleteCommand,
         Master,
-        None,
         Parent,
         Primary,
         SaveCommand,

@@ -1,11 +1,10 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
     public class DecisionScreen : WebControl
     {
         private readonly Collection<ActionItem> actionItems = new Collection<ActionItem>();

@@ -1,8 +1,7 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Sets a control's property to the URL of an embedded resource.</summary>
     public class EmbeddedResourcePropertySetter : ResourceFile
     {
         public string ControlID { get; set; }

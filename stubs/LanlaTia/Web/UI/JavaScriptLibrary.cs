@@ -4,8 +4,11 @@ namespace LanlaTia.Web.UI
     public enum JavaScriptLibrary
     {
         JQuery,
+        Jquery,
         jQuery,
         jQueryUI,
-        Kendo
+        Kendo,
+        KendoWeb,
+        Modernizr
     }
 }

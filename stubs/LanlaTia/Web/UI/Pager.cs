@@ -6,5 +6,7 @@ namespace LanlaTia.Web.UI
     public class Pager : WebControl
     {
         public PagerNavigationModes NavigationMode { get; set; }
+
+        public int PageSize { get; set; }
     }
 }

@@ -52,6 +52,10 @@ namespace LanlaTia.Web.UI
             {
                 this.Controls.Add(command);
             }
+            if (this.CustomTemplate != null)
+            {
+                this.CustomTemplate.InstantiateIn(this);
+            }
         }
 
         protected override void RenderContents(HtmlTextWriter writer)

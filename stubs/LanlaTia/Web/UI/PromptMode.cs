@@ -4,7 +4,11 @@ namespace LanlaTia.Web.UI
     public enum PromptMode
     {
         Async,
+        Confirm,
         DecisionScreen,
+        Input,
+        OK_CANCEL,
+        Prompt,
         Standard,
         Styled
     }

@@ -1,12 +1,10 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Extenders
 {
-    /// <summary></summary>
-    public class RadEditorCustomDialogsExtender
+    public class RadEditorCustomDialogsExtender : WebControl
     {
-        public string ID { get; set; }
-
         public string TargetControlID { get; set; }
     }
 }

@@ -4,7 +4,6 @@ using Telerik.Web.UI;
 
 namespace LanlaTia.Web.UI.Fields
 {
-    /// <summary>A field that edits HTML in an editor.</summary>
     public class HtmlField : FieldControl
     {
         public EditorFilters? EditorContentFilters { get; set; }

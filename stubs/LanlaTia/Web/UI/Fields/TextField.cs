@@ -10,6 +10,8 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool? Expanded { get; set; }
 
+        public bool IsPasswordMode { get; set; }
+
         public int Rows { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)

@@ -1,8 +1,7 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-
 namespace LanlaTia.Web.UI.ItemLists
 {
-    /// <summary></summary>
+    /// <summary>A column of an items list: its header and the markup of its items.</summary>
     public class ItemDescription
     {
         public bool DisableSorting { get; set; }

@@ -1,18 +1,23 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
-    /// <summary></summary>
     public class ItemsGrid : WebControl
     {
         private readonly Collection<IDialogDefinition> dialogs = new Collection<IDialogDefinition>();
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();
         private readonly Collection<ILinkDefinition> links = new Collection<ILinkDefinition>();
         private readonly Collection<ToolboxItemBase> toolboxItems = new Collection<ToolboxItemBase>();
+
+        public bool AllowPaging { get; set; }
+
+        public bool AllowRowSelect { get; set; }
+
+        public bool BindOnLoad { get; set; }
 
         public bool BindOnSuccess { get; set; }
 
@@ -53,6 +58,8 @@ namespace LanlaTia.Web.UI.ItemLists
         public string OnClientDialogClosed { get; set; }
 
         public string OnClientItemCommand { get; set; }
+
+        public int PageSize { get; set; }
 
         public string ProviderName { get; set; }
 

@@ -5,12 +5,14 @@ using LanlaTia.Web.UI.Validation.Enums;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
-    /// <summary></summary>
+    /// <summary>The validation rules of a field.</summary>
     public class ValidatorDefinition
     {
         public Collection<IComparingValidatorDefinition> ComparingValidatorDefinitions { get; set; }
 
         public ValidationFormat ExpectedFormat { get; set; }
+
+        public int MaxLength { get; set; }
 
         public string MessageCssClass { get; set; }
 
