@@ -2,7 +2,7 @@
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>The folders that an editor's file manager dialog views, uploads to and deletes from.</summary>
     public class FileManagerDialogConfiguration
     {
         public string[] DeletePaths { get; set; }

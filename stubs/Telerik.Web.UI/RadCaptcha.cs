@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A captcha that validates what the user types; it keeps its settings.</summary>
     public class RadCaptcha : WebControl
     {
         public ValidatorDisplay Display { get; set; }

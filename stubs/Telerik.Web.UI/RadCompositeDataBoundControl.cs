@@ -1,7 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A data-bound control made of child controls.</summary>
     public class RadCompositeDataBoundControl : RadDataBoundControl
     {
         public bool EnableEmbeddedBaseStylesheet { get; set; }

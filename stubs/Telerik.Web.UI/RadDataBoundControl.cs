@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A data-bound control with a skin.</summary>
     public class RadDataBoundControl : WebControl
     {
         public string Skin { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>An HTML editor; it keeps its settings.</summary>
     public class RadEditor : WebControl
     {
         public string Content { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A rating control; it keeps its settings.</summary>
     public class RadRating : WebControl
     {
         public RatingPrecision Precision { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A tool tip shown for its target control; it keeps its settings.</summary>
     public class RadToolTip : WebControl
     {
         public ToolTipPosition Position { get; set; }

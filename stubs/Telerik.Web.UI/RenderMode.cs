@@ -1,7 +1,6 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
-    /// <summary></summary>
     public enum RenderMode
     {
         Lightweight

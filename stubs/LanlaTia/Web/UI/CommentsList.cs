@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Lists the comments of content items; it keeps its settings.</summary>
     public class CommentsList : WebControl
     {
         public enum UiModes

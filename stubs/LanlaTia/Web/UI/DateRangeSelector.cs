@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Selects a date range.</summary>
     public class DateRangeSelector : WebControl
     {
     }

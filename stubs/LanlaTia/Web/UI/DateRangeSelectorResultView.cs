@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Shows the date ranges to select from; it keeps its settings.</summary>
     public class DateRangeSelectorResultView : WebControl
     {
         public string SelectorDateRangesTitle { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Shows a field of a list item; it keeps its settings.</summary>
     public class FieldListView : WebControl
     {
         public string EditableFieldType { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Shows the selected taxa of a flat taxonomy; it keeps its settings.</summary>
     public class FlatTaxonSelectorResultView : WebControl
     {
         public bool AllowMultipleSelection { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Shows the selected taxa of a hierarchical taxonomy; it keeps its settings.</summary>
     public class HierarchicalTaxonSelectorResultView : WebControl
     {
         public bool AllowMultipleSelection { get; set; }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A tool tip.</summary>
     public class LanverelToolTip : WebControl
     {
     }

@@ -2,7 +2,7 @@
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A command of a menu.</summary>
     public class MenuCommandItem
     {
         public string CommandName { get; set; }

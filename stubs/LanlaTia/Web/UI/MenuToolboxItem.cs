@@ -4,7 +4,7 @@ using System.Web.UI;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A toolbox item that opens a menu of commands.</summary>
     public class MenuToolboxItem : ToolboxItemBase
     {
         private readonly List<MenuCommandItem> commandItems = new List<MenuCommandItem>();

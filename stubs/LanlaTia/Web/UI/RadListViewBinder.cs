@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Binds a list view on the client; it keeps its settings.</summary>
     public class RadListViewBinder : WebControl
     {
         public bool BindOnLoad { get; set; }

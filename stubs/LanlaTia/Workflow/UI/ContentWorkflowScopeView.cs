@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Workflow.UI
 {
-    /// <summary></summary>
+    /// <summary>Shows the workflow scope of content.</summary>
     public class ContentWorkflowScopeView : WebControl
     {
     }

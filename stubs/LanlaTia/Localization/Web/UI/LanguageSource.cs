@@ -1,7 +1,6 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Localization.Web.UI
 {
-    /// <summary></summary>
     public enum LanguageSource
     {
         Backend

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Localization.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>A widget that chooses a language from a drop-down list; it keeps its settings.</summary>
     public class LanguagesDropDownListWidget : WebControl
     {
         public LanguageSource LanguageSource { get; set; }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Backend
 {
-    /// <summary></summary>
+    /// <summary>Selects a data provider from a flat list.</summary>
     public class FlatProviderSelector : WebControl
     {
     }

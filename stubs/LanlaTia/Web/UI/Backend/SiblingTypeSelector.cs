@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Backend
 {
-    /// <summary></summary>
+    /// <summary>Selects a type beside the current one.</summary>
     public class SiblingTypeSelector : WebControl
     {
     }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ClientBinders
 {
-    /// <summary></summary>
+    /// <summary>Passes commands between client binders.</summary>
     public class AsyncCommandMediator : WebControl
     {
     }

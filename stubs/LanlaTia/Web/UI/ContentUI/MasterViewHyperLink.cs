@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI
 {
-    /// <summary></summary>
+    /// <summary>A link to the master view of the items.</summary>
     public class MasterViewHyperLink : HyperLink
     {
     }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI
 {
-    /// <summary></summary>
+    /// <summary>Shows a person's profile.</summary>
     public class PersonProfileView : WebControl
     {
     }

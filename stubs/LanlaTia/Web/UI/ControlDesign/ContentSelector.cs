@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary></summary>
+    /// <summary>Selects content items; it keeps its settings.</summary>
     public class ContentSelector : WebControl
     {
         public enum SelectorWorkMode

@@ -1,11 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.Generic;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary></summary>
+    /// <summary>Selects filters from its items, each item a filter with its own result view.</summary>
     public class FilterSelector : WebControl
     {
         private readonly List<FilterSelectorItem> items = new List<FilterSelectorItem>();

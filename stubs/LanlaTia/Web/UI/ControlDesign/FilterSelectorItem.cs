@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary></summary>
+    /// <summary>A filter of a FilterSelector: the template of its result view is instantiated in it.</summary>
     public class FilterSelectorItem : WebControl
     {
         public string CollectionBuilderDelegate { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.FieldControls
 {
-    /// <summary></summary>
+    /// <summary>Binds the field controls of a form to an item on the client; it keeps its settings.</summary>
     public class FieldControlsBinder : WebControl
     {
         public string DataKeyNames { get; set; }

@@ -16,8 +16,6 @@ namespace LanlaTia.Web.UI.Fields
             get { return this.choices; }
         }
 
-        public string DataFieldName { get; set; }
-
         public bool MutuallyExclusive { get; set; }
 
         public RenderChoicesAs RenderChoicesAs { get; set; }

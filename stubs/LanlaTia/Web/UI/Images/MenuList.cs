@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Images
 {
-    /// <summary></summary>
+    /// <summary>A list of menu items.</summary>
     public class MenuList : WebControl
     {
     }

@@ -1,11 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
-    /// <summary></summary>
+    /// <summary>A list of items bound on the client; it keeps its settings and columns.</summary>
     public class ItemsList : WebControl
     {
         private readonly Collection<ItemDescription> items = new Collection<ItemDescription>();

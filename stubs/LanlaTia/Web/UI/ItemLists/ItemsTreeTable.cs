@@ -1,12 +1,12 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
-    /// <summary></summary>
+    /// <summary>A tree of items bound on the client; it keeps its settings, columns, dialogs and links.</summary>
     public class ItemsTreeTable : WebControl
     {
         private readonly Collection<IDialogDefinition> dialogs = new Collection<IDialogDefinition>();

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.PublicControls
 {
-    /// <summary></summary>
+    /// <summary>Shows the name of the user logged in.</summary>
     public class LoginNameControl : WebControl
     {
     }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.PublicControls
 {
-    /// <summary></summary>
+    /// <summary>A link to log in or out; it keeps its settings.</summary>
     public class LoginStatusControl : WebControl
     {
         public LogoutAction LogoutAction { get; set; }

@@ -1,10 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.ControlDesign;
 
 namespace LanlaTia.Modules.Blogs.Web.UI
 {
-    /// <summary></summary>
+    /// <summary>Selects a blog; it keeps its settings.</summary>
     public class BlogSelector : WebControl
     {
         public bool BindOnLoad { get; set; }
@@ -15,6 +16,6 @@ namespace LanlaTia.Modules.Blogs.Web.UI
 
         public string SearchBoxTitleText { get; set; }
 
-        public LanlaTia.Web.UI.ControlDesign.ContentSelector.SelectorWorkMode WorkMode { get; set; }
+        public ContentSelector.SelectorWorkMode WorkMode { get; set; }
     }
 }

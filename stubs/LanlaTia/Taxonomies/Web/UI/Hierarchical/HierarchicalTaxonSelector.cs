@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Taxonomies.Web.UI.Hierarchical
 {
-    /// <summary></summary>
+    /// <summary>Selects taxa of a hierarchical taxonomy; it keeps its settings.</summary>
     public class HierarchicalTaxonSelector : WebControl
     {
         public bool AllowMultipleSelection { get; set; }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Backend.Elements
 {
-    /// <summary></summary>
+    /// <summary>A bar of widgets.</summary>
     public class WidgetBar : WebControl
     {
     }

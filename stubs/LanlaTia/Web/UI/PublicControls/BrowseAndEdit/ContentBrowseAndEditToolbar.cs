@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
 {
-    /// <summary></summary>
+    /// <summary>The browse-and-edit toolbar of a content item.</summary>
     public class ContentBrowseAndEditToolbar : BrowseAndEditToolbar
     {
     }

@@ -2,7 +2,7 @@
 
 namespace LanlaTia.Web.UI.Validation.Contracts
 {
-    /// <summary></summary>
+    /// <summary>A rule that compares a field with another.</summary>
     public interface IComparingValidatorDefinition
     {
     }

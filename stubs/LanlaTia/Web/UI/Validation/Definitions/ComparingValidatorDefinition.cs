@@ -4,7 +4,7 @@ using LanlaTia.Web.UI.Validation.Contracts;
 
 namespace LanlaTia.Web.UI.Validation.Definitions
 {
-    /// <summary></summary>
+    /// <summary>A rule that compares a field with another.</summary>
     public class ComparingValidatorDefinition : IComparingValidatorDefinition
     {
         public string ControlToCompare { get; set; }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
-    /// <summary></summary>
+    /// <summary>Shows the average rating of an item's comments; it keeps its settings.</summary>
     public class CommentsAverageRatingControl : WebControl
     {
         public string DisplayMode { get; set; }

@@ -4,10 +4,10 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
-    /// <summary></summary>
+    /// <summary>Shows how many comments an item has; it keeps its settings.</summary>
     public class CommentsCountControl : WebControl
     {
-        public object /*?((System.Nullable<bool>)(this.Eval("AllowComments")))*/ AllowComments { get; set; }
+        public bool? AllowComments { get; set; }
 
         public string DisplayMode { get; set; }
 

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Comments.Web.UI.Frontend
 {
-    /// <summary></summary>
+    /// <summary>Shows and takes the comments of an item.</summary>
     public class CommentsWidget : WebControl
     {
     }

@@ -2,7 +2,7 @@
 
 namespace LanlaTia.Web.UI.Backend.Elements.Contracts
 {
-    /// <summary></summary>
+    /// <summary>A link that a command opens.</summary>
     public interface ILinkDefinition
     {
     }

@@ -6,7 +6,7 @@ using Telerik.Web.UI;
 
 namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 {
-    /// <summary></summary>
+    /// <summary>The settings of a dialog that a command opens.</summary>
     public class DialogDefinition : IDialogDefinition
     {
         public WindowBehaviors Behaviors { get; set; }

@@ -3,7 +3,7 @@ using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 {
-    /// <summary></summary>
+    /// <summary>A link that a command opens.</summary>
     public class LinkDefinition : ILinkDefinition
     {
         public string CommandName { get; set; }

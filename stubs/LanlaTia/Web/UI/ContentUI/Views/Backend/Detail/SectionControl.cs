@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI.Views.Backend.Detail
 {
-    /// <summary></summary>
+    /// <summary>A section of a detail form; it keeps its settings.</summary>
     public class SectionControl : WebControl
     {
     }

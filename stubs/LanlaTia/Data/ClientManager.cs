@@ -1,9 +1,0 @@
-// Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-
-namespace LanlaTia.Data
-{
-    /// <summary></summary>
-    public class ClientManager
-    {
-    }
-}
