@@ -10,6 +10,7 @@ namespace Telerik.Web.UI
         ConvertFontToSpan = 2,
         ConvertInlineStylesToAttributes = 4,
         ConvertToXhtml = 8,
+        DefaultFilters = 0,
         EncodeScripts = 16,
         FixEnclosingP = 32,
         FixUlBoldItalic = 64,

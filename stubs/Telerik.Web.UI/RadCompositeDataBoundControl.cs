@@ -1,7 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 namespace Telerik.Web.UI
 {
-    /// <summary>A data-bound control made of child controls.</summary>
+    /// <summary>A data-bound control of the suite.</summary>
     public class RadCompositeDataBoundControl : RadDataBoundControl
     {
         public bool EnableEmbeddedBaseStylesheet { get; set; }

@@ -6,8 +6,8 @@ using System.Web.UI;
 namespace Telerik.Web.UI
 {
     /// <summary>
-    /// A list: its layout template, where, once it is bound, the control named ItemPlaceholderID
-    /// gives way to the item template instantiated once per data item.
+    /// A list that shows its layout template and, when it is bound, an item per data item in
+    /// place of the layout's item placeholder.
     /// </summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
@@ -24,32 +24,12 @@ namespace Telerik.Web.UI
         public ITemplate ItemTemplate { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(RadListView))]
         public ITemplate LayoutTemplate { get; set; }
 
-        public override void DataBind()
+        protected override HtmlTextWriterTag TagKey
         {
-            this.OnDataBinding(EventArgs.Empty);
-            this.Controls.Clear();
-            this.CreateChildControls();
-            this.ChildControlsCreated = true;
-            Control placeholder = this.ItemPlaceholderID == null ? null : this.FindControl(this.ItemPlaceholderID);
-            Control items = placeholder == null ? this : placeholder.Parent;
-            int index = placeholder == null ? items.Controls.Count : items.Controls.IndexOf(placeholder);
-            if (placeholder != null)
-            {
-                items.Controls.Remove(placeholder);
-            }
-            int dataItemIndex = 0;
-            foreach (object dataItem in (IEnumerable)this.DataSource ?? new object[0])
-            {
-                RadListViewDataItem item = new RadListViewDataItem(dataItem, dataItemIndex++);
-                if (this.ItemTemplate != null)
-                {
-                    this.ItemTemplate.InstantiateIn(item);
-                }
-                items.Controls.AddAt(index++, item);
-                item.DataBind();
-            }
+            get { return HtmlTextWriterTag.Div; }
         }
 
         protected override void CreateChildControls()
@@ -57,6 +37,31 @@ namespace Telerik.Web.UI
             if (this.LayoutTemplate != null)
             {
                 this.LayoutTemplate.InstantiateIn(this);
+            }
+        }
+
+        protected override void OnDataBinding(EventArgs e)
+        {
+            base.OnDataBinding(e);
+            this.Controls.Clear();
+            this.CreateChildControls();
+            this.ChildControlsCreated = true;
+            Control placeholder = this.FindControl(this.ItemPlaceholderID ?? string.Empty) ?? this;
+            Control parent = placeholder == this ? this : placeholder.Parent;
+            int index = placeholder == this ? this.Controls.Count : parent.Controls.IndexOf(placeholder);
+            if (placeholder != this)
+            {
+                parent.Controls.Remove(placeholder);
+            }
+            int itemIndex = 0;
+            foreach (object dataItem in (IEnumerable)this.DataSource ?? new object[0])
+            {
+                RadListViewDataItem item = new RadListViewDataItem(dataItem, itemIndex++);
+                if (this.ItemTemplate != null)
+                {
+                    this.ItemTemplate.InstantiateIn(item);
+                }
+                parent.Controls.AddAt(index++, item);
             }
         }
     }

@@ -1,10 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
-using System.Web.UI;
-using System.Web.UI.WebControls;
-
 namespace Telerik.Web.UI
 {
-    /// <summary>A tree view bound on the client; it keeps its settings.</summary>
+    /// <summary>A tree view.</summary>
     public class RadTreeView : RadDataBoundControl
     {
         private readonly AnimationSettings collapseAnimation = new AnimationSettings();
@@ -14,13 +11,11 @@ namespace Telerik.Web.UI
 
         public bool CheckChildNodes { get; set; }
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public AnimationSettings CollapseAnimation
         {
             get { return this.collapseAnimation; }
         }
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public AnimationSettings ExpandAnimation
         {
             get { return this.expandAnimation; }

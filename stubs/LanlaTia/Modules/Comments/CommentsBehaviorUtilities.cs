@@ -1,11 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Modules.Comments
 {
-    /// <summary>Helpers for the comments of content items.</summary>
+    /// <summary>Helpers of the comments behaviour.</summary>
     public static class CommentsBehaviorUtilities
     {
-        /// <summary>The suffix of the comment thread key for items of a type: here none.</summary>
-        public static string GetLocalizedKeySuffix(string typeName)
+        /// <summary>The suffix of a thread key for items of the type named; the stand-in gives none.</summary>
+        public static string GetLocalizedKeySuffix(string itemTypeName)
         {
             return string.Empty;
         }

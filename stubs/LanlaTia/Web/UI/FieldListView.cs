@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Shows a field of a list item; it keeps its settings.</summary>
+    /// <summary>Shows its text, formatted with the named properties of the data item, in its wrapper tag.</summary>
     public class FieldListView : WebControl
     {
         public string EditableFieldType { get; set; }
@@ -18,5 +18,30 @@ namespace LanlaTia.Web.UI
         public string WrapperTagCssClass { get; set; }
 
         public string WrapperTagName { get; set; }
+
+        protected override string TagName
+        {
+            get { return this.WrapperTagName ?? base.TagName; }
+        }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return this.WrapperTagName == null ? base.TagKey : HtmlTextWriterTag.Unknown; }
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (this.WrapperTagCssClass != null)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, this.WrapperTagCssClass);
+            }
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(this.Text ?? string.Empty);
+            base.RenderContents(writer);
+        }
     }
 }

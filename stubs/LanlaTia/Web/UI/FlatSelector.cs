@@ -1,4 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+
 namespace LanlaTia.Web.UI
 {
     public class FlatSelector : ItemSelector

@@ -1,12 +1,17 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
+    /// <summary>Where a label with no text is hidden.</summary>
     public enum HideIfNoTextMode
     {
+        Client,
         ClientEmptyServerNull,
+        ClientHidden,
         CssClass,
         Empty,
+        GenerateCompletelyHidenTag,
         HideWrapper,
-        Server
+        Server,
+        SuppressHtmlTags
     }
 }

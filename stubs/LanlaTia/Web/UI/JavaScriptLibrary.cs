@@ -3,12 +3,17 @@ namespace LanlaTia.Web.UI
 {
     public enum JavaScriptLibrary
     {
+        FlyoutMenu,
         JQuery,
         Jquery,
         jQuery,
+        JQueryUI,
         jQueryUI,
         Kendo,
+        KendoAll,
         KendoWeb,
+        KnockoutJS,
+        LanverelJS,
         Modernizr
     }
 }

@@ -3,8 +3,12 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A tool tip.</summary>
     public class LanverelToolTip : WebControl
     {
+        public string Content { get; set; }
+
+        public string TargetCssClass { get; set; }
+
+        public string Text { get; set; }
     }
 }

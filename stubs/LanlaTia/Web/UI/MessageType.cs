@@ -5,6 +5,7 @@ namespace LanlaTia.Web.UI
     {
         Attention,
         Empty,
+        Error,
         Info,
         Neutral,
         Warning

@@ -5,11 +5,14 @@ namespace LanlaTia.Web.UI
     {
         Async,
         Confirm,
+        ConfirmationNo,
         DecisionScreen,
         Input,
         OK_CANCEL,
         Prompt,
+        Question,
         Standard,
+        Static,
         Styled
     }
 }

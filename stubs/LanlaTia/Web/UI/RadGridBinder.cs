@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI
 
         public string OnClientBinderInitialized { get; set; }
 
+        public string OnClientError { get; set; }
+
         public string OnClientItemCommand { get; set; }
 
         public string OnClientItemDataBound { get; set; }
@@ -15,5 +17,7 @@ namespace LanlaTia.Web.UI
         public string OnClientItemDeleteCommand { get; set; }
 
         public string OnClientItemEditCommand { get; set; }
+
+        public string OnClientTargetCommand { get; set; }
     }
 }

@@ -1,9 +1,10 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Binds a tree view on the client; it keeps its settings.</summary>
     public class RadTreeBinder : ClientBinder
     {
+        public string DefaultSortExpression { get; set; }
+
         public string ParentDataKeyName { get; set; }
 
         public string ServiceChildItemsBaseUrl { get; set; }

@@ -4,7 +4,9 @@ namespace LanlaTia.Web.UI.Components
     public enum SearchTypes
     {
         Contains,
+        Free,
         Global,
-        SearchButton
+        SearchButton,
+        ServerSearch
     }
 }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI
 {
-    /// <summary>Shows a person's profile.</summary>
+    /// <summary>The profile of a person.</summary>
     public class PersonProfileView : WebControl
     {
     }

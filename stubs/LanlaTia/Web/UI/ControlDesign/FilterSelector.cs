@@ -5,7 +5,8 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary>Selects filters from its items, each item a filter with its own result view.</summary>
+    /// <summary>A list of filters; it renders its items in the container tag.</summary>
+    [ParseChildren(true)]
     public class FilterSelector : WebControl
     {
         private readonly List<FilterSelectorItem> items = new List<FilterSelectorItem>();
@@ -14,7 +15,9 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string DisabledTextCssClass { get; set; }
 
-        public string ItemTag { get; set; }
+        public string ItemsContainerCssClass { get; set; }
+
+        public string ItemsContainerTag { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public List<FilterSelectorItem> Items
@@ -22,8 +25,14 @@ namespace LanlaTia.Web.UI.ControlDesign
             get { return this.items; }
         }
 
-        public string ItemsContainerCssClass { get; set; }
+        public string ItemTag { get; set; }
 
-        public string ItemsContainerTag { get; set; }
+        protected override void CreateChildControls()
+        {
+            foreach (FilterSelectorItem item in this.Items)
+            {
+                this.Controls.Add(item);
+            }
+        }
     }
 }

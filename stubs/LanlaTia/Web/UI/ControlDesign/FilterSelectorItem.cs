@@ -4,7 +4,8 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary>A filter of a FilterSelector: the template of its result view is instantiated in it.</summary>
+    /// <summary>A filter of a FilterSelector: its text, then its selector result view.</summary>
+    [ParseChildren(true)]
     public class FilterSelectorItem : WebControl
     {
         public string CollectionBuilderDelegate { get; set; }
@@ -24,12 +25,14 @@ namespace LanlaTia.Web.UI.ControlDesign
         public string QueryFieldType { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        [TemplateContainer(typeof(FilterSelectorItem))]
         public ITemplate SelectorResultView { get; set; }
 
         public string Text { get; set; }
 
         protected override void CreateChildControls()
         {
+            this.Controls.Add(new LiteralControl(this.Text));
             if (this.SelectorResultView != null)
             {
                 this.SelectorResultView.InstantiateIn(this);

@@ -6,6 +6,7 @@ using LanlaTia.Web.UI.Backend.Elements.Contracts;
 
 namespace LanlaTia.Web.UI.ItemLists
 {
+    /// <summary>A grid of items bound on the client: it renders its toolbox items, then a header per column.</summary>
     public class ItemsGrid : WebControl
     {
         private readonly Collection<IDialogDefinition> dialogs = new Collection<IDialogDefinition>();
@@ -74,5 +75,29 @@ namespace LanlaTia.Web.UI.ItemLists
         public string WrapperTagCssClass { get; set; }
 
         public string WrapperTagName { get; set; }
+
+        protected override void CreateChildControls()
+        {
+            foreach (ToolboxItemBase item in this.ToolboxItems)
+            {
+                this.Controls.Add(item);
+            }
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            base.RenderContents(writer);
+            writer.RenderBeginTag(HtmlTextWriterTag.Table);
+            writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+            foreach (ItemDescription item in this.Items)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, item.HeaderCssClass ?? string.Empty);
+                writer.RenderBeginTag(HtmlTextWriterTag.Th);
+                writer.WriteEncodedText(item.HeaderText ?? string.Empty);
+                writer.RenderEndTag();
+            }
+            writer.RenderEndTag();
+            writer.RenderEndTag();
+        }
     }
 }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Backend.Elements
 {
-    /// <summary>A bar of widgets.</summary>
+    /// <summary>A bar of widgets in the backend.</summary>
     public class WidgetBar : WebControl
     {
     }

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
     public enum RenderChoicesAs
     {
         Buttons,
+        CheckBoxes,
         DropDown,
         DropDownList,
         HorizontalRadioButtons,

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
     public enum BrowseAndEditToolbarMode
     {
         All,
+        Edit,
         ListView
     }
 }

@@ -1,8 +1,7 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-
 namespace LanlaTia.Web.UI.Validation.Contracts
 {
-    /// <summary>A rule that compares a field with another.</summary>
+    /// <summary>A validation that compares two controls.</summary>
     public interface IComparingValidatorDefinition
     {
     }

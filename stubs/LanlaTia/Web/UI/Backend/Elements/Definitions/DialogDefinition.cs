@@ -1,12 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI;
 using System.Web.UI.WebControls;
 using LanlaTia.Web.UI.Backend.Elements.Contracts;
 using Telerik.Web.UI;
 
 namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 {
-    /// <summary>The settings of a dialog that a command opens.</summary>
+    /// <summary>The definition of a dialog that a grid opens.</summary>
     public class DialogDefinition : IDialogDefinition
     {
         public WindowBehaviors Behaviors { get; set; }
