@@ -324,6 +324,12 @@ namespace ASP
             }
         }
         
+        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
+        private new bool TestDeviceFilter(string filterName)
+        {
+            return this.Context.Request.Browser.IsBrowser(filterName);
+        }
+        
         #pragma warning disable 1591
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -400,10 +406,10 @@ namespace ASP
         {
             System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Literal();
-            // The label comes from the Labels global resources under key "Details$", read in the
+            // The label comes from the Labels global resources under key "Details", read in the
             // current UI culture. Convert.ToString turns a null lookup result into empty text
             // instead of throwing.
-            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Details$"), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Details"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {@__ctrl,  null,  413,  70,  false});
             return @__ctrl;
         }

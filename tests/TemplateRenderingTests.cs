@@ -159,6 +159,10 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.PublicControls.TaxonomyControl.ascx",
                     "~/Html/Templates/LanlaTia.Resources.Templates.Backend.ContentUI.SectionControl.ascx",
                     "~/LanlaTia.Resources.Templates.Fields.AssetsField.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Buttons.DropDownToolboxItem.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Empty.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.FilterSelectorItem.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.Widgets.ScheduledTaskProgressBarWidget.ascx",
 
                     // part libraries
 
