@@ -8,9 +8,5 @@ namespace LanlaTia.Web.UI
         public string CommandName { get; set; }
 
         public CommandType CommandType { get; set; }
-
-        public string ContainerId { get; set; }
-
-        public string WrapperTagCssClass { get; set; }
     }
 }

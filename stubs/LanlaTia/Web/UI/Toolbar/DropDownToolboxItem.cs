@@ -12,15 +12,11 @@ namespace LanlaTia.Web.UI.Toolbar
 
         public string CommandName { get; set; }
 
-        public string ContainerId { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public List<ListItem> Items
         {
             get { return this.items; }
         }
-
-        public string WrapperTagCssClass { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
