@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -71,6 +72,21 @@ namespace LanlaTia.Templates.Tests
                 + "<li id=\"[^\"]*allProvidersMenu\"", html);
         }
 
+        /// <summary>
+        /// The anchored lists link, from their header, each list and each of its items to the anchor
+        /// that stands before it in the content, once the lists and their items are bound.
+        /// </summary>
+        [Fact]
+        public void AnchoredListsLinkEachListAndItemToItsAnchor()
+        {
+            string html = AspNetDomain.Instance.Run(RenderAnchoredLists, "~/Templates/LanlaTia.Resources.Templates.Frontend.Lists.Anchor.MasterTitleContent.ascx");
+
+            string[] links = Regex.Matches(html, "<a href='#([^']*)'").Cast<Match>().Select(link => link.Groups[1].Value).ToArray();
+            string[] anchors = Regex.Matches(html, "<a name='([^']*)'>").Cast<Match>().Select(anchor => anchor.Groups[1].Value).ToArray();
+            Assert.Equal(new[] { "list-1", "list-1-a", "list-1-b", "list-2", "list-2-a", "list-2-b" }, links);
+            Assert.Equal(new[] { "ctl00-Top" }.Concat(links), anchors);
+        }
+
         /// <summary>The detail view shows, once bound, the item it is bound to.</summary>
         [Fact]
         public void DynamicContentDetailShowsItsBoundItem()
@@ -126,6 +142,30 @@ namespace LanlaTia.Templates.Tests
                 RadListView list = (RadListView)((TemplateHost.TemplatePage)sender).Template.FindControl(pathAndListId[1]);
                 list.DataSource = Items();
                 list.DataBind();
+            });
+            return output.ToString();
+        }
+
+        private static string RenderAnchoredLists(string path)
+        {
+            StringWriter output = new StringWriter();
+            TemplateHost.TemplateHost.Render(path, output, (sender, e) =>
+            {
+                Control template = ((TemplateHost.TemplatePage)sender).Template;
+                foreach (string listsId in new[] { "listsHeaderControl", "listsControl" })
+                {
+                    RadListView lists = (RadListView)template.FindControl(listsId);
+                    lists.DataSource = new[] { new { Id = "list-1", Title = "Fruit", Provider = new { Name = "Default" } }, new { Id = "list-2", Title = "Trees", Provider = new { Name = "Default" } } };
+                    lists.DataBind();
+                    // The CMS binds each list's items when the list is bound.
+                    foreach (RadListViewDataItem list in lists.Controls.OfType<RadListViewDataItem>())
+                    {
+                        RadListView items = (RadListView)(list.FindControl("listItemsHeaderControl") ?? list.FindControl("listItemsControl"));
+                        string listId = (string)DataBinder.Eval(list.DataItem, "Id");
+                        items.DataSource = new[] { new { Id = listId + "-a", Title = "A", Content = "First", Provider = new { Name = "Default" } }, new { Id = listId + "-b", Title = "B", Content = "Second", Provider = new { Name = "Default" } } };
+                        items.DataBind();
+                    }
+                }
             });
             return output.ToString();
         }
