@@ -939,7 +939,7 @@ __w.Write(@"
     <h3>Learn more with video tutorials</h3>
         <ul>
             <li>
-                <a href=""http://www.tutorials.example/devnet/video-tutorials/content-management/categories-and-tags.aspx"" target=""_blank"">How to <strong>setup and use tags</strong> <span class=""sfDuration"">(3:52 min)</a>
+                <a href=""http://www.tutorials.example/devnet/video-tutorials/content-management/categories-and-tags.aspx"" target=""_blank"">How to <strong>setup and use tags</strong> <span class=""sfDuration"">(3:52 min)</span></a>
             </li>
         </ul>
 </div>
