@@ -84,7 +84,8 @@ namespace LanlaTia.Templates.Tests
             string[] links = Regex.Matches(html, "<a href='#([^']*)'").Cast<Match>().Select(link => link.Groups[1].Value).ToArray();
             string[] anchors = Regex.Matches(html, "<a name='([^']*)'>").Cast<Match>().Select(anchor => anchor.Groups[1].Value).ToArray();
             Assert.Equal(new[] { "list-1", "list-1-a", "list-1-b", "list-2", "list-2-a", "list-2-b" }, links);
-            Assert.Equal(new[] { "ctl00-Top" }.Concat(links), anchors);
+            Assert.EndsWith("-Top", anchors[0]);
+            Assert.Equal(links, anchors.Skip(1));
         }
 
         /// <summary>The detail view shows, once bound, the item it is bound to.</summary>

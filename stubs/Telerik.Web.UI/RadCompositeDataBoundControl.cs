@@ -2,7 +2,7 @@
 namespace Telerik.Web.UI
 {
     /// <summary>A data-bound control of the suite.</summary>
-    public class RadCompositeDataBoundControl : RadDataBoundControl
+    public class RadCompositeDataBoundControl : RadWebControl
     {
         public bool EnableEmbeddedBaseStylesheet { get; set; }
 

@@ -1,13 +1,12 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>A grid that keeps its settings and renders its master table view.</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class RadGrid : WebControl, INamingContainer
+    public class RadGrid : RadCompositeDataBoundControl, INamingContainer
     {
         private readonly GridClientSettings clientSettings = new GridClientSettings();
         private readonly GridTableView masterTableView = new GridTableView();
@@ -31,15 +30,15 @@ namespace Telerik.Web.UI
             get { return this.masterTableView; }
         }
 
+        public int PageSize { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridPagerStyle PagerStyle
         {
             get { return this.pagerStyle; }
         }
 
-        public int PageSize { get; set; }
-
-        public string Skin { get; set; }
+        public bool ShowHeader { get; set; }
 
         protected override HtmlTextWriterTag TagKey
         {

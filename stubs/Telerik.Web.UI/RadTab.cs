@@ -3,9 +3,13 @@ using System.Web.UI;
 
 namespace Telerik.Web.UI
 {
-    /// <summary>A tab of a tab strip: its template, if it has one, is instantiated in it.</summary>
+    /// <summary>A tab that renders its text, then its tab template.</summary>
     public class RadTab : ControlItem
     {
+        public string PageViewID { get; set; }
+
+        public bool Selected { get; set; }
+
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate TabTemplate { get; set; }
 
@@ -17,6 +21,12 @@ namespace Telerik.Web.UI
             {
                 this.TabTemplate.InstantiateIn(this);
             }
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(this.Text ?? string.Empty);
+            base.RenderContents(writer);
         }
     }
 }

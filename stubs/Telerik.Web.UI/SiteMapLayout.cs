@@ -4,7 +4,7 @@ namespace Telerik.Web.UI
     /// <summary>How a site map lays out a level.</summary>
     public enum SiteMapLayout
     {
-        List,
-        Flow
+        Flow,
+        List
     }
 }

@@ -4,7 +4,7 @@ namespace Telerik.Web.UI
     /// <summary>The direction of a site map level's list.</summary>
     public enum SiteMapRepeatDirection
     {
-        Vertical,
-        Horizontal
+        Horizontal,
+        Vertical
     }
 }

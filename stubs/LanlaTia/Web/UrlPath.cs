@@ -10,5 +10,16 @@ namespace LanlaTia.Web
         {
             return HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + path;
         }
+
+        public static string ResolveAbsoluteUrl(string url, bool removeTrailingSlash)
+        {
+            return VirtualPathUtility.ToAbsolute(url);
+        }
+
+        /// <summary>An application-relative URL (~/...) made absolute; any other URL as it is.</summary>
+        public static string ResolveUrl(string url)
+        {
+            return url.StartsWith("~/") ? VirtualPathUtility.ToAbsolute(url) : url;
+        }
     }
 }

@@ -5,6 +5,8 @@ namespace LanlaTia.Web.UI
     {
         Document,
         Image,
-        Media
+        Media,
+        Multiple,
+        SelectExisting
     }
 }

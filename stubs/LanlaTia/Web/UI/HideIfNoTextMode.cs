@@ -5,12 +5,21 @@ namespace LanlaTia.Web.UI
     public enum HideIfNoTextMode
     {
         Client,
+        ClientAndServer,
         ClientEmptyServerNull,
         ClientHidden,
+        ClosestControlTag,
+        ContainerTag,
         CssClass,
         Empty,
         GenerateCompletelyHidenTag,
+        Hide,
+        HideContainer,
+        HideHtmlTags,
         HideWrapper,
+        LeaveHTMLTags,
+        MarkupAndTag,
+        ParentVisible,
         Server,
         SuppressHtmlTags
     }

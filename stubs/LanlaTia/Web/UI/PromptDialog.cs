@@ -22,6 +22,9 @@ namespace LanlaTia.Web.UI
             get { return this.commands; }
         }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate CustomTemplate { get; set; }
+
         public ValidatorDefinition InnerValidatorDefinition { get; set; }
 
         public int InputRows { get; set; }
@@ -29,9 +32,6 @@ namespace LanlaTia.Web.UI
         public string Message { get; set; }
 
         public PromptMode Mode { get; set; }
-
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public ITemplate CustomTemplate { get; set; }
 
         public bool ShowOnLoad { get; set; }
 
@@ -41,10 +41,7 @@ namespace LanlaTia.Web.UI
 
         public string Title { get; set; }
 
-        protected override HtmlTextWriterTag TagKey
-        {
-            get { return HtmlTextWriterTag.Div; }
-        }
+        public string WrapperCssClass { get; set; }
 
         protected override void CreateChildControls()
         {
@@ -67,6 +64,11 @@ namespace LanlaTia.Web.UI
             writer.WriteEncodedText(this.Message ?? string.Empty);
             writer.RenderEndTag();
             base.RenderContents(writer);
+        }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return HtmlTextWriterTag.Div; }
         }
     }
 }

@@ -3,11 +3,19 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
+        Alert,
         Async,
         Confirm,
+        ConfirmationDialog,
         ConfirmationNo,
+        ConfirmMessage,
+        Custom,
         DecisionScreen,
+        Dialog,
+        Informational,
         Input,
+        JsConfirmation,
+        None,
         OK_CANCEL,
         Prompt,
         Question,

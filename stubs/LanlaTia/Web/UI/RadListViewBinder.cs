@@ -1,16 +1,11 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI;
-using System.Web.UI.WebControls;
-
 namespace LanlaTia.Web.UI
 {
-    /// <summary>Binds a list view on the client; it keeps its settings.</summary>
-    public class RadListViewBinder : WebControl
+    /// <summary>A binder that fills a list view on the client.</summary>
+    public class RadListViewBinder : ClientBinder
     {
-        public bool BindOnLoad { get; set; }
+        public string ServiceChildItemsBaseUrl { get; set; }
 
-        public string ServiceUrl { get; set; }
-
-        public string TargetId { get; set; }
+        public string TargetLayoutContainerId { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI
 {
-    /// <summary>A dialog that selects or uploads one media item; it keeps its settings.</summary>
+    /// <summary>A dialog that selects one media item.</summary>
     public class SingleMediaContentItemDialog : WebControl
     {
         public bool BindOnLoad { get; set; }

@@ -9,6 +9,9 @@ namespace LanlaTia.Web.UI
     {
         public string ContainerId { get; set; }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ITemplate ItemTemplate { get; set; }
+
         public string Text { get; set; }
 
         public string WrapperTagCssClass { get; set; }

@@ -3,6 +3,8 @@ namespace LanlaTia.Localization.Web.UI
 {
     public enum LanguageSource
     {
-        Backend
+        Backend,
+        UserAccountSettings,
+        UserCulture
     }
 }

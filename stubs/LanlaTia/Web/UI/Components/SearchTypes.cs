@@ -3,7 +3,10 @@ namespace LanlaTia.Web.UI.Components
 {
     public enum SearchTypes
     {
+        BroadSearch,
+        ClientSide,
         Contains,
+        ContainsWords,
         Free,
         Global,
         SearchButton,

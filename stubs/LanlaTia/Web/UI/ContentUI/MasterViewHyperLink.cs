@@ -6,5 +6,6 @@ namespace LanlaTia.Web.UI.ContentUI
     /// <summary>A link to the master view of the items.</summary>
     public class MasterViewHyperLink : HyperLink
     {
+
     }
 }

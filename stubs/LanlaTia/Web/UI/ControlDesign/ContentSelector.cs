@@ -1,17 +1,10 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ControlDesign
 {
-    /// <summary>Selects content items; it keeps its settings.</summary>
     public class ContentSelector : WebControl
     {
-        public enum SelectorWorkMode
-        {
-            List
-        }
-
         public bool AllowMultipleSelection { get; set; }
 
         public bool AllowPaging { get; set; }
@@ -22,6 +15,10 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string DefaultSortExpression { get; set; }
 
+        public string ItemType { get; set; }
+
+        public string ItemsFilter { get; set; }
+
         public string ListModeClientTemplate { get; set; }
 
         public int PageSize { get; set; }
@@ -30,10 +27,21 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string SearchBoxTitleText { get; set; }
 
+        public string ServiceUrl { get; set; }
+
         public bool ShowProvidersList { get; set; }
 
         public string TitleText { get; set; }
 
         public SelectorWorkMode WorkMode { get; set; }
+
+        public enum SelectorWorkMode
+        {
+            Dialog,
+            List,
+            ListOnly,
+            Selector,
+            Taxons
+        }
     }
 }

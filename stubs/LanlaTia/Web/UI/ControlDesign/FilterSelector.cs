@@ -27,6 +27,8 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string ItemTag { get; set; }
 
+        public string RadioGroupName { get; set; }
+
         protected override void CreateChildControls()
         {
             foreach (FilterSelectorItem item in this.Items)

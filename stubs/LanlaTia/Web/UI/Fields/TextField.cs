@@ -4,9 +4,12 @@ using System.Web.UI;
 namespace LanlaTia.Web.UI.Fields
 {
     /// <summary>A text box field; the example text is shown after the box.</summary>
+    [ValidationProperty("Value")]
     public class TextField : FieldControl
     {
-        public string Example { get; set; }
+        public string CharacterCounterDescription { get; set; }
+
+        public string DataItemType { get; set; }
 
         public string ExpandText { get; set; }
 
@@ -14,7 +17,13 @@ namespace LanlaTia.Web.UI.Fields
 
         public bool IsPasswordMode { get; set; }
 
+        public int RecommendedCharactersCount { get; set; }
+
         public int Rows { get; set; }
+
+        public bool ShowCharacterCounter { get; set; }
+
+        public object Value { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {

@@ -3,8 +3,9 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.Images
 {
-    /// <summary>A list of menu items.</summary>
+    /// <summary>A menu list.</summary>
     public class MenuList : WebControl
     {
+
     }
 }

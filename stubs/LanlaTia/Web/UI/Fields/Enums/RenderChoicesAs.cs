@@ -4,12 +4,15 @@ namespace LanlaTia.Web.UI.Fields.Enums
     public enum RenderChoicesAs
     {
         Buttons,
+        Checkboxes,
         CheckBoxes,
         DropDown,
         DropDownList,
         HorizontalRadioButtons,
         HtmlListItems,
+        List,
         RadioButtons,
-        SingleCheckBox
+        SingleCheckBox,
+        VerticalRadioButtons
     }
 }

@@ -4,7 +4,13 @@ namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
     public enum BrowseAndEditToolbarMode
     {
         All,
+        Both,
+        ChangeTemplate,
+        Create,
         Edit,
-        ListView
+        EditMode,
+        ListView,
+        SelectionMode,
+        Simple
     }
 }

@@ -3,8 +3,12 @@ namespace LanlaTia.Web.UI.Validation.Enums
 {
     public enum ValidationFormat
     {
+        CssClass,
+        Custom,
+        DefaultRegEx,
         EmailAddress,
         Integer,
-        InternetUrl
+        InternetUrl,
+        URL
     }
 }

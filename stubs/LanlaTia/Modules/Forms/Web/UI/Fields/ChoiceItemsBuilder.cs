@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Forms.Web.UI.Fields
 {
-    /// <summary>Edits the choices of a form field.</summary>
     public class ChoiceItemsBuilder : WebControl
     {
     }

@@ -3,8 +3,15 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Libraries.Web.UI.Designers
 {
-    /// <summary>Selects media content from a library; it keeps its settings.</summary>
+    /// <summary>A selector of media items.</summary>
     public class MediaContentSelectorView : WebControl
     {
+        public bool DisplayResizingOptionsControl { get; set; }
+
+        public string MediaContentBinderServiceUrl { get; set; }
+
+        public string MediaContentItemsListDescriptionTemplate { get; set; }
+
+        public bool ShowOpenOriginalSizeCheckBox { get; set; }
     }
 }

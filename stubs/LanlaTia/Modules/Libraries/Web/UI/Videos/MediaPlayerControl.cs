@@ -3,8 +3,9 @@ using System.Web.UI.WebControls;
 
 namespace LanlaTia.Modules.Libraries.Web.UI.Videos
 {
-    /// <summary>Plays a video.</summary>
+    /// <summary>A video player.</summary>
     public class MediaPlayerControl : WebControl
     {
+
     }
 }

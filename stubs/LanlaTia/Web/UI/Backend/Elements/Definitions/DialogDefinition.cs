@@ -8,6 +8,8 @@ namespace LanlaTia.Web.UI.Backend.Elements.Definitions
     /// <summary>The definition of a dialog that a grid opens.</summary>
     public class DialogDefinition : IDialogDefinition
     {
+        public WindowAutoSizeBehaviors AutoSizeBehaviors { get; set; }
+
         public WindowBehaviors Behaviors { get; set; }
 
         public string CssClass { get; set; }
@@ -15,6 +17,8 @@ namespace LanlaTia.Web.UI.Backend.Elements.Definitions
         public Unit Height { get; set; }
 
         public WindowBehaviors InitialBehaviors { get; set; }
+
+        public bool IsFullScreen { get; set; }
 
         public bool IsModal { get; set; }
 

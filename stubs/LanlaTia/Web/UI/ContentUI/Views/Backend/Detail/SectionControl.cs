@@ -1,4 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace LanlaTia.Web.UI.ContentUI.Views.Backend.Detail
@@ -6,5 +7,8 @@ namespace LanlaTia.Web.UI.ContentUI.Views.Backend.Detail
     /// <summary>A section of a backend detail view.</summary>
     public class SectionControl : WebControl
     {
+        public bool? Expanded { get; set; }
+
+        public HtmlTextWriterTag WrapperTag { get; set; }
     }
 }
