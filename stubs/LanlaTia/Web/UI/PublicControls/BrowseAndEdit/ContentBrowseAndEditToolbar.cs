@@ -1,6 +1,4 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using System.Web.UI.WebControls;
-
 namespace LanlaTia.Web.UI.PublicControls.BrowseAndEdit
 {
     /// <summary>The browse-and-edit toolbar of a content item.</summary>
