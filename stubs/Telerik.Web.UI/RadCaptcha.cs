@@ -3,12 +3,16 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public class RadCaptcha : WebControl
+    public class RadCaptcha : RadWebControl
     {
         public string CaptchaTextBoxCssClass { get; set; }
 
         public string CaptchaTextBoxLabelCssClass { get; set; }
 
+        public ValidatorDisplay Display { get; set; }
+
         public bool EnableRefreshImage { get; set; }
+
+        public string ErrorMessage { get; set; }
     }
 }

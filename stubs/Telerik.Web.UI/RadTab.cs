@@ -1,11 +1,10 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
     /// <summary>A tab that renders its text, then its tab template.</summary>
-    public class RadTab : WebControl
+    public class RadTab : ControlItem
     {
         public string PageViewID { get; set; }
 
@@ -15,8 +14,6 @@ namespace Telerik.Web.UI
         public ITemplate TabTemplate { get; set; }
 
         public string Text { get; set; }
-
-        public string Value { get; set; }
 
         protected override void CreateChildControls()
         {

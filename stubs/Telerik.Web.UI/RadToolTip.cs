@@ -13,6 +13,8 @@ namespace Telerik.Web.UI
 
         public ToolTipShowEvent ShowEvent { get; set; }
 
+        public bool Sticky { get; set; }
+
         public string TargetControlID { get; set; }
 
         public string Text { get; set; }

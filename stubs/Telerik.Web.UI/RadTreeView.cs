@@ -10,6 +10,8 @@ namespace Telerik.Web.UI
 
         public bool CheckBoxes { get; set; }
 
+        public bool CheckChildNodes { get; set; }
+
         public AnimationSettings CollapseAnimation
         {
             get { return this.collapseAnimation; }

@@ -9,8 +9,6 @@ namespace Telerik.Web.UI
 
         public string NavigateUrl { get; set; }
 
-        public string OnClientClose { get; set; }
-
         public string OnClientShow { get; set; }
 
         public string OpenerElementID { get; set; }

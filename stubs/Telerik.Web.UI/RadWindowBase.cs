@@ -10,6 +10,8 @@ namespace Telerik.Web.UI
 
         public bool Modal { get; set; }
 
+        public string OnClientClose { get; set; }
+
         public bool ReloadOnShow { get; set; }
 
         public bool ShowContentDuringLoad { get; set; }

@@ -7,6 +7,8 @@ namespace LanlaTia.Web.UI
     {
         public string CommandName { get; set; }
 
+        public string NavigateUrl { get; set; }
+
         public string Title { get; set; }
     }
 }

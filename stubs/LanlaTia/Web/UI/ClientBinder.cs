@@ -1,4 +1,5 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Web.UI;
 
@@ -6,10 +7,11 @@ namespace LanlaTia.Web.UI
 {
     /// <summary>
     /// A binder that fills its target on the client from a service; on the server it keeps its
-    /// settings and renders its containers' client templates.
+    /// settings and the attributes set on its tag, and renders its containers' client templates.
     /// </summary>
-    public class ClientBinder : Control
+    public class ClientBinder : Control, IAttributeAccessor
     {
+        private readonly Dictionary<string, string> attributes = new Dictionary<string, string>();
         private readonly Collection<BinderContainer> containers = new Collection<BinderContainer>();
 
         public bool BindOnLoad { get; set; }
@@ -71,6 +73,17 @@ namespace LanlaTia.Web.UI
         public string ServiceUrl { get; set; }
 
         public string TargetId { get; set; }
+
+        string IAttributeAccessor.GetAttribute(string key)
+        {
+            string value;
+            return this.attributes.TryGetValue(key, out value) ? value : null;
+        }
+
+        void IAttributeAccessor.SetAttribute(string key, string value)
+        {
+            this.attributes[key] = value;
+        }
 
         protected override void CreateChildControls()
         {

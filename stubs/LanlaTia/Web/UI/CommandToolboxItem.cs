@@ -3,12 +3,10 @@ namespace LanlaTia.Web.UI
 {
     public class CommandToolboxItem : ToolboxItemBase
     {
+        public bool CausesValidation { get; set; }
+
         public string CommandName { get; set; }
 
         public CommandType CommandType { get; set; }
-
-        public string ContainerId { get; set; }
-
-        public string WrapperTagCssClass { get; set; }
     }
 }

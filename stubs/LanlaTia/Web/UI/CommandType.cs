@@ -3,7 +3,6 @@ namespace LanlaTia.Web.UI
 {
     public enum CommandType
     {
-        None,
         ActionCommand,
         AddOther,
         Cancel,
@@ -21,11 +20,13 @@ namespace LanlaTia.Web.UI
         Command,
         CommandOrCancel,
         Custom,
+        DeleteCommand,
         Dialog,
         Done,
         ExecuteCommand,
         Javascript,
         Master,
+        None,
         Normal,
         NormalCommand,
         OkCommand,
@@ -39,8 +40,11 @@ namespace LanlaTia.Web.UI
         SaveCommand,
         Secondary,
         SelectCommand,
+        Simple,
         Standard,
         Submit,
-        SubmitCommand
+        SubmitCommand,
+        UnlockCommand,
+        ViewCommand
     }
 }

@@ -4,8 +4,11 @@ namespace LanlaTia.Web.UI
     /// <summary>How a conditional template compares its sides; each spelling src/ uses means equal.</summary>
     public enum ConditionOperators
     {
-        Equal,
-        Equals,
-        EqualTo
+        Equal = 0,
+        EqualTo = Equal,
+        Equals = Equal,
+        Is = Equal,
+        IsEqual = Equal,
+        IsEqualTo = Equal
     }
 }

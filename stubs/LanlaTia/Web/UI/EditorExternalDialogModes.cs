@@ -5,6 +5,7 @@ namespace LanlaTia.Web.UI
     {
         Document,
         Image,
+        Media,
         Multiple,
         RadWindow,
         SelectExisting

@@ -1,5 +1,4 @@
 // Stand-in for the CMS assembly LanlaTia (host code, not to be had): only what src/ calls.
-using LanlaTia.Web.UI.Components;
 
 namespace LanlaTia.Web.UI
 {
@@ -7,7 +6,7 @@ namespace LanlaTia.Web.UI
     {
         public bool AllowPaging { get; set; }
 
-        public bool BindOnLoad { get; set; }
+        public string DefaultSortExpression { get; set; }
 
         public bool DisableProvidersListing { get; set; }
 
@@ -16,8 +15,6 @@ namespace LanlaTia.Web.UI
         public int PageSize { get; set; }
 
         public string SearchBoxTitleText { get; set; }
-
-        public SearchTypes SearchType { get; set; }
 
         public string ServiceUrl { get; set; }
 

@@ -6,10 +6,12 @@ namespace LanlaTia.Web.UI
     {
         Client,
         ClientAndServer,
+        ClientEmptyServerNull,
         ClientHidden,
         ClosestControlTag,
         ContainerTag,
         CssClass,
+        Empty,
         GenerateCompletelyHidenTag,
         Hide,
         HideContainer,

@@ -2,6 +2,7 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Components;
 
 namespace LanlaTia.Web.UI
 {
@@ -13,6 +14,8 @@ namespace LanlaTia.Web.UI
 
         public bool AllowSearching { get; set; }
 
+        public bool BindOnLoad { get; set; }
+
         public string DataKeyNames { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
@@ -22,6 +25,8 @@ namespace LanlaTia.Web.UI
         }
 
         public string ItemType { get; set; }
+
+        public SearchTypes SearchType { get; set; }
 
         public bool ShowSelectedFilter { get; set; }
     }

@@ -3,9 +3,11 @@ namespace LanlaTia.Web.UI
 {
     public enum MessageType
     {
+        Attention,
         Empty,
         Error,
         Info,
-        Neutral
+        Neutral,
+        Warning
     }
 }

@@ -2,6 +2,7 @@
 using System.Collections.ObjectModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using LanlaTia.Web.UI.Validation.Definitions;
 
 namespace LanlaTia.Web.UI
 {
@@ -23,6 +24,8 @@ namespace LanlaTia.Web.UI
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate CustomTemplate { get; set; }
+
+        public ValidatorDefinition InnerValidatorDefinition { get; set; }
 
         public int InputRows { get; set; }
 

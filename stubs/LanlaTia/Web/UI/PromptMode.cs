@@ -3,20 +3,23 @@ namespace LanlaTia.Web.UI
 {
     public enum PromptMode
     {
-        None,
         Alert,
+        Async,
         Confirm,
         ConfirmationDialog,
         ConfirmationNo,
         ConfirmMessage,
         Custom,
+        DecisionScreen,
         Dialog,
         Informational,
         Input,
         JsConfirmation,
+        None,
         OK_CANCEL,
         Prompt,
         Question,
+        Standard,
         Static,
         Styled
     }

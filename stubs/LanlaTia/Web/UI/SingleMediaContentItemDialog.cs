@@ -9,6 +9,8 @@ namespace LanlaTia.Web.UI
     {
         public bool AllowCreateLibrary { get; set; }
 
+        public bool BindOnLoad { get; set; }
+
         public string BodyCssClass { get; set; }
 
         public EditorExternalDialogModes DialogMode { get; set; }

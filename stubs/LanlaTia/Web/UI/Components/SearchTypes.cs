@@ -8,6 +8,7 @@ namespace LanlaTia.Web.UI.Components
         Contains,
         ContainsWords,
         Free,
+        Global,
         SearchButton,
         ServerSearch
     }

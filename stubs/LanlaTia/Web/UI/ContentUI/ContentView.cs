@@ -10,6 +10,8 @@ namespace LanlaTia.Web.UI.ContentUI
 
         public string ControlDefinitionName { get; set; }
 
+        public string DetailViewName { get; set; }
+
         public string MasterViewName { get; set; }
     }
 }

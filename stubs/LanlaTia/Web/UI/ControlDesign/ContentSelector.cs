@@ -7,7 +7,13 @@ namespace LanlaTia.Web.UI.ControlDesign
     {
         public bool AllowMultipleSelection { get; set; }
 
+        public bool AllowPaging { get; set; }
+
+        public bool AllowSorting { get; set; }
+
         public bool BindOnLoad { get; set; }
+
+        public string DefaultSortExpression { get; set; }
 
         public string ItemType { get; set; }
 
@@ -15,11 +21,15 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string ListModeClientTemplate { get; set; }
 
+        public int PageSize { get; set; }
+
         public string SearchBoxInnerText { get; set; }
 
         public string SearchBoxTitleText { get; set; }
 
         public string ServiceUrl { get; set; }
+
+        public bool ShowProvidersList { get; set; }
 
         public string TitleText { get; set; }
 

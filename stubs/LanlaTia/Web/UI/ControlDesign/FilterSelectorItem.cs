@@ -12,6 +12,8 @@ namespace LanlaTia.Web.UI.ControlDesign
 
         public string CollectionTranslatorDelegate { get; set; }
 
+        public string ConditionOperator { get; set; }
+
         public string GroupLogicalOperator { get; set; }
 
         public string ItemLogicalOperator { get; set; }

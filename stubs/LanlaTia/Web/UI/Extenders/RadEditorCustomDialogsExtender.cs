@@ -5,5 +5,6 @@ namespace LanlaTia.Web.UI.Extenders
 {
     public class RadEditorCustomDialogsExtender : WebControl
     {
+        public string TargetControlID { get; set; }
     }
 }

@@ -3,5 +3,8 @@ namespace LanlaTia.Web.UI.Fields
 {
     public class LanguageChoiceField : ChoiceField
     {
+        public bool ChangeCultureOnSave { get; set; }
+
+        public LanguagesSelection LanguagesToShow { get; set; }
     }
 }

@@ -4,6 +4,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
     public enum EditorToolsConfiguration
     {
         Basic,
+        Minimal,
         Simple
     }
 }

@@ -3,6 +3,7 @@ namespace LanlaTia.Web.UI.Fields.Enums
 {
     public enum RenderChoicesAs
     {
+        Buttons,
         Checkboxes,
         CheckBoxes,
         DropDown,

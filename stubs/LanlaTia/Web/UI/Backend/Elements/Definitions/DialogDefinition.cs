@@ -28,6 +28,10 @@ namespace LanlaTia.Web.UI.Backend.Elements.Definitions
 
         public string Parameters { get; set; }
 
+        public string Skin { get; set; }
+
+        public bool VisibleTitleBar { get; set; }
+
         public Unit Width { get; set; }
     }
 }
