@@ -11,6 +11,461 @@ namespace ASP {
     
     public partial class templates_lanlatia_resources_templates_backend_modulebuilder_typefieldeditor_ascx : System.Web.UI.UserControl {
         
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControlwidgetTypeLabel() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            this.widgetTypeLabel = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "widgetTypeLabel";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "WidgetType"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control50() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                    </label>
+                    <div class=""sfDropdownList sfFieldWrp"">
+                        <!-- Short text widgets -->
+                        <select id=""typeFieldEditor_widgetType_shortText"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.TextField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextboxWidgetLiteral_shortText() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textboxWidgetLiteral_shortText = __ctrl;
+            __ctrl.ID = "textboxWidgetLiteral_shortText";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Textbox"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control51() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_shortText() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_shortText = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_shortText";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control52() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Long text widgets -->
+                        <select id=""typeFieldEditor_widgetType_longText"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.HtmlField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlrichTextEditorWidgetLiteral_longText() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.richTextEditorWidgetLiteral_longText = __ctrl;
+            __ctrl.ID = "richTextEditorWidgetLiteral_longText";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "RichTextEditor"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control53() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <option value=""LanlaTia.Web.UI.Fields.HtmlField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlrichTextEditorWidgetLiteral_shrtText() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.richTextEditorWidgetLiteral_shrtText = __ctrl;
+            __ctrl.ID = "richTextEditorWidgetLiteral_shrtText";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "RichTextEditor"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control54() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_longText() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_longText = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_longText";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control55() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Single choice widgets -->
+                        <select id=""typeFieldEditor_widgetType_singleChoice"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.ChoiceField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlchoicesWidgetLiteral_singleChoiceRadio() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.choicesWidgetLiteral_singleChoiceRadio = __ctrl;
+            __ctrl.ID = "choicesWidgetLiteral_singleChoiceRadio";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "RadioButtons"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control56() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <option value=""LanlaTia.Web.UI.Fields.ChoiceField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlchoicesWidgetLiteral_singleChoiceDropDown() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.choicesWidgetLiteral_singleChoiceDropDown = __ctrl;
+            __ctrl.ID = "choicesWidgetLiteral_singleChoiceDropDown";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "DropDown"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control57() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_singleChoice() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_singleChoice = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_singleChoice";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control58() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Multiple choice widgets -->
+                        <select id=""typeFieldEditor_widgetType_multipleChoice"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.ChoiceField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlchoicesWidgetLiteral_multipleChoiceCheckbox() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.choicesWidgetLiteral_multipleChoiceCheckbox = __ctrl;
+            __ctrl.ID = "choicesWidgetLiteral_multipleChoiceCheckbox";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Checkboxes"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control59() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_multipleChoice() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_multipleChoice = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_multipleChoice";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control60() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Yes/No widgets -->
+                        <select id=""typeFieldEditor_widgetType_yesNo"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.ChoiceField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlchoicesWidgetLiteral_yesNo() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.choicesWidgetLiteral_yesNo = __ctrl;
+            __ctrl.ID = "choicesWidgetLiteral_yesNo";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Checkbox"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control61() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_yesNo() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_yesNo = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_yesNo";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control62() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Currency widgets -->
+                        <select id=""typeFieldEditor_widgetType_currency"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.TextField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextBoxWidgetLiteral_currency() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textBoxWidgetLiteral_currency = __ctrl;
+            __ctrl.ID = "textBoxWidgetLiteral_currency";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Textbox"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control63() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_currency() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_currency = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_currency";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control64() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Date and time widgets -->
+                        <select id=""typeFieldEditor_widgetType_dateTime"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.TextField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextBoxWidgetLiteral_dateTime() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textBoxWidgetLiteral_dateTime = __ctrl;
+            __ctrl.ID = "textBoxWidgetLiteral_dateTime";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Textbox"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control65() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_dateTime() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_dateTime = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_dateTime";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control66() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Number widgets -->
+                        <select id=""typeFieldEditor_widgetType_number"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.TextField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextBoxWidgetLiteral_number() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textBoxWidgetLiteral_number = __ctrl;
+            __ctrl.ID = "textBoxWidgetLiteral_number";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "Textbox"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control67() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <optgroup label=""--------------------"">
+                            </optgroup>
+                            <option value=""Custom"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlcustomWidgetLiteral_number() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.customWidgetLiteral_number = __ctrl;
+            __ctrl.ID = "customWidgetLiteral_number";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "CustomWidget"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control68() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Classification widgets -->
+                        <select id=""typeFieldEditor_widgetType_classification"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.HierarchicalTaxonField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextBoxSelectorWidgetLiteral_classification() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textBoxSelectorWidgetLiteral_classification = __ctrl;
+            __ctrl.ID = "textBoxSelectorWidgetLiteral_classification";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "TextBoxSelector"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control69() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                            <option value=""LanlaTia.Web.UI.Fields.FlatTaxonField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControltextBoxSelectorWidgetLiteral_tagsClassification() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.textBoxSelectorWidgetLiteral_tagsClassification = __ctrl;
+            __ctrl.ID = "textBoxSelectorWidgetLiteral_tagsClassification";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "TextBoxSelector"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control70() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Image field type widgets -->
+                        <select id=""typeFieldEditor_widgetType_imageMediaType"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.AssetsField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlimageMediaTypeLiteral() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.imageMediaTypeLiteral = __ctrl;
+            __ctrl.ID = "imageMediaTypeLiteral";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "ImageSelector"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control71() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                            </option>
+                        </select>
+                        <!-- Video field type widgets -->
+                        <select id=""typeFieldEditor_widgetType_videoMediaType"" class=""sfTypeWidgets"">
+                            <option value=""LanlaTia.Web.UI.Fields.AssetsField"">
+                                ");
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Literal __BuildControlvideoMediaTypeLiteral() {
+            System.Web.UI.WebControls.Literal __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Literal();
+            this.videoMediaTypeLiteral = __ctrl;
+            __ctrl.ID = "videoMediaTypeLiteral";
+            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("ModuleBuilderResources", "VideoSelector"), CultureInfo.CurrentCulture);
+            return __ctrl;
+        }
         /// <summary>
         /// The attribute makes the debugger step over this builder. Each builder returns a new
         /// control and touches no shared state except the field it assigns.

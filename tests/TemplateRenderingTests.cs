@@ -271,6 +271,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ExportModuleDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ImportModuleDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.ServerSideCodeArticle.ascx",
+                    "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleBuilder.TypeFieldEditor.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.FieldsGrid.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.FieldWizardDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.ModuleEditorDialog.ascx",
