@@ -357,7 +357,7 @@ namespace ASP
             // split a word. A title of 70 characters therefore shows only the words that fit
             // within the first 56. A null Title throws here, because ToString is called on the
             // Eval result.
-            target.Text = System.Convert.ToString(System.LanverelExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.LanverelExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(LanlaTia.SystemExtensions.TruncateString(this.Eval("Title").ToString(), 56, LanlaTia.SystemExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
             // The link target comes from the bound data item itself, not from the Title, so the
             // displayed text and the URL stay independent of each other.
             target.NavigateUrl = System.Convert.ToString(LanlaTia.RelatedData.RelatedDataExtensions.GetDefaultUrl(Container.DataItem), System.Globalization.CultureInfo.CurrentCulture);
@@ -454,7 +454,7 @@ namespace ASP
             Telerik.Web.UI.RadListViewDataItem Container = ((Telerik.Web.UI.RadListViewDataItem)(target.BindingContainer));
             // Same 56-character word-respecting cut and the same link as the thumbnail link, so
             // both links in one item show identical text and lead to the same URL.
-            target.Text = System.Convert.ToString(System.LanverelExtensions.TruncateString(this.Eval("Title").ToString(), 56, System.LanverelExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(LanlaTia.SystemExtensions.TruncateString(this.Eval("Title").ToString(), 56, LanlaTia.SystemExtensions.TruncateOptions.CutAndRespectWords), System.Globalization.CultureInfo.CurrentCulture);
             target.NavigateUrl = System.Convert.ToString(LanlaTia.RelatedData.RelatedDataExtensions.GetDefaultUrl(Container.DataItem), System.Globalization.CultureInfo.CurrentCulture);
         }
         

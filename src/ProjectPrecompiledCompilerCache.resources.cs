@@ -547,7 +547,7 @@ namespace ASP {
             // Unlike the other Eval uses, this calls ToString directly, so a null Title throws
             // NullReferenceException. Titles longer than 56 characters are shortened and end with
             // an ellipsis.
-            Container.Text = System.Convert.ToString(global::System.LanverelExtensions.TruncateString(this.Eval("Title").ToString(), ((System.Int32)(56)), global::System.LanverelExtensions.TruncateOptions.IncludeEllipsis), System.Globalization.CultureInfo.CurrentCulture);
+            Container.Text = System.Convert.ToString(global::LanlaTia.SystemExtensions.TruncateString(this.Eval("Title").ToString(), ((System.Int32)(56)), global::LanlaTia.SystemExtensions.TruncateOptions.IncludeEllipsis), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
