@@ -652,6 +652,403 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 57873, 256, true});
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControlLabel37() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label37 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label37";
+            @__ctrl.CssClass = "sfLinkBtnIn";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Done"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton37() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton37 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton37";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfLinkBtn sfSave sfSaveUSPS sfSave-USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX";
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.@__BuildControlLabel37();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control167() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLiteral13() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal13 = @__ctrl;
+            @__ctrl.ID = "Literal13";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Cancel"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton38() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton38 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton38";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfCancel sfCancelUSPS sfCancel-USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX";
+            global::System.Web.UI.WebControls.Literal __ctrl1;
+            __ctrl1 = this.@__BuildControlLiteral13();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control168() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n            </div>\r\n\r\n            <input type=\"checkbox\" id=\"USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX-IsActive\" class=\"sfCheckBoxIsActiveUSPS\" />" +
+                    "\r\n            <label for=\"USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX-IsActive\">\r\n                ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel38() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label38 = @__ctrl;
+            @__ctrl.ID = "Label38";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "USPSPriorityMailFlatRateLargeBox"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control169() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n            <span class=\"sfOpenDialogBtn sfSmallerTxt sfOpenDialogBtn-USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX\">\r\n                ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel39() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label39 = @__ctrl;
+            @__ctrl.ID = "Label39";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServicesProperties"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton39() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton39 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton39";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfMoreDetails sfOpenDialogUSPS sfOpenDialog-USPS_PRIORITY_MAIL_FLAT_RATE_LARGE_BOX";
+            global::System.Web.UI.WebControls.Literal __ctrl1;
+            __ctrl1 = this.@__BuildControlLabel39();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control170() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n            </span>\r\n        </li>\r\n\r\n        ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control171() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        <li>\r\n            <div id=\"serviceSettingsDialog-\" class=\"sfSelectorDialog\" style=\"display: none;\">" +
+                    "\r\n                <h1>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLiteral31() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal31 = @__ctrl;
+            @__ctrl.ID = "Literal31";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control172() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</h1>\r\n                <div class=\"sfDialogFields sfContentViews\">\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-Title\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel65() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label65 = @__ctrl;
+            @__ctrl.ID = "Label65";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceTitle"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control173() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-Title\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-Code\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel82() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label82 = @__ctrl;
+            @__ctrl.ID = "Label82";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceCode"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control174() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-Code\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-Description\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel99() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label99 = @__ctrl;
+            @__ctrl.ID = "Label99";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceDescription"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control175() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-Description\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-Surcharge\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel116() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label116 = @__ctrl;
+            @__ctrl.ID = "Label116";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceSurcharge"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control176() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-Surcharge\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-MaxWeight\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel133() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label133 = @__ctrl;
+            @__ctrl.ID = "Label133";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceMaxWeight"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control177() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-MaxWeight\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"-SortOrder\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel150() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label150 = @__ctrl;
+            @__ctrl.ID = "Label150";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceSortOrder"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control178() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"-SortOrder\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                </div>" +
+                    "\r\n                <div class=\"sfButtonArea sfSelectorBtns\">\r\n                    ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControlLabel40() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label40 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label40";
+            @__ctrl.CssClass = "sfLinkBtnIn";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Done"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton40() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton40 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton40";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfLinkBtn sfSave sfSaveUSPS sfSave-";
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.@__BuildControlLabel40();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control179() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLiteral14() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal14 = @__ctrl;
+            @__ctrl.ID = "Literal14";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Labels", "Cancel"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton41() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton41 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton41";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfCancel sfCancelUSPS sfCancel-";
+            global::System.Web.UI.WebControls.Literal __ctrl1;
+            __ctrl1 = this.@__BuildControlLiteral14();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control180() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n            </div>\r\n\r\n            <input type=\"checkbox\" id=\"-IsActive\" class=\"sfCheckBoxIsActiveUSPS\" />" +
+                    "\r\n            <label for=\"-IsActive\">\r\n                ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel41() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label41 = @__ctrl;
+            @__ctrl.ID = "Label41";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control181() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n            <span class=\"sfOpenDialogBtn sfSmallerTxt sfOpenDialogBtn-\">\r\n                ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel42() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label42 = @__ctrl;
+            @__ctrl.ID = "Label42";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServicesProperties"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton @__BuildControlLinkButton42() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton42 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton42";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfMoreDetails sfOpenDialogUSPS sfOpenDialog-";
+            global::System.Web.UI.WebControls.Literal __ctrl1;
+            __ctrl1 = this.@__BuildControlLabel42();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control182() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n            </span>\r\n        </li>\r\n\r\n        ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control183() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        <li>\r\n            <div id=\"serviceSettingsDialog-USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE\" class=\"sfSelectorDialog\" style=\"display: none;\">" +
+                    "\r\n                <h1>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLiteral32() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal32 = @__ctrl;
+            @__ctrl.ID = "Literal32";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "USPSExpressMailFlatRateEnvelope"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control184() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</h1>\r\n                <div class=\"sfDialogFields sfContentViews\">\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE-Title\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel66() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label66 = @__ctrl;
+            @__ctrl.ID = "Label66";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceTitle"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control185() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE-Title\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE-Code\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal @__BuildControlLabel83() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label83 = @__ctrl;
+            @__ctrl.ID = "Label83";
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingServiceCode"), global::System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control186() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</label>\r\n                        <input id=\"USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE-Code\" type=\"text\" class=\"sfTxt\" />" +
+                    "\r\n                    </div>\r\n                    <div class=\"sfFormCtrl\">" +
+                    "\r\n                        <label for=\"USPS_EXPRESS_MAIL_FLAT_RATE_ENVELOPE-Description\" class=\"sfTxtLbl\">\r\n                            ");
+            return @__ctrl;
+        }
     }
 }
 #pragma warning restore 1591

@@ -883,6 +883,13 @@ namespace ASP
             System.Web.UI.LiteralControl @__ctrl408 = @__BuildControl__control223();
             @__parser.AddParsedSubObject(@__ctrl408);
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
     }
 }
 
