@@ -57,12 +57,6 @@ namespace ASP
             }
         }
 
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-
         private global::System.Web.UI.WebControls.Label __BuildControltitleLabel()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -291,7 +285,7 @@ namespace ASP
             // attach="dataview" is emitted only when TestDeviceFilter("sys") is true; without it
             // the popup is never bound to a client DataView and its {{ }} placeholders stay as
             // literal text.
-            if ((this.TestDeviceFilter("sys")))
+            if ((this.Context.Request.Browser.IsBrowser("sys")))
             {
                 ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("attach", "dataview");
             }

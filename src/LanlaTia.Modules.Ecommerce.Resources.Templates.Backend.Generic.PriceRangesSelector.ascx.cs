@@ -3,12 +3,6 @@ namespace ASP {
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_generic_pricerangesselector_ascx : System.Web.UI.UserControl {
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-        
         protected LanlaTia.Web.UI.ClientLabelManager clientLabelManager;
         
         protected System.Web.UI.WebControls.Literal itemsToDisplayHeader;
@@ -307,7 +301,7 @@ namespace ASP {
             // The "attach" attribute is written only when the "sys" device filter test passes.
             // Without it the ul is not attached as a dataview on the client, and the item template
             // inside would stay an inert template instead of listing the chosen ranges.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("attach", "dataview");
             }
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control11();

@@ -35,12 +35,6 @@ namespace ASP
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_generic_ratingrangesselector_ascx : System.Web.UI.UserControl
     {
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-        
         protected global::LanlaTia.Web.UI.ClientLabelManager clientLabelManager;
         
         protected global::System.Web.UI.WebControls.Literal itemsToDisplayHeader;
@@ -327,7 +321,7 @@ namespace ASP
             // On a server control, an attribute written with a "sys:" prefix is read as a device
             // filter. So "attach" is emitted only when the "sys" filter matches the request. The
             // client data view relies on this attribute to bind the list.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("attach", "dataview");
             }
             // The child literals form the per-item template. The tokens {{Value}}, {{ Text }} and

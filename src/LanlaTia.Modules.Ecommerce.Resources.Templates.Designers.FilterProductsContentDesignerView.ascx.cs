@@ -7,12 +7,6 @@ namespace ASP
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_designers_filterproductscontentdesignerview_ascx : global::System.Web.UI.UserControl {
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-        
         #region Fields
         
         /// <summary>
@@ -580,7 +574,7 @@ namespace ASP
             @__ctrl.Attributes.Add("class", "sys-template sfDragNDropList");
             // The attach attribute is added only when the current device filter "sys" matches, so
             // on a request where TestDeviceFilter("sys") is false the list is rendered without it.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 @__ctrl.Attributes.Add("attach", "dataview");
             }
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

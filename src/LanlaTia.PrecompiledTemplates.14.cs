@@ -324,12 +324,6 @@ namespace ASP
             }
         }
         
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-        
         #pragma warning disable 1591
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -589,7 +583,7 @@ namespace ASP
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", @"sfProgressTaskCommand");
             // The href is set only when the "sys" device filter matches this request. Otherwise
             // the anchor renders without an href.
-            if (this.TestDeviceFilter("sys")) {
+            if (this.Context.Request.Browser.IsBrowser("sys")) {
                 @__ctrl.HRef = "javascript:void(0);";
             }
             __PageInspector_SetTraceData(new object[] {@__ctrl,  null,  904,  100,  false});

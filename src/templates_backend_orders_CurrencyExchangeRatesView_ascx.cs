@@ -3,12 +3,6 @@ namespace ASP
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_backend_orders_currencyexchangeratesview_ascx : System.Web.UI.UserControl
     {
-        // Mono's TemplateControl has no TestDeviceFilter; as ASP.NET's, it asks the browser.
-        private new bool TestDeviceFilter(string filterName)
-        {
-            return this.Context.Request.Browser.IsBrowser(filterName);
-        }
-
         protected LanlaTia.Web.UI.Fields.FormManager formManager;
         
         protected LanlaTia.Web.UI.ResourceLinks resourcesLinks1;
@@ -1407,7 +1401,7 @@ namespace ASP
         // The "attach" attribute is added only when TestDeviceFilter("sys") returns true.
         // Otherwise the list renders without it, and the client-side list of rates is not attached
         // to it.
-        if (this.TestDeviceFilter("sys"))
+        if (this.Context.Request.Browser.IsBrowser("sys"))
         {
 
             
