@@ -10,8 +10,6 @@ namespace LanlaTia.Web.UI
 
         public bool AllowSearching { get; set; }
 
-        public bool BindOnLoad { get; set; }
-
         public string ItemTemplate { get; set; }
 
         public string ItemType { get; set; }
