@@ -179,7 +179,7 @@ namespace ASP{
             global::LanlaTia.Web.UI.Validation.Definitions.ValidatorDefinition @__ctrl;
             @__ctrl = new global::LanlaTia.Web.UI.Validation.Definitions.ValidatorDefinition();
             @__ctrl.Required = true;
-            @__ctrl.ExpectedFormat = global::LanlaTia.Web.UI.Validation.Enums.ValidationFormat.URL;
+            @__ctrl.ExpectedFormat = global::LanlaTia.Web.UI.Validation.Enums.ValidationFormat.Url;
             // The {1} repeats the scheme group exactly once, so only one scheme prefix is matched
             // at the start. The $ anchor together with \S+ rejects any whitespace anywhere after
             // the scheme.

@@ -131,7 +131,7 @@ namespace ASP
         private global::LanlaTia.Web.UI.ResourceFile @__BuildControl__control3() {
             global::LanlaTia.Web.UI.ResourceFile @__ctrl;
             @__ctrl = new global::LanlaTia.Web.UI.ResourceFile();
-            @__ctrl.JavaScriptLibrary = global::LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            @__ctrl.JavaScriptLibrary = global::LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         

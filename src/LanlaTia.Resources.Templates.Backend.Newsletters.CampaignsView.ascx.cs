@@ -129,7 +129,7 @@ namespace ASP
             @__ctrl = new LanlaTia.Web.UI.ResourceFile();
             // jQuery is needed by the inline script, for example jQuery.ajax, $(…) and
             // jQuery.browser.
-            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         

@@ -74,7 +74,7 @@ namespace ASP
         {
             global::LanlaTia.Web.UI.ResourceFile @__ctrl;
             @__ctrl = new global::LanlaTia.Web.UI.ResourceFile();
-            @__ctrl.JavaScriptLibrary = global::LanlaTia.Web.UI.JavaScriptLibrary.Jquery;
+            @__ctrl.JavaScriptLibrary = global::LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         

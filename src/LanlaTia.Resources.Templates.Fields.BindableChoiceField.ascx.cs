@@ -81,7 +81,7 @@ namespace ASP {
         private global::LanlaTia.Web.UI.ResourceFile __BuildControl__control3() {
             LanlaTia.Web.UI.ResourceFile __ctrl;
             __ctrl = new global::LanlaTia.Web.UI.ResourceFile();
-            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return __ctrl;
         }
 
@@ -89,7 +89,7 @@ namespace ASP {
         private global::LanlaTia.Web.UI.ResourceFile __BuildControl__control4() {
             LanlaTia.Web.UI.ResourceFile __ctrl;
             __ctrl = new global::LanlaTia.Web.UI.ResourceFile();
-            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQueryUI;
+            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQueryUI;
             return __ctrl;
         }
 

@@ -328,7 +328,7 @@ namespace ASP
         private LanlaTia.Web.UI.ResourceFile __BuildControl__control8() {
             LanlaTia.Web.UI.ResourceFile __ctrl;
             __ctrl = new LanlaTia.Web.UI.ResourceFile();
-            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.Jquery;
+            __ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return __ctrl;
         }
         

@@ -75,7 +75,7 @@ namespace ASP
             #line 1 "~/Templates/LanlaTia.Forums.Web.UI.Frontend.NotificationSubscription.ascx"
             // This makes the control list jQuery as a required script library, which the
             // client-side subscription functions rely on.
-            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             
             #line default
             return @__ctrl;

@@ -83,7 +83,7 @@ namespace ASP {
             @__ctrl = new LanlaTia.Web.UI.ResourceFile();
             // The resource entry asks for the jQuery library, so jQuery is linked for the
             // client-side wizard script.
-            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.Jquery;
+            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         

@@ -1348,7 +1348,7 @@ private void @__BuildControl__control32(global::System.Collections.ObjectModel.C
             // to.
             @__ctrl.DataFieldName = "";
             @__ctrl.DisplayMode = global::LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
-            @__ctrl.RenderChoicesAs = global::LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.Checkboxes;
+            @__ctrl.RenderChoicesAs = global::LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.CheckBoxes;
             @__ctrl.CssClass = "sfFormCtrl sfCheckBox";
             // Choices are added after RenderChoicesAs is set, into the field's own collection. The
             // collection is passed in to be filled, not replaced.

@@ -176,7 +176,7 @@ namespace ASP {
             @__ctrl = new LanlaTia.Web.UI.ResourceFile();
             // Requests the framework's registered jQuery library instead of naming a file; it is
             // listed before Kendo and RequireJS, which load in this order.
-            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.jQuery;
+            @__ctrl.JavaScriptLibrary = LanlaTia.Web.UI.JavaScriptLibrary.JQuery;
             return @__ctrl;
         }
         

@@ -4,7 +4,6 @@ namespace LanlaTia.Web.UI.Fields.Enums
     public enum RenderChoicesAs
     {
         Buttons,
-        Checkboxes,
         CheckBoxes,
         DropDown,
         DropDownList,

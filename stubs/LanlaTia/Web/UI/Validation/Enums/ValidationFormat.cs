@@ -13,7 +13,6 @@ namespace LanlaTia.Web.UI.Validation.Enums
         Number,
         Numeric,
         NumericZeroOrMore,
-        URL,
         Url
     }
 }
