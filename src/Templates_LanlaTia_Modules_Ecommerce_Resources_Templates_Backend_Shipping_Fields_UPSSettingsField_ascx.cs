@@ -8,7 +8,7 @@ namespace ASP {
     /// therefore leave the rendered markup unbalanced.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class templates_lanlatia_modules_ecommerce_resources_templates_backend_shipping_fields_upssettingsfield_ascx : global::System.Web.UI.UserControl {
+    public partial class templates_lanlatia_modules_ecommerce_resources_templates_backend_shipping_fields_upssettingsfield_ascx : global::System.Web.UI.UserControl {
         protected global::LanlaTia.Web.UI.ResourceLinks resourcesLinks;
         
         protected global::LanlaTia.Web.UI.ResourceLinks resourcesLinks2;
@@ -1045,6 +1045,12 @@ namespace ASP {
                 global::ASP.templates_lanlatia_modules_ecommerce_resources_templates_backend_shipping_fields_upssettingsfield_ascx.@__PageInspector_SetTraceDataMethod.Invoke(null, @__PageInspector_args24);
             }
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
         }
     }
 }

@@ -592,5 +592,544 @@ System.Web.UI.WebControls.Literal __ctrl147 =
             @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServicesProperties"), CultureInfo.CurrentCulture);
             return @__ctrl;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlLinkButton18() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton18 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton18";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfMoreDetails sfOpenDialogUPS sfOpenDialog-UPS_3_DAY_SAVER";
+            global::System.Web.UI.WebControls.Literal @__ctrl1 = this.__BuildControlLabel18();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control86() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+            </span>
+        </li>
+
+        ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control87() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            // The seventh service's code and name are in no file: they are left out here, in the
+            // literals and links of its dialog, and in Literal18 and Label20.
+            @__ctrl.Text = @"
+        <li>
+            <div id=""serviceSettingsDialog-"" class=""sfSelectorDialog"" style=""display: none;"">
+                <h1>";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLiteral18() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal18 = @__ctrl;
+            @__ctrl.ID = "Literal18";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control88() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</h1>
+                <div class=""sfDialogFields sfContentViews"">
+                    <div class=""sfFormCtrl"">
+                        <label for=""-Title"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel40() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label40 = @__ctrl;
+            @__ctrl.ID = "Label40";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceTitle"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control89() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-Title"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""-Code"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel51() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label51 = @__ctrl;
+            @__ctrl.ID = "Label51";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceCode"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control90() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-Code"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""-Description"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel62() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label62 = @__ctrl;
+            @__ctrl.ID = "Label62";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceDescription"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control91() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-Description"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""-Surcharge"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel73() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label73 = @__ctrl;
+            @__ctrl.ID = "Label73";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceSurcharge"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control92() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-Surcharge"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""-MaxWeight"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel84() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label84 = @__ctrl;
+            @__ctrl.ID = "Label84";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceMaxWeight"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control93() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-MaxWeight"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""-SortOrder"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel95() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label95 = @__ctrl;
+            @__ctrl.ID = "Label95";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceSortOrder"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control94() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""-SortOrder"" type=""text"" class=""sfTxt"" />
+                    </div>
+
+                </div>
+                <div class=""sfButtonArea sfSelectorBtns"">
+                    ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel19() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label19 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label19";
+            @__ctrl.CssClass = "sfLinkBtnIn";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("Labels", "Done"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlLinkButton19() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton19 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton19";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfLinkBtn sfSave sfSaveUPS sfSave-";
+            global::System.Web.UI.WebControls.Label @__ctrl1 = this.__BuildControlLabel19();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control95() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+                    ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLiteral7() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal7 = @__ctrl;
+            @__ctrl.ID = "Literal7";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("Labels", "Cancel"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlLinkButton20() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton20 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton20";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfCancel sfCancelUPS sfCancel-";
+            global::System.Web.UI.WebControls.Literal @__ctrl1 = this.__BuildControlLiteral7();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control96() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+                </div>
+            </div>
+
+            <input type=""checkbox"" id=""-IsActive"" class=""sfCheckBoxIsActiveUPS"" />
+            <label for=""-IsActive"">
+                ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel20() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label20 = @__ctrl;
+            @__ctrl.ID = "Label20";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control97() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+            <span class=""sfOpenDialogBtn sfSmallerTxt sfOpenDialogBtn-"">
+                ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel21() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label21 = @__ctrl;
+            @__ctrl.ID = "Label21";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServicesProperties"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlLinkButton21() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton21 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton21";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfMoreDetails sfOpenDialogUPS sfOpenDialog-";
+            global::System.Web.UI.WebControls.Literal @__ctrl1 = this.__BuildControlLabel21();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control98() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+            </span>
+        </li>
+
+        ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control99() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+        <li>
+            <div id=""serviceSettingsDialog-WORLDWIDE_EXPRESS"" class=""sfSelectorDialog"" style=""display: none;"">
+                <h1>";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLiteral19() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Literal19 = @__ctrl;
+            @__ctrl.ID = "Literal19";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "WorldwideExpress"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control100() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</h1>
+                <div class=""sfDialogFields sfContentViews"">
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-Title"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel41() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label41 = @__ctrl;
+            @__ctrl.ID = "Label41";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceTitle"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control101() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-Title"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-Code"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel52() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label52 = @__ctrl;
+            @__ctrl.ID = "Label52";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceCode"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control102() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-Code"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-Description"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel63() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label63 = @__ctrl;
+            @__ctrl.ID = "Label63";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceDescription"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control103() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-Description"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-Surcharge"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel74() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label74 = @__ctrl;
+            @__ctrl.ID = "Label74";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceSurcharge"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control104() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-Surcharge"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-MaxWeight"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel85() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label85 = @__ctrl;
+            @__ctrl.ID = "Label85";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceMaxWeight"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control105() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-MaxWeight"" type=""text"" class=""sfTxt"" />
+                    </div>
+                    <div class=""sfFormCtrl"">
+                        <label for=""WORLDWIDE_EXPRESS-SortOrder"" class=""sfTxtLbl"">
+                            ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControlLabel96() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.Label96 = @__ctrl;
+            @__ctrl.ID = "Label96";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("ShippingResources", "ShippingServiceSortOrder"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control106() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"</label>
+                        <input id=""WORLDWIDE_EXPRESS-SortOrder"" type=""text"" class=""sfTxt"" />
+                    </div>
+
+                </div>
+                <div class=""sfButtonArea sfSelectorBtns"">
+                    ";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel22() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label22 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label22";
+            @__ctrl.CssClass = "sfLinkBtnIn";
+            @__ctrl.Text = System.Convert.ToString(HttpContext.GetGlobalResourceObject("Labels", "Done"), CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlLinkButton22() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.LinkButton22 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LinkButton22";
+            @__ctrl.OnClientClick = "return false;";
+            @__ctrl.CssClass = "sfLinkBtn sfSave sfSaveUPS sfSave-WORLDWIDE_EXPRESS";
+            global::System.Web.UI.WebControls.Label @__ctrl1 = this.__BuildControlLabel22();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control107() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+                    ";
+            return @__ctrl;
+        }
     }
 }

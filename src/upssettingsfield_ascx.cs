@@ -35,7 +35,7 @@ namespace ASP {
             @__ctrl.DisplayMode = LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
             // Wraps the field in an li element so it fits inside the ul list that the closing
             // literal ends.
-            @__ctrl.SetAttribute("WrapperTagName", "li");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("WrapperTagName", "li");
             // The title is read from the ShippingResources global resource file in the current
             // culture; a missing key makes the title an empty string.
             @__ctrl.Title = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingMethodPassword"), System.Globalization.CultureInfo.CurrentCulture);
@@ -66,7 +66,7 @@ namespace ASP {
             @__ctrl.ID = "licenseKey";
             @__ctrl.CssClass = "sfShortField350";
             @__ctrl.DisplayMode = LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
-            @__ctrl.SetAttribute("WrapperTagName", "li");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("WrapperTagName", "li");
             @__ctrl.Title = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingMethodLicenseKey"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 49088, 190, false});
             return @__ctrl;
@@ -91,7 +91,7 @@ namespace ASP {
             @__ctrl.ID = "accountNumber";
             @__ctrl.CssClass = "sfShortField350";
             @__ctrl.DisplayMode = LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
-            @__ctrl.SetAttribute("WrapperTagName", "li");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("WrapperTagName", "li");
             @__ctrl.Title = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingMethodAccountNumber"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 49288, 196, false});
             return @__ctrl;
@@ -116,7 +116,7 @@ namespace ASP {
             @__ctrl.ID = "classificationCode";
             @__ctrl.CssClass = "sfShortField350";
             @__ctrl.DisplayMode = LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
-            @__ctrl.SetAttribute("WrapperTagName", "li");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("WrapperTagName", "li");
             @__ctrl.Title = System.Convert.ToString(this.GetGlobalResourceObject("ShippingResources", "ShippingMethodClassificationCode"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 49494, 206, false});
             return @__ctrl;

@@ -710,6 +710,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Backend.Settings.StoreSettingsControlPanel.ascx",
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Backend.Shipping.Fields.FedExSettingsField.ascx",
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Backend.Shipping.Fields.ShippingPriceField.ascx",
+                    "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Backend.Shipping.Fields.UPSSettingsField.ascx",
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Designers.CheckoutDesignerView.ascx",
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Designers.CurrencySelectorDesignerView.ascx",
                     "~/Templates/LanlaTia.Modules.Ecommerce.Resources.Templates.Designers.DepartmentControlDesigner.ascx",
