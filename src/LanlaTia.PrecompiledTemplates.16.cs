@@ -20,7 +20,6 @@ namespace ASP {
     using System.Web.Handlers;
     using System.Web.Hosting;
     using System.Web.Mobile;
-    using System.Web.Modules;
     using System.Web.SessionState;
     using System.Runtime.Versioning;
     using System.Web.Routing;

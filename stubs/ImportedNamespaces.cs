@@ -1544,7 +1544,6 @@ namespace Microsoft.VisualStudio.Web { }
 namespace Microsoft.VisualStudio.Web.PageInspector { }
 namespace Microsoft.VisualStudio.Web.PageInspector.Loader { }
 namespace Microsoft.VisualStudio.Web.PageInspector.Runtime { }
-namespace System.Web.Modules { }
 namespace Telerik.Microsoft { }
 namespace Telerik.Microsoft.Practices { }
 namespace Telerik.Microsoft.Practices.EnterpriseLibrary { }
