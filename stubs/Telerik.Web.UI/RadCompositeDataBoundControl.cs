@@ -4,6 +4,8 @@ namespace Telerik.Web.UI
     /// <summary>A data-bound control of the suite.</summary>
     public class RadCompositeDataBoundControl : RadWebControl
     {
+        public object DataSource { get; set; }
+
         public bool EnableEmbeddedBaseStylesheet { get; set; }
 
         public bool EnableEmbeddedSkins { get; set; }

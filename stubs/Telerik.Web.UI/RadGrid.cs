@@ -29,8 +29,6 @@ namespace Telerik.Web.UI
             get { return this.clientSettings; }
         }
 
-        public object DataSource { get; set; }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridTableView MasterTableView
         {

@@ -19,8 +19,6 @@ namespace Telerik.Web.UI
 
         public string[] DataKeyNames { get; set; }
 
-        public object DataSource { get; set; }
-
         public string ItemPlaceholderID { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
