@@ -1030,8 +1030,8 @@ namespace LanlaTia.Templates.Tests
                 if (Shown(child) && child.ID != null && (child is WebControl || child is HtmlControl))
                 {
                     string id = "id=\"" + child.ClientID + "\"";
-                    // A valid validator and a check box or radio button list with no items render nothing.
-                    if (child is BaseValidator || (child is ListControl list && list is IRepeatInfoUser && list.Items.Count == 0))
+                    // A check box or radio button list with no items renders nothing.
+                    if (child is ListControl list && list is IRepeatInfoUser && list.Items.Count == 0)
                     {
                         continue;
                     }
