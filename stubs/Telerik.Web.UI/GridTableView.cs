@@ -1,6 +1,7 @@
 // Stand-in for the control suite Telerik.Web.UI (outside code, not to be had): only what src/ calls.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -17,7 +18,6 @@ namespace Telerik.Web.UI
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
         private readonly Dictionary<GridColumn, Control> headers = new Dictionary<GridColumn, Control>();
-        private readonly List<GridItem> items = new List<GridItem>();
         private Control noRecords;
 
         public bool AllowNaturalSort { get; set; }
@@ -86,7 +86,6 @@ namespace Telerik.Web.UI
                     item.Controls.Add(cell);
                 }
                 this.Controls.Add(item);
-                this.items.Add(item);
             }
         }
 
@@ -109,7 +108,8 @@ namespace Telerik.Web.UI
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
-            foreach (GridItem item in this.items)
+            GridItem[] items = this.Controls.OfType<GridItem>().ToArray();
+            foreach (GridItem item in items)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 foreach (Control cell in item.Controls)
@@ -120,7 +120,7 @@ namespace Telerik.Web.UI
                 }
                 writer.RenderEndTag();
             }
-            if (this.noRecords != null && this.items.Count == 0)
+            if (this.noRecords != null && items.Length == 0)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 writer.AddAttribute(HtmlTextWriterAttribute.Colspan, this.Columns.Count.ToString());
