@@ -310,7 +310,7 @@ namespace ASP {
             @__ctrl.BindOnLoad = false;
             // Only one item can be picked, which matches the "one particular item" radio choice.
             @__ctrl.AllowMultipleSelection = false;
-            @__ctrl.WorkMode = LanlaTia.Web.UI.ControlDesign.ContentSelector.SelectorWorkMode.Taxons;
+            @__ctrl.WorkMode = LanlaTia.Web.UI.ControlDesign.ContentSelector.SelectorWorkMode.List;
             // The search box starts with no placeholder text.
             @__ctrl.SearchBoxInnerText = "";
             // If the resource key is missing, GetGlobalResourceObject returns null and
