@@ -338,7 +338,7 @@ namespace ASP {
     <tr>
         <td class=""sfTitleCol"">
             <a class=""sfEditButton sfItemTitle sf#= Status.toLowerCase() #"" data-command=""edit"" data-id=""#= Id #"">
-                <strong>#= Name #</strong>
+                <strong>#: Name #</strong>
                 <span class=""sfStatusLocation"">#= Status #</span>
                 # if (!data.IsValid) { #
                     <span class=""sfError"">#= ValidationErrorMessage || ""Invalid settings"" #</span>
@@ -346,7 +346,7 @@ namespace ASP {
             </a>
         </td>
         <td class=""sfLarge"">
-            <div class=""dmDescription"">#= Description #</div>
+            <div class=""dmDescription"">#: Description #</div>
         </td>
         <td class=""sfTwoLinesCol sfShort"">
             # if(PagesCount == 0) { #
@@ -663,7 +663,7 @@ namespace ASP {
     <tr>
         <td class=""sfTitleCol"">
             <a href=""#= EditUrl #"" class=""sfItemTitle sf#= StatusText.toLowerCase() #"">    
-                <strong>#= PageTitle #</strong>
+                <strong>#: PageTitle #</strong>
                 <span class=""sfStatusLocation"">#= StatusText #</span>
             </a>
         </td>
