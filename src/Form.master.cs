@@ -1792,7 +1792,7 @@ namespace ASP
                     ((string)("/Templates/LanlaTia.Resources.Templates.Backend.Taxonomies.TaxonomyFor" +
                         "m.ascx")),
                     ((int)(16056)),
-                    ((int)(3010)),
+                    ((int)(3016)),
                     ((bool)(true))});
             // The 'create' item is reused as the save button in edit mode, and only its text
             // changes. commandBar_Command still routes it through the "create" case.
@@ -1827,7 +1827,7 @@ namespace ASP
                     "        closeOnSave = closeDialog;\r\n\r\n" +
                     "        var isFormValid = _validateForm();\r\n" +
                     "        if (isFormValid) {\r\n" +
-                    "            var taxonomyObject = GetTaxonomyObject();\r\n\r\n" +
+                    "            var taxonomyObject = GetTaxonomyObject(!isNew);\r\n\r\n" +
                     "            // TODO: set the provider name here\r\n" +
                     "            clientManager.InvokePut(serviceUrl, urlParams, keys, taxonomyObject, _saveChanges_Success, _saveChanges_Failure);\r\n" +
                     "        }\r\n" +
