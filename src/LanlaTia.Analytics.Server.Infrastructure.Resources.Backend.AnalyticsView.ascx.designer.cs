@@ -208,7 +208,7 @@ namespace ASP
 #line hidden
 			@__ctrl.SetDataBoundString(4, 
 #line 1 "Templates/LanlaTia.Analytics.Server.Infrastructure.Resources.Backend.AnalyticsView.ascx"
-			global::System.Convert.ToString(CurrentSiteName, System.Globalization.CultureInfo.CurrentCulture)
+			global::System.Web.HttpUtility.JavaScriptStringEncode(global::System.Convert.ToString(CurrentSiteName, System.Globalization.CultureInfo.CurrentCulture))
 
 #line default
 #line hidden
