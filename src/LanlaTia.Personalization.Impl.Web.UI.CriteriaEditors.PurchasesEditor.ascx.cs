@@ -683,6 +683,7 @@ namespace ASP
             for (var i = 0; i < val.SelectedProducts.length; i++) {
                 viewModel.get(""selectedProducts"").push(val.SelectedProducts[i]);
             }
+            markSelectedProducts();
         },
 
         errorMessage: """",
