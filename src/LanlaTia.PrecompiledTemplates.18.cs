@@ -396,7 +396,7 @@ namespace ASP {
                 var pageNodeId = $(selectedNode).find(""[data-page-id]"").attr(""data-page-id"");
                 var pageProvider = $(selectedNode).find(""[data-page-id]"").attr(""data-page-provider"");
 
-                var parents = $(selectedNode).parentsUntil($(getCurrentActiveTreeViewId), ""li"");
+                var parents = $(selectedNode).parentsUntil($(getCurrentActiveTreeViewId()), ""li"");
 
                 var textPath = $.map(parents, function (parent) {
                     return $(parent).find("">div span.k-in"").text();
