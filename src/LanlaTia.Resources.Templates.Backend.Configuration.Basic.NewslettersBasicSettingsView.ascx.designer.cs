@@ -201,7 +201,7 @@ namespace ASP {
             this.lComments = this.CreateLiteral("lComments", "Newsletters");
             this.smtpSettingsLiteral = this.CreateLiteral("smtpSettingsLiteral", "SmtpSettings");
             this.notificationsInfo = this.CreateLiteral("notificationsInfo", "SmtpNotificationsInfo");
-            this.SmtpProfiles = this.CreateChoiceField("SmtpProfiles", "SoftBounceAction", RenderChoicesAs.DropDown, HtmlTextWriterTag.Li, "sfFieldsToDisplay",
+            this.SmtpProfiles = this.CreateChoiceField("SmtpProfiles", "SmtpProfiles", RenderChoicesAs.DropDown, HtmlTextWriterTag.Li, "sfFieldsToDisplay",
                 this.GetResourceText(NewslettersResourceClass, "SMTPServiceProvider"));
             this.notificationsSmtpProfile = this.CreateTextField("notificationsSmtpProfile", "NotificationsSmtpProfile", "sfShortField250",
                 this.GetResourceText("ConfigDescriptions", "NotificationsSmtpProfile"), true, false);
