@@ -336,15 +336,15 @@ namespace ASP
             Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
             
             // Eval resolves against the current data item, so every bound object must expose Id
-            // and Name properties. A null value becomes an empty string. Values are written
-            // without HTML encoding, so any markup in a site name goes into the output as it is.
+            // and Name properties. A null value becomes an empty string. The site name is
+            // HTML-encoded, so any markup in it is shown as text.
             target.SetDataBoundString(0, System.Convert.ToString(this.Eval("Id"), System.Globalization.CultureInfo.CurrentCulture));
             
             // The same Id goes into the anchor name, so the element can be found either by its li
             // id or by its anchor name.
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("Id"), System.Globalization.CultureInfo.CurrentCulture));
             
-            target.SetDataBoundString(2, System.Convert.ToString(this.Eval("Name"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Name"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -492,7 +492,7 @@ namespace ASP
         }
         /// <summary>
         /// This works the same way as the tab item binder, but is used for the overflow menu. It
-        /// also requires Id and Name on each data item, and it writes them without encoding.
+        /// also requires Id and Name on each data item, and it HTML-encodes the name.
         /// </summary>
         public void @__DataBind__control17(object sender, System.EventArgs e)
         {
@@ -505,7 +505,7 @@ namespace ASP
             
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("Id"), System.Globalization.CultureInfo.CurrentCulture));
             
-            target.SetDataBoundString(2, System.Convert.ToString(this.Eval("Name"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Name"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
