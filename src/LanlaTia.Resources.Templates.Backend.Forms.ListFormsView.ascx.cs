@@ -1312,7 +1312,7 @@ namespace ASP
             
             #line 68 ""
             
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "";
             
             #line default
             #line hidden
