@@ -485,7 +485,7 @@ namespace ASP {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.GenericContent.CommentsView.ascx",
                         2404,
-                        1479,
+                        1530,
                         true});
             
             #line default
@@ -515,7 +515,8 @@ namespace ASP {
         editDialog.set_navigateUrl(url);
 
         if (commandName == ""edit"") {
-            editDialog.add_pageLoad(Function.createDelegate(null, onRadWindowFrameLoad));
+            editDialog.remove_pageLoad(onRadWindowFrameLoad);
+            editDialog.add_pageLoad(onRadWindowFrameLoad);
             editDialog.show();
             editDialog.center();
             editDialog.maximize();
@@ -524,7 +525,8 @@ namespace ASP {
 
     function onRadWindowFrameLoad(sender, args) {
         editDialog.remove_pageLoad(onRadWindowFrameLoad);
-        editDialog.add_show(Function.createDelegate(null, onRadWindowShow));
+        editDialog.remove_show(onRadWindowShow);
+        editDialog.add_show(onRadWindowShow);
         onRadWindowShow();
     }
 
