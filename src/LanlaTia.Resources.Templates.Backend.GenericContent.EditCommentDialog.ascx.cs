@@ -1088,8 +1088,8 @@ namespace ASP
                 idx += len;
                 var idx2 = cssClass.indexOf("" "", idx);
                 if (idx2 == -1) idx2 = cssClass.indexOf("","", idx);
-                if (idx2 == -1) idx2 = cssClass.length - 1;
-                commandName = cssClass.substr(idx, idx2);
+                if (idx2 == -1) idx2 = cssClass.length;
+                commandName = cssClass.substring(idx, idx2);
             }
         }
         var commentsList = getCommentsList();
