@@ -780,11 +780,11 @@ namespace ASP
             __w.Write(((global::System.Web.UI.Control)(this.blobProvider)).ClientID);
             this.__PageInspector_EndRenderTracing(new object[] { __w });
             this.__PageInspector_BeginRenderTracing(new object[] { __w, "/Templates/LanlaTia.Resources.Templates.Backend.Libraries.LibraryRelocat" +
-                    "eDialog.ascx", 4023, 2559, true });
+                    "eDialog.ascx", 4023, 2969, true });
             // The original values are kept so SaveDialog only calls the service when a value
             // differs. If both fields match their originals, no request is sent and the dialog
             // closes with Command "close" and null Data. If the URL and the storage both changed,
-            // the storage branch assigns serviceUrl last, so only the storage request is sent. On
+            // the URL request is sent first and the storage request after it succeeds. On the last
             // success, the returned task id is passed to the opener with Command "submit". If the
             // user declines the confirm prompt, the dialog stays open and nothing is sent. A
             // service error shows the Detail field parsed from the JSON response body and leaves
@@ -823,17 +823,32 @@ namespace ASP
         if (blobProvider) {
             var newBlobProvider = blobProvider.get_value();
             if (newBlobProvider != originalBlobProvider) {
-                var serviceUrl = serviceBaseUrl + String.format(""/relocate/?libraryType={0}&libraryProvider={1}&libraryId={2}&blobProvider={3}"", libraryData.LibraryType, libraryData.ProviderName, libraryData.Id, newBlobProvider);
+                var blobServiceUrl = serviceBaseUrl + String.format(""/relocate/?libraryType={0}&libraryProvider={1}&libraryId={2}&blobProvider={3}"", libraryData.LibraryType, libraryData.ProviderName, libraryData.Id, newBlobProvider);
             }
         }
 
-        if (serviceUrl) {
+        if (serviceUrl || blobServiceUrl) {
+            sendRelocation(serviceUrl || blobServiceUrl, serviceUrl ? blobServiceUrl : null);
+        }
+
+        else {
+            var context = { Data: null, Command: ""close"" };
+            dialogBase.close(context);
+        }
+    }
+
+    function sendRelocation(serviceUrl, nextServiceUrl) {
             jQuery.ajax({
                 type: 'PUT',
                 url: serviceUrl,
                 processData: false,
                 contentType: ""application/json"",
                 success: function(taskId) {
+                    if (nextServiceUrl) {
+                        originalUrl = libraryUrl.get_value();
+                        sendRelocation(nextServiceUrl, null);
+                        return;
+                    }
                     var context = { Data: taskId, Command: ""submit"" };
                     dialogBase.close(context);
                 },
@@ -841,12 +856,6 @@ namespace ASP
                     alert(LanlaTia.JSON.parse(jqXHR.responseText).Detail);
                 }
             });
-        }
-
-        else {
-            var context = { Data: null, Command: ""close"" };
-            dialogBase.close(context);
-        }
     }
 
     function OnServiceError(error, args) {
