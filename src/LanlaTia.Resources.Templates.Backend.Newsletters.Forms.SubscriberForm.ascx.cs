@@ -2266,7 +2266,7 @@ namespace ASP {
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.Subsc" +
                             "riberForm.ascx",
                         7863,
-                        1725,
+                        1759,
                         true});
             
             #line default
@@ -2291,7 +2291,8 @@ namespace ASP {
                     "                backLabel.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"BackToSubscribers\");\r\n" +
                     "                break;\r\n" +
                     "        }\r\n\r\n" +
-                    "        clearForm();\r\n\r\n" +
+                    "        clearForm();\r\n" +
+                    "        editedSubscriber = null;\r\n\r\n" +
                     "        if (subscriberDataItem) {\r\n" +
                     "            // edit mode\r\n" +
                     "            subscriberFormTitle.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"EditASubscriber\");\r\n" +
