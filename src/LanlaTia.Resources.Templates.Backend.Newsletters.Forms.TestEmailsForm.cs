@@ -297,9 +297,9 @@ __PageInspector_SetTraceData(new object[] {
             // CommandName "sendTest" is matched by the client script's switch. Changing one
             // without the other leaves the button inert.
             @__ctrl.CommandName = "sendTest";
-            // Even though the type is CausePostBack, the client add_command handler runs
+            // The type is Client, so no postback occurs. The client add_command handler runs
             // sendTestMessage for this name.
-            @__ctrl.CommandType = LanlaTia.Web.UI.CommandType.CausePostBack;
+            @__ctrl.CommandType = LanlaTia.Web.UI.CommandType.Client;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("NewslettersResources", "SendTestMessage"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
