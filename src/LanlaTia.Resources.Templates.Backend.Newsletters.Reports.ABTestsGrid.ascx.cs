@@ -1055,7 +1055,7 @@ namespace ASP
                     "e</a></td>\r\n    </tr>\r\n</script>\r\n\r\n<script id=\"draftAbTestsGridRowTemplate" +
                     "\" type=\"text/x-kendo-tmpl\">\r\n    <tr>\r\n        <td class=\"sfTitleCol\">\r\n    " +
                     "        <span id=\"#= this.get_id() #_draft_edit_${ Id }\" class=\"sfItemTitle sfL" +
-                    "nk sfdraft\">#= Name ? Name : this.get_clientLabelManager().getLabel(\"Newsletters" +
+                    "nk sfdraft\">#= Name ? kendo.htmlEncode(Name) : this.get_clientLabelManager().getLabel(\"Newsletters" +
                     "Resources\", \"ABTest\") #</span>\r\n        </td>\r\n        <td class=\"sfDateAndHo" +
                     "ur\">#= LastModified.lanverelLocaleFormat(\'dd MMM yyyy, hh:mm\') #</td>\r\n       " +
                     " <td class=\"sfDeleteCol\"><a id=\"#= this.get_id() #_draft_delete_${ Id }\" class=\"" +
@@ -1064,7 +1064,7 @@ namespace ASP
                     @__ctrl,
                     null,
                     4439,
-                    1209,
+                    1227,
                     true};
             __PageInspector_SetTraceData(parameters);
             return @__ctrl;
