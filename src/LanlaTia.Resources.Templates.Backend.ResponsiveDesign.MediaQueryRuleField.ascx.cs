@@ -375,8 +375,8 @@ namespace ASP
         private global::System.Web.UI.LiteralControl __BuildControl__control13() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl();
-            // This block holds the rules container and a Kendo row template. In the template, "#=
-            // Description #" inserts the rule description without HTML encoding, into both the
+            // This block holds the rules container and a Kendo row template. In the template, "#:
+            // Description #" inserts the rule description HTML-encoded, into both the
             // cell text and the data-sf-description attributes. The C# literal "\\\\#" becomes \\#
             // in the page, which Kendo turns into a plain "#", so each link renders as href="#"
             // rather than being read as a template expression. The data-sf-command values
@@ -385,13 +385,13 @@ namespace ASP
             __ctrl.Text = "\r\n\r\n    <!-- RULES -->\r\n    <div id=\"media-query-rules-grid\" class=\"sfMultiSelectedItemsW" +
                 "rp\">\r\n    </div>\r\n\r\n    <!-- RULE ROW TEMPLATE -->\r\n    <script id=\"media-query-rule-ro" +
                 "w-template\" type=\"text/x-kendo-template\" style=\"display: none;\">\r\n        <tr>\r\n     " +
-                "       <td>\r\n                <strong class=\"sfItemTitle\">#= Description #</strong>\r\n" +
+                "       <td>\r\n                <strong class=\"sfItemTitle\">#: Description #</strong>\r\n" +
                 "            </td>\r\n            <td class=\"sfDetailsCol\">\r\n                <a href=\"" +
-                "\\\\#\" data-sf-command=\"edit-media-query-rule\" data-sf-description=\"#= Description #\" " +
+                "\\\\#\" data-sf-command=\"edit-media-query-rule\" data-sf-description=\"#: Description #\" " +
                 "class=\"sfLinkBtn sfChange\">\r\n                    <span class=\"sfLinkBtnIn\">Details</s" +
                 "pan>\r\n                </a>\r\n            </td>\r\n            <td class=\"sfDeleteCol\">" +
                 "\r\n                <a href=\"\\\\#\" data-sf-command=\"delete-media-query-rule\" data-sf-desc" +
-                "ription=\"#= Description #\" class=\"sfXItm\">\r\n                    Remove\r\n            " +
+                "ription=\"#: Description #\" class=\"sfXItm\">\r\n                    Remove\r\n            " +
                 "    </a>\r\n            </td>\r\n            <td class=\"sfOrCol\">\r\n                <span cla" +
                 "ss=\"sfOrLabel\">\r\n                OR\r\n                </span>\r\n            </td>\r\n       " +
                 " </tr>\r\n    </script>\r\n\r\n    ";
