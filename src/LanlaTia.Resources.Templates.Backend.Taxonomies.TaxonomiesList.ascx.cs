@@ -1467,7 +1467,7 @@ namespace ASP {
                         "/Templates/LanlaTia.Resources.Templates.Backend.Taxonomies.TaxonomiesList.a" +
                         "scx",
                         16037,
-                        5574,
+                        5577,
                         true});
             __w.Write("\');\r\n" +
                     "        var dataItem = args.get_dataItem();\r\n" +
@@ -1497,15 +1497,15 @@ namespace ASP {
                     "        }\r\n" +
                     "\r\n" +
                     "        if (dataItem.IsBuiltIn) {\r\n" +
-                    "            var deleteActionMenu = $(args.FindControl(\'action\')).find(\".sf_binderCommand_delete\");\r\n" +
+                    "            var deleteActionMenu = $(args.FindControl(\'actions\')).find(\".sf_binderCommand_delete\");\r\n" +
                     "            deleteActionMenu.removeAttr(\'href\');\r\n" +
                     "            deleteActionMenu.addClass(\'sfDisabled\');\r\n" +
                     "\r\n" +
-                    "            var setCategoriesActionMenu = $(args.FindControl(\'action\')).find(\".sf_binderCommand_setCategories\");\r\n" +
+                    "            var setCategoriesActionMenu = $(args.FindControl(\'actions\')).find(\".sf_binderCommand_setCategories\");\r\n" +
                     "            setCategoriesActionMenu.removeAttr(\'href\');\r\n" +
                     "            setCategoriesActionMenu.addClass(\'sfDisabled\');\r\n" +
                     "\r\n" +
-                    "            var editActionMenu = $(args.FindControl(\'action\')).find(\".sf_binderCommand_edit\");\r\n" +
+                    "            var editActionMenu = $(args.FindControl(\'actions\')).find(\".sf_binderCommand_edit\");\r\n" +
                     "            editActionMenu.removeAttr(\'href\');\r\n" +
                     "            editActionMenu.addClass(\'sfDisabled\');\r\n" +
                     "        }\r\n" +
