@@ -797,7 +797,7 @@ namespace ASP
             __w.Write(((global::System.Web.UI.Control)(clientLabelManager)).ClientID);
             __PageInspector_EndRenderTracing(new object[] {
                         __w});
-            __PageInspector_BeginRenderTracing(new object[] { __w, "/Templates/LanlaTia.Resources.Templates.Backend.Workflow.WorkflowForm.ascx", 40883, 9617, true });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/Templates/LanlaTia.Resources.Templates.Backend.Workflow.WorkflowForm.ascx", 40883, 9659, true });
             // _cleanUpForm unbinds the recipient checkbox change handlers before the create or
             // edit setup binds them again. Without that, each reopen would stack another toggle,
             // and two toggles would cancel each other.
@@ -817,6 +817,7 @@ namespace ASP
 
         function _cleanUpForm() {
             isDirty = true;
+            workflowDefinitionId = null;
 
             messageControl.hide();
             bottomMessageControl.hide();
