@@ -100,7 +100,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(Page);
             @__ctrl.ID = "customJavaScriptCodeTextField";
             @__ctrl.DisplayMode = global::LanlaTia.Web.UI.Fields.Enums.FieldDisplayMode.Write;
-            @__ctrl.DataFieldName = "Url";
+            @__ctrl.DataFieldName = "CustomJavaScriptCode";
             @__ctrl.Rows = 20;
             @__ctrl.Example = global::System.Convert.ToString(((object)(this.GetGlobalResourceObject("PublicControlsResources", "WriteJSExample"))), global::System.Globalization.CultureInfo.CurrentCulture);
             object[] parameters = new object[] {
