@@ -3199,7 +3199,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rbPaging4";
             @__ctrl.Checked = true;
-            @__ctrl.GroupName = "radioMode5";
+            @__ctrl.GroupName = "radioMode6";
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("LibrariesResources", "UsePaging"), System.Globalization.CultureInfo.CurrentCulture);
             object[] __pageInspectorParameters = new object[] {
                 @__ctrl,
@@ -3309,7 +3309,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rbLimit4";
             @__ctrl.Checked = false;
-            @__ctrl.GroupName = "radioMode5";
+            @__ctrl.GroupName = "radioMode6";
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("LibrariesResources", "UseLimit"), System.Globalization.CultureInfo.CurrentCulture);
             object[] __pageInspectorParameters = new object[] {
                 @__ctrl,
@@ -3419,7 +3419,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rbNoLimitAndPaging4";
             @__ctrl.Checked = false;
-            @__ctrl.GroupName = "radioMode5";
+            @__ctrl.GroupName = "radioMode6";
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("LibrariesResources", "NoLimitAndPaging"), System.Globalization.CultureInfo.CurrentCulture);
             object[] __pageInspectorParameters = new object[] {
                 @__ctrl,
