@@ -1218,9 +1218,9 @@ namespace ASP
             #line hidden
             
             #line 123 "Templates\LanlaTia.Resources.Templates.Designers.Social.TwitterFeedDesigner.ascx"
-            // These four interval choices are rendered through a single check box mode, not as a
-            // list. Adding or reordering items changes which value that one control can carry.
-            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.SingleCheckBox;
+            // These four interval choices are rendered as a drop-down, so exactly one interval
+            // can be picked.
+            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.DropDown;
             
             #line default
             #line hidden
