@@ -262,12 +262,12 @@ namespace ASP
             __ctrl.WrapperTagName = System.Web.UI.HtmlTextWriterTag.Div;
             // Always rendered in read mode, so an empty date still produces its wrapper element.
             __ctrl.HideIfNoText = false;
-            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("DataFormat", "MM/dd/yyyy h:mm:ss ");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("DataFormat", "MM/dd/yyyy h:mm:ss tt");
             var parameters = new object[] {
                 __ctrl,
                 null,
                 800,
-                128,
+                130,
                 false};
             __PageInspector_SetTraceData(parameters);
             return __ctrl;
@@ -281,7 +281,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                928,
+                930,
                 10,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -317,7 +317,7 @@ namespace ASP
                 __ctrl,
                 null,
                 564,
-                399,
+                401,
                 false};
             __PageInspector_SetTraceData(parameters);
             return __ctrl;
@@ -331,7 +331,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1062,
+                1064,
                 14,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -352,7 +352,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1076,
+                1078,
                 103,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -367,7 +367,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1179,
+                1181,
                 14,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -388,7 +388,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1193,
+                1195,
                 126,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -403,7 +403,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1319,
+                1321,
                 14,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -418,7 +418,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1403,
+                1405,
                 6,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -440,7 +440,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1409,
+                1411,
                 109,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -455,7 +455,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1518,
+                1520,
                 18,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -477,7 +477,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1536,
+                1538,
                 125,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -492,7 +492,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1661,
+                1663,
                 18,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -513,7 +513,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1679,
+                1681,
                 117,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -528,7 +528,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1796,
+                1798,
                 14,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -572,7 +572,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1333,
+                1335,
                 489,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -587,7 +587,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1822,
+                1824,
                 10,
                 true};
             __PageInspector_SetTraceData(parameters);
@@ -628,7 +628,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                973,
+                975,
                 884,
                 false};
             __PageInspector_SetTraceData(parameters);
@@ -659,7 +659,7 @@ namespace ASP
                 __ctrl,
                 null,
                 464,
-                1447,
+                1449,
                 false};
             __PageInspector_SetTraceData(parameters);
             return __ctrl;
@@ -673,7 +673,7 @@ namespace ASP
             var parameters = new object[] {
                 __ctrl,
                 null,
-                1911,
+                1913,
                 2,
                 true};
             __PageInspector_SetTraceData(parameters);
