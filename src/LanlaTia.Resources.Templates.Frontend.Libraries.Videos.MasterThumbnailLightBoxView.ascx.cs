@@ -715,11 +715,11 @@ namespace ASP
             BindingContainer = ((global::Telerik.Web.UI.RadListViewDataItem)(Container.BindingContainer));
             
             #line 43 "..\..\TemporaryFiles\LanlaTia.Resources.Templates.Frontend.Libraries.Videos.MasterThumbnailLightBoxView.ascx"
-            // This thumbnail count builds its thread key from the item Id alone. The other three
-            // comment controls also pass a suffix derived from the item's type name. Keys built in
+            // This thumbnail count builds its thread key from the item Id and, like the other three
+            // comment controls, a suffix derived from the item's type name. Keys built in
             // different ways can point at different comment threads, so keep this in mind before
             // making them match or differ.
-            Container.ThreadKey = System.Convert.ToString(LanlaTia.Web.UI.ControlUtilities.GetLocalizedKey(this.Eval("Id")), System.Globalization.CultureInfo.CurrentCulture);
+            Container.ThreadKey = System.Convert.ToString(LanlaTia.Web.UI.ControlUtilities.GetLocalizedKey(this.Eval("Id"), null, LanlaTia.Modules.Comments.CommentsBehaviorUtilities.GetLocalizedKeySuffix(BindingContainer.DataItem.GetType().FullName)), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
