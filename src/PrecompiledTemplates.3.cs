@@ -607,9 +607,9 @@ function applicationLoaded(sender, args) {
 
 function updateVisuals() {
     if (backendAuthenticationSelect.get_selectedName() == 'Claims based authentication') {
-        $('loginWithSelectContainer').show();
+        $('#" + this.loginWithSelectContainer.ClientID + @"').show();
     } else {
-        $('loginWithSelectContainer').hide();
+        $('#" + this.loginWithSelectContainer.ClientID + @"').hide();
     }
 }
 </script>
