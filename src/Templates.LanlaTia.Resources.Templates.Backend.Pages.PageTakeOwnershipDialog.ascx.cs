@@ -344,8 +344,8 @@ namespace ASP
             __pageInspectorTraceData9[4] = true;
             this.@__PageInspector_BeginRenderTracing(__pageInspectorTraceData9);
             // On client load, the hidden field's value is copied into the #editor element with
-            // .html(), so any markup in the name is interpreted as HTML.
-            __w.Write("\").attr(\"value\");\r\n        $(\"#editor\").html(editor);\r\n    }\r\n\r\n</script>\r\n");
+            // .text(), so the name is shown as plain text.
+            __w.Write("\").attr(\"value\");\r\n        $(\"#editor\").text(editor);\r\n    }\r\n\r\n</script>\r\n");
             object[] __pageInspectorTraceData10 = new object[1];
             __pageInspectorTraceData10[0] = __w;
             this.@__PageInspector_EndRenderTracing(__pageInspectorTraceData10);
