@@ -86,8 +86,8 @@ namespace ASP
                     "dingDataImage\">\r\n</div>\r\n<div style=\"display: none\" class=\"sfLicenseExpWid" +
                     "get sfMTop20\" id=\"viewPersonaInDec\">\r\n      <label>{$DataIntelligenceResource" +
                     "s, ViewPersonaInDec$}</label>\r\n</div>\r\n<script type=\"text/javascript\">\r\n    " +
-                    "var rootUrl = top.window.location.toString().toLowerCase();\r\n    var sitefinit" +
-                    "yIndex = rootUrl.indexOf(\"/lanverel\");\r\n    rootUrl = top.window.location.to" +
+                    "var rootUrl = top.window.location.toString().toLowerCase();\r\n    var lanverel" +
+                    "Index = rootUrl.indexOf(\"/lanverel\");\r\n    rootUrl = top.window.location.to" +
                     "String().substring(0, lanverelIndex);\r\n\r\n    var request = {};\r\n    $(\"#loa" +
                     "dingSection\").show();\r\n    $(\"#personaSelectorDropdown\").hide();\r\n    $.ajax(" +
                     "{\r\n        type: \"get\",\r\n        url: rootUrl + \'/restapi/lanverel/data-in" +
