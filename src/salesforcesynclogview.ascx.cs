@@ -361,7 +361,7 @@ namespace ASP
     <script id=""logRowTemplate"" type=""text/x-kendo-template"" style=""display: none;"">
         <tr>
             <td>            
-                #= Title #
+                #: Title #
             </td>
             <td>
                 <span class=""#= Status == 'Failed' ? 'sfHasError' : 'sfHasSucceeded' #"">
@@ -384,7 +384,7 @@ namespace ASP
         </tr>
     </script>
     <script id=""spListItemsListViewTemplate"" type=""text/x-kendo-template"">
-        <li><span>#= IsFatalError ? FatalErrorMessage : Title #</span></li>
+        <li><span>#: IsFatalError ? FatalErrorMessage : Title #</span></li>
     </script>
 </fieldset>");
 
