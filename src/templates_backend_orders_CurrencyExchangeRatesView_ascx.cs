@@ -872,8 +872,8 @@ namespace ASP
         }
         
         /// <summary>
-        /// This field is built with RenderChoicesAs.CheckBoxes, although its items ("0" for set
-        /// manually, "1" for external service) and its "sfRadioList" class suggest a single choice.
+        /// This field is built with RenderChoicesAs.RadioButtons, so exactly one of its items ("0"
+        /// for set manually, "1" for external service) is chosen, matching its "sfRadioList" class.
         /// Item "0" starts out selected.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -892,7 +892,7 @@ namespace ASP
             #line hidden
             
             #line 83 "..\..\Modules\Ecommerce\Resources\Templates\Backend\Orders\CurrencyExchangeRatesView.ascx"
-            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.CheckBoxes;
+            @__ctrl.RenderChoicesAs = LanlaTia.Web.UI.Fields.Enums.RenderChoicesAs.RadioButtons;
             
             #line default
             #line hidden
