@@ -209,7 +209,7 @@ namespace ASP
 
     function bindListActions() {
         $(""#locationsList"").find(""a"").click(function () {
-            var index = $(this).attr(""data-index"");
+            var index = $(this).closest(""li"").index();
             viewModel.get(""locations"").splice(index, 1);
             bindListActions();
         });
@@ -312,7 +312,7 @@ namespace ASP
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[2] = 28;
-            parameters[3] = 6585;
+            parameters[3] = 6588;
             parameters[4] = true;
             __PageInspector_SetTraceData(parameters);
             return @__ctrl;
