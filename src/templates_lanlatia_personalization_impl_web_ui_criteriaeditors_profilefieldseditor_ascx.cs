@@ -382,7 +382,7 @@ namespace ASP
 
     function bindListActions() {
         $(""#profileCriteriaList"").find(""a"").click(function () {
-            var index = $(this).attr(""data-index"");
+            var index = $(this).closest(""li"").index();
             viewModel.get(""criteria"").splice(index, 1);
             bindListActions();
         });
@@ -468,7 +468,7 @@ namespace ASP
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[2] = 28;
-            parameters[3] = 16527;
+            parameters[3] = 16530;
             parameters[4] = true;
             __PageInspector_SetTraceData(parameters);
             return @__ctrl;
