@@ -1082,7 +1082,7 @@ namespace ASP
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
                         4299,
-                        1313,
+                        1342,
                         true});
             __w.Write(@"');
     var _keypressHandler = Function.createDelegate(this, UpdateSampleUrl);
@@ -1094,7 +1094,7 @@ namespace ASP
         synchronizeValidators();
 
         var url = """";
-        var http = ""http"";
+        var http = useHttps.checked ? ""https"" : ""http"";
         if (publicHost.get_value().length) {
             var prefix;
             if (publicHost.get_value().indexOf('://') >= 0) {
@@ -1122,7 +1122,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5612,
+                        5641,
                         25,
                         false});
             // $find needs the component's ClientID. The cast to Control picks Control.ClientID in
@@ -1134,7 +1134,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5637,
+                        5666,
                         112,
                         true});
             // Autocomplete is turned off on the key box so the browser does not offer saved values
@@ -1147,7 +1147,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5749,
+                        5778,
                         26,
                         false});
             __w.Write(((System.Web.UI.Control)(this.accountName)).ClientID);
@@ -1157,7 +1157,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5775,
+                        5804,
                         133,
                         true});
             __w.Write("\');\r\n        $(accountName.get_textElement()).change(this._keypressHandler)." +
@@ -1168,7 +1168,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5908,
+                        5937,
                         28,
                         false});
             __w.Write(((System.Web.UI.Control)(this.containerName)).ClientID);
@@ -1178,7 +1178,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        5936,
+                        5965,
                         213,
                         true});
             __w.Write("\');\r\n        containerName.get_textBoxElement().setAttribute(\"autocomplete\", " +
@@ -1190,7 +1190,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        6149,
+                        6178,
                         25,
                         false});
             __w.Write(((System.Web.UI.Control)(this.publicHost)).ClientID);
@@ -1200,7 +1200,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        6174,
+                        6203,
                         328,
                         true});
             // Both change and keyup are bound, so the sample updates while typing and after paste
@@ -1217,7 +1217,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        6502,
+                        6531,
                         25,
                         false});
             __w.Write(((System.Web.UI.Control)(this.detailsCnt)).ClientID);
@@ -1227,7 +1227,7 @@ namespace ASP
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.AzureBl" +
                             "obSettingsView.ascx",
-                        6527,
+                        6556,
                         1551,
                         true});
             // The dialogBase && guard skips the resize when the control is shown outside a dialog.
