@@ -1947,7 +1947,7 @@ namespace ASP {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
                         7533,
-                        968,
+                        1034,
                         true});
             // When a row is saved, EditKey is copied from DisplayKey, so the edited value goes
             // back under the key it was shown with. The EditDescription property is filled from
@@ -1956,6 +1956,7 @@ namespace ASP {
             __w.Write(@"').value;
         GetGridBinder().get_globalDataKeys()['DisplayClassId'] = _classId;
         GetGridBinder().get_globalDataKeys()['EditClassId'] = _classId;
+        GetGridBinder().set_filterExpression(_filterExpression);
         GetGridBinder().set_sortExpression(_sortExpression);
         GetGridBinder().set_skip(_skip);
         GetGridBinder().set_take(_take);
@@ -1985,7 +1986,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8501,
+                        8567,
                         34,
                         false});
             // Client-side labels are read through this manager. Only the four keys registered on
@@ -1996,7 +1997,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8535,
+                        8601,
                         41,
                         true});
             __w.Write("\');\r\n        var messageControl = $find(\'");
@@ -2005,7 +2006,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8576,
+                        8642,
                         23,
                         false});
             // The message control receives the results of saves and of the single-label editor.
@@ -2015,7 +2016,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8599,
+                        8665,
                         255,
                         true});
             // GridBinderSaved shows the localized 'ChangesHaveBeenSaved' text through the message
@@ -2036,7 +2037,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8854,
+                        8920,
                         33,
                         false});
             // The binder's ClientID is what GetGridBinder searches for.
@@ -2046,7 +2047,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        8887,
+                        8953,
                         465,
                         true});
             // The closing functions depend on GetRadWindow finding the window that hosts this
@@ -2079,7 +2080,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        9352,
+                        9418,
                         34,
                         false});
             // The same hidden-field culture is used for the single-label editor, keeping it in
@@ -2090,7 +2091,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        9386,
+                        9452,
                         942,
                         true});
             // The pageLoad handler removes itself on its first run, so it fires only once. It then
@@ -2125,7 +2126,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        10328,
+                        10394,
                         34,
                         false});
             __w.Write(((System.Web.UI.Control)(this.clientLabelManager)).ClientID);
@@ -2134,7 +2135,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        10362,
+                        10428,
                         258,
                         true});
             // The close argument is expected in the form "label-|-command". For example,
@@ -2153,7 +2154,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        10620,
+                        10686,
                         23,
                         false});
             __w.Write(((System.Web.UI.Control)(this.message)).ClientID);
@@ -2162,7 +2163,7 @@ namespace ASP {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         __w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Localization.MonolingualBatchEditor.ascx",
-                        10643,
+                        10709,
                         1009,
                         true});
             // For a command other than delete, new or update, the message stays empty, but a
