@@ -1220,7 +1220,7 @@ __PageInspector_EndRenderTracing(new object[] {
             // This is the preselected first entry. applyFilter builds a filter only from the
             // dropdown value and the text. For example, Title with the text abc gives Title="abc".
             // The Clear Filter link empties both and passes '' to clear the filter.
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "";
 
             #line default
             #line hidden
