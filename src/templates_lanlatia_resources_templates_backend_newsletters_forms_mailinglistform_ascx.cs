@@ -2416,7 +2416,7 @@ namespace ASP
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
             #line 17784 "MailingListForm.ascx"
-            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 17784, 2110, true});
+            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 17784, 2142, true});
             __w.Write(@""")).click(function () {
             jQuery(this).closest("".sfExpandableForm"").toggleClass(""sfExpandedForm"");
             jQuery(this).parent().next().toggleClass(""sfCollapsedTarget"").toggleClass(""sfExpandedTarget"");
@@ -2457,6 +2457,7 @@ namespace ASP
             
         } else {
             listFormTitle.innerHTML = clientLabelManager.getLabel('NewslettersResources', 'CreateAMailingList');
+            editedList = null;
             $(createAndAddAnotherButton).show();
             saveChangesLabel.innerHTML = clientLabelManager.getLabel('NewslettersResources', 'CreateThisMailingList');
         }
@@ -2472,17 +2473,17 @@ namespace ASP
             #line 17784 "MailingListForm.ascx"
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
-            #line 19894 "MailingListForm.ascx"
-            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 19894, 35, false});
+            #line 19926 "MailingListForm.ascx"
+            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 19926, 35, false});
             // Both loadMailingList and saveChanges read the service base URL from this hidden
             // field's value at call time. The GET request goes to "<url>/<id>/", so the value is
             // expected without a trailing slash.
             __w.Write(((System.Web.UI.Control)(this.webServiceUrlHidden)).ClientID);
-            #line 19894 "MailingListForm.ascx"
+            #line 19926 "MailingListForm.ascx"
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
-            #line 19929 "MailingListForm.ascx"
-            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 19929, 4714, true});
+            #line 19961 "MailingListForm.ascx"
+            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 19961, 4714, true});
             // On load, DynamicLists is walked from the last entry to the first. Falsy entries are
             // skipped. addListUIElement ignores a ListKey whose remove span already exists, but
             // selectedConnections is still pushed for every non-falsy entry. The drop-downs are
@@ -2609,20 +2610,20 @@ namespace ASP
             var listObject = GetListObject();
             var clientManager = new LanlaTia.Data.ClientManager();
             var serviceUrl = $get('");
-            #line 19929 "MailingListForm.ascx"
+            #line 19961 "MailingListForm.ascx"
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
-            #line 24643 "MailingListForm.ascx"
-            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 24643, 35, false});
+            #line 24675 "MailingListForm.ascx"
+            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 24675, 35, false});
             // For saving, keys holds the empty GUID when editedList is null, which means create,
             // and editedList.Id otherwise. The same PUT call therefore serves both create and
             // update.
             __w.Write(((System.Web.UI.Control)(this.webServiceUrlHidden)).ClientID);
-            #line 24643 "MailingListForm.ascx"
+            #line 24675 "MailingListForm.ascx"
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
-            #line 24678 "MailingListForm.ascx"
-            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 24678, 4865, true});
+            #line 24710 "MailingListForm.ascx"
+            __PageInspector_BeginRenderTracing(new object[] {__w, "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.MailingListForm.ascx", 24710, 4865, true});
             // GetListObject sends the all-zero GUID for a template when its drop-down has no
             // options (val() is null). It does the same in clearForm, where the unsubscribe page
             // picker is reset to the empty GUID. isFormValid checks the reply-to format only when
@@ -2758,7 +2759,7 @@ namespace ASP
     }
 
 </script>");
-            #line 24678 "MailingListForm.ascx"
+            #line 24710 "MailingListForm.ascx"
             __PageInspector_EndRenderTracing(new object[] {__w});
             #line default
         }
