@@ -1360,7 +1360,7 @@ namespace ASP {
             #line 1 "Templates\LanlaTia.Resources.Templates.Backend.Publishing.TwitterInboundPipeDesigner.ascx"
             // The DataFieldName set here is the value given for the maxItems field. The binding
             // follows this string, not the field's ID.
-            @__ctrl.DataFieldName = "SearchPattern";
+            @__ctrl.DataFieldName = "MaxItems";
             
             #line default
             #line hidden
