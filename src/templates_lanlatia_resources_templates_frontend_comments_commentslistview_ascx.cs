@@ -541,7 +541,7 @@ namespace ASP {
             @__ctrl.SetDataBoundString(0, System.Convert.ToString(System.Web.Security.AntiXss.AntiXssEncoder.HtmlEncode(this.Eval("Name").ToString(), true), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(1, System.Convert.ToString(LanlaTia.SystemExtensions.ToLanverelUITime((System.DateTime)(this.Eval("DateCreated"))).ToString("MMM dd, yyyy"), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(2, System.Convert.ToString(this.Eval("Rating"), System.Globalization.CultureInfo.CurrentCulture));
-            @__ctrl.SetDataBoundString(3, System.Convert.ToString(this.Eval("Message"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(3, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Message"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -671,11 +671,11 @@ namespace ASP {
                     "\"MMM dd, yyyy\")  #</i>\r\n        # if(typeof Rating != \'undefined\') { #\r\n       " +
                     "     #= jQuery(\"<div class=\'sfRating sfcommentsThreadRatingWrp\' />\").rating({v" +
                     "alue: Rating, readOnly: true })[0].outerHTML #\r\n        # } #\r\n        <div cl" +
-                    "ass=\"sfcommentText\">#= Message #</div>\r\n    </li>\r\n</script>\r\n\r\n");
+                    "ass=\"sfcommentText\">${Message}</div>\r\n    </li>\r\n</script>\r\n\r\n");
             object[] @__parameterArray = new object[5];
             @__parameterArray[0] = @__ctrl;
             @__parameterArray[2] = 3435;
-            @__parameterArray[3] = 606;
+            @__parameterArray[3] = 604;
             @__parameterArray[4] = true;
             this.__PageInspector_SetTraceData(@__parameterArray);
             return @__ctrl;
