@@ -1412,7 +1412,7 @@ namespace ASP {
 			__w.Write("\r\n            </h3>\r\n            <ul id=\"listsByAccountListView\"/>\r\n        </d" +
 					"iv>\r\n    </div>\r\n</div>\r\n\r\n<!-- filter by account item template -->\r\n<script id=\"filterI" +
 					"temTemplate\" type=\"text/x-kendo-template\" style=\"display: none;\">\r\n    <li>\r\n      " +
-					"  <a data-id=\"#= AccountName #\" data-command=\"filterByAccount\">\r\n            #= " +
+					"  <a data-id=\"#: AccountName #\" data-command=\"filterByAccount\">\r\n            #: " +
 					"AccountName #\r\n        </a>\r\n    </li>\r\n</script>\r\n<!-- END filter by account item templa" +
 					"te -->\r\n\r\n<input id=\"connectorServiceUrlHidden\" type=\"hidden\" value=\"");
 			
