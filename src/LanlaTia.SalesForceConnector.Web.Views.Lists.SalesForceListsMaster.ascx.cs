@@ -434,11 +434,11 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2213, 114, false });
 <script id=""listsRowTemplate"" type=""text/x-kendo-template"" style=""display: none;"">
     <tr>
         <td class=""sfTitleCol"">
-            <a class=""sfEditButton sfItemTitle #= CssStatus #"" data-command=""properties"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
+            <a class=""sfEditButton sfItemTitle #= CssStatus #"" data-command=""properties"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
                 <span class=""sfItemTitle"">#= SalesForceData #</span>
                 <span class=""sfStatusLocation"">#= SynchronizationStatusLabel #</span>
             </a>
-            <a class=""sfEditButton"" data-command=""showDetails"" data-id=""#= ConfigurationId #"" data-account=""#= SalesForceAccountName #"" style=""display: #= CssStatus == 'sfcorrupted' ? 'inline' : 'none' #"">
+            <a class=""sfEditButton"" data-command=""showDetails"" data-id=""#= ConfigurationId #"" data-account=""#: SalesForceAccountName #"" style=""display: #= CssStatus == 'sfcorrupted' ? 'inline' : 'none' #"">
                 #= DetailsLabel #
             </a>
             <span data-id=""sp#= ConfigurationId #DetailsRow"" class=""sfSpLogDetailsRow"" style=""display: none"">
@@ -458,7 +458,7 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2213, 114, false });
             <span>#= ScheduleSummary #</span>
         </td>
         <td>
-            <span>#= SalesForceAccountName #</span>
+            <span>#: SalesForceAccountName #</span>
         </td>
         <td class=""sfMoreActions sfLast"">
             <ul class=""sfActionsMenu"">
@@ -466,29 +466,29 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2213, 114, false });
                     #= ActionsLabel #
                     <ul>
                         <li>
-                            <a data-command=""triggerSyncOnList"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #""
+                            <a data-command=""triggerSyncOnList"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #""
                                     #= AccountSyncStatus == ""Enabled"" && SynchronizationStatus == ""Enabled"" ? '' : ' style=""display:none""' #>
                                 #= TriggerSyncOnListLabel #
                             </a>
                         </li>
                         <li#= AccountSyncStatus == ""Enabled"" && SynchronizationStatus != ""Enabled"" ? '' : ' style=""display:none""' #>
-                            <a data-command=""enableSyncOnList"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
+                            <a data-command=""enableSyncOnList"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
                                 #= EnableSyncLabel #
                             </a>
                         </li>
                         <li#= AccountSyncStatus == ""Enabled"" && SynchronizationStatus == ""Enabled"" ? '' : ' style=""display:none""' #>
-                            <a data-command=""disableSyncOnList"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
+                            <a data-command=""disableSyncOnList"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
                                 #= DisableSyncLabel #
                             </a>
                         </li>
                         <li>
-                            <a class=""sf_binderCommand_delete sfDeleteItm"" data-command=""delete"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
+                            <a class=""sf_binderCommand_delete sfDeleteItm"" data-command=""delete"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
                                 #= RemoveLabel #
                             </a>
                         </li>
                         <li class=""sfSeparator""/>
                         <li>
-                            <a data-command=""properties"" data-account=""#= SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
+                            <a data-command=""properties"" data-account=""#: SalesForceAccountName #"" data-id=""#= ConfigurationId #"">
                                 #= PropertiesLabel #
                             </a>
                         </li>
@@ -501,7 +501,7 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2213, 114, false });
 <!-- END lists grid row template -->
 
 <script id=""spListItemsListViewTemplate"" type=""text/x-kendo-template"">
-        <li><span>#= IsFatalError ? FatalErrorMessage : Title #</span></li>
+        <li><span>#: IsFatalError ? FatalErrorMessage : Title #</span></li>
 </script>
 
 <div id=""deleteListConfirmationDialog"" class=""sfSelectorDialog"">

@@ -446,8 +446,8 @@ namespace ASP {
 <script id=""accountsRowTemplate"" type=""text/x-kendo-template"" style=""display: none;"">
     <tr>
         <td class=""sfTitleCol"">
-            <a class=""sfEditButton sfItemTitle sf#= SynchronizationStatus == ""Enabled"" ? ""published"" : ""unpublished"" #"" data-command=""viewLists"" data-id=""#= AccountName #"">
-                <strong>#= AccountName #</strong>
+            <a class=""sfEditButton sfItemTitle sf#= SynchronizationStatus == ""Enabled"" ? ""published"" : ""unpublished"" #"" data-command=""viewLists"" data-id=""#: AccountName #"">
+                <strong>#: AccountName #</strong>
                 <span class=""sfStatusLocation"">#= SynchronizationStatusLabel #</span>
             </a>
         </td>
@@ -467,39 +467,39 @@ namespace ASP {
                     #= ActionsLabel #
                     <ul>
                         <li>
-                            <a data-command=""triggerSyncOnAccount"" data-id=""#= AccountName #""
+                            <a data-command=""triggerSyncOnAccount"" data-id=""#: AccountName #""
                                     #= SynchronizationStatus == ""Enabled"" ? '' : ' style=""display:none""' #>
                                 #= TriggerSyncOnAccountLabel #
                             </a>
                         </li>
                         <li#= SynchronizationStatus == ""Enabled"" ? ' style=""display:none""' : '' #>
-                            <a data-command=""enableSyncOnAccount"" data-id=""#= AccountName #"">
+                            <a data-command=""enableSyncOnAccount"" data-id=""#: AccountName #"">
                                 #= EnableSyncLabel #
                             </a>
                         </li>
                         <li#= SynchronizationStatus == ""Enabled"" ? '' : ' style=""display:none""' #>
-                            <a data-command=""disableSyncOnAccount"" data-id=""#= AccountName #"">
+                            <a data-command=""disableSyncOnAccount"" data-id=""#: AccountName #"">
                                 #= DisableSyncLabel #
                             </a>
                         </li>
                         <li>
-                            <a class=""sf_binderCommand_delete sfDeleteItm"" data-command=""delete"" data-id=""#= AccountName #"">
+                            <a class=""sf_binderCommand_delete sfDeleteItm"" data-command=""delete"" data-id=""#: AccountName #"">
                                 #= RemoveLabel #
                             </a>
                         </li>
                         <li class=""sfSeparator""/>
                         <li>
-                            <a data-command=""showLog"" data-id=""#= AccountName #"">
+                            <a data-command=""showLog"" data-id=""#: AccountName #"">
                                 #= LogLabel #
                             </a>
                         </li>
                         <li>
-                            <a data-command=""properties"" data-id=""#= AccountName #"">
+                            <a data-command=""properties"" data-id=""#: AccountName #"">
                                 #= PropertiesLabel #
                             </a>
                         </li>
                         <li>
-                            <a data-command=""connectList"" data-id=""#= AccountName #"">
+                            <a data-command=""connectList"" data-id=""#: AccountName #"">
                                 #= AddSynchronizationLabel #
                             </a>
                         </li>
