@@ -729,7 +729,7 @@ namespace ASP {
                     "    $(\"#currentlyPublishedLabel\").show();\r\n            }\r\n        else {\r\n           " +
                     " $(\"#pageDraftLabelLabel\").show();\r\n        }\r\n\r\n        if (bindObject.IsLocked &" +
                     "& !bindObject.IsLockedByCurrentUser) {\r\n            $(\"#editCommands\").hide();\r\n     " +
-                    "       $(\"#editingUserId\").html(bindObject.LockedByUser);\r\n            $(\"#editingB" +
+                    "       $(\"#editingUserId\").text(bindObject.LockedByUser);\r\n            $(\"#editingB" +
                     "yAnotherUser\").show();\r\n        }\r\n        else {\r\n            $(\"#editCommands\")" +
                     ".show();\r\n            \r\n        }\r\n\r\n    }\r\n</script>\r\n");
             this.__PageInspector_EndRenderTracing(@__w);
