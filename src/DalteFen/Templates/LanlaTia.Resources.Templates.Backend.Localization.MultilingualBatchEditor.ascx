@@ -153,6 +153,7 @@
         GetGridBinder().get_globalDataKeys()['EditUICulture'] = GetEditingCulture();
         GetGridBinder().get_globalDataKeys()['DisplayClassId'] = _classId;
         GetGridBinder().get_globalDataKeys()['EditClassId'] = _classId;
+        GetGridBinder().set_filterExpression(_filterExpression);
         GetGridBinder().set_sortExpression(_sortExpression);
         GetGridBinder().set_skip(_skip);
         GetGridBinder().set_take(_take);
