@@ -33,7 +33,7 @@ namespace LanlaTia.Templates.Tests
             Assert.Equal(2, entries.Length);
         }
 
-        /// <summary>The site selector's tab list and its overflow menu show each bound site's id and name through their own binding code.</summary>
+        /// <summary>The site selector's tab list and its overflow menu show each bound site's id and name, as text, through their own binding code.</summary>
         [Theory]
         [InlineData("rptSitesList")]
         [InlineData("moreSitesRepeater")]
@@ -43,6 +43,7 @@ namespace LanlaTia.Templates.Tests
 
             Assert.Matches("<li id='site-1' class=\"sfProvider\">\\s*<a class=\"sfProviderOut\" name=\"site-1\">\\s*<span class=\"sfProviderIn\" >Main</span>", html);
             Assert.Matches("<li id='site-2' class=\"sfProvider\">\\s*<a class=\"sfProviderOut\" name=\"site-2\">\\s*<span class=\"sfProviderIn\" >Blog</span>", html);
+            Assert.Matches("<span class=\"sfProviderIn\" >News &amp; Events</span>", html);
         }
 
         /// <summary>A control that the template builds hidden renders nothing until code shows it.</summary>
@@ -94,7 +95,7 @@ namespace LanlaTia.Templates.Tests
             TemplateHost.TemplateHost.Render(FlatSiteSelector, output, (sender, e) =>
             {
                 Repeater list = (Repeater)((TemplateHost.TemplatePage)sender).Template.FindControl(listId);
-                list.DataSource = new[] { new { Id = "site-1", Name = "Main" }, new { Id = "site-2", Name = "Blog" } };
+                list.DataSource = new[] { new { Id = "site-1", Name = "Main" }, new { Id = "site-2", Name = "Blog" }, new { Id = "site-3", Name = "News & Events" } };
                 list.DataBind();
             });
             return output.ToString();

@@ -50,6 +50,15 @@ namespace LanlaTia.Templates.Tests
             Assert.Matches("<a href=\"[^\"]*first-link\">first-title</a>.*first-summary.*<a href=\"[^\"]*second-link\">second-title</a>.*second-summary", Regex.Replace(html, "\\s+", " "));
         }
 
+        /// <summary>A comment's message is shown as the visitor wrote it, its markup characters encoded.</summary>
+        [Fact]
+        public void CommentsListShowsAMessageAsText()
+        {
+            string html = AspNetDomain.Instance.Run(RenderComment, "Fish & chips <3");
+
+            Assert.Contains("Fish &amp; chips &lt;3", html);
+        }
+
         /// <summary>
         /// The dynamic command widget shows the one template whose binding mode is the BindTo of
         /// the control that holds it, and none for another mode.
@@ -89,6 +98,18 @@ namespace LanlaTia.Templates.Tests
                 {
                     ((Repeater)list).DataSource = items;
                 }
+                list.DataBind();
+            });
+            return output.ToString();
+        }
+
+        private static string RenderComment(string message)
+        {
+            StringWriter output = new StringWriter();
+            TemplateHost.TemplateHost.Render("~/Templates/LanlaTia.Resources.Templates.Frontend.Comments.CommentsListView.ascx", output, (sender, e) =>
+            {
+                Repeater list = (Repeater)((TemplateHost.TemplatePage)sender).Template.FindControl("commentsList");
+                list.DataSource = new[] { new { Name = "Ann", DateCreated = new DateTime(2024, 5, 1), Rating = 5, ProfilePictureThumbnailUrl = "ann.png", Message = message } };
                 list.DataBind();
             });
             return output.ToString();

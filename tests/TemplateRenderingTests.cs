@@ -984,6 +984,16 @@ namespace LanlaTia.Templates.Tests
             Assert.Empty(problems);
         }
 
+        /// <summary>A settings field reads and writes the setting of its own name, not a neighbour's.</summary>
+        [Theory]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.NewslettersBasicSettingsView.ascx", "SmtpProfiles", "SmtpProfiles")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Publishing.TwitterInboundPipeDesigner.ascx", "maxItems", "MaxItems")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.EmbedControls.JavaScriptEditorDesignerView.ascx", "customJavaScriptCodeTextField", "CustomJavaScriptCode")]
+        public void FieldIsBoundToItsOwnSetting(string path, string fieldId, string dataFieldName)
+        {
+            Assert.Equal(dataFieldName, AspNetDomain.Instance.Run(DataFieldName, new[] { path, fieldId }));
+        }
+
         [Fact]
         public void UnknownPathGivesAnErrorAndAFailingExit()
         {
@@ -999,6 +1009,12 @@ namespace LanlaTia.Templates.Tests
                 Console.SetError(standardError);
             }
             Assert.Contains("No template is found at ~/Templates/NoSuchTemplate.ascx.", error.ToString());
+        }
+
+        private static string DataFieldName(string[] pathAndFieldId)
+        {
+            Control template = TemplateHost.TemplateHost.Render(pathAndFieldId[0], new StringWriter()).Template;
+            return ((LanlaTia.Web.UI.Fields.FieldControl)Descendants(template).Single(control => control.ID == pathAndFieldId[1])).DataFieldName;
         }
 
         private static string[] CheckTemplate(string path)
