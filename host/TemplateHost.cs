@@ -44,7 +44,7 @@ namespace TemplateHost
             }
             TemplatePage page = new TemplatePage(type, path);
             page.Load += load;
-            ((IHttpHandler)page).ProcessRequest(context);
+            page.ProcessRequest(context);
             context.Response.Flush();
             return page;
         }

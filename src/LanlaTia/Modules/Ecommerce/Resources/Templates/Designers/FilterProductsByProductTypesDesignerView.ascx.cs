@@ -158,7 +158,7 @@ namespace LanlaTia.Modules.Ecommerce.Resources.Templates.Designers
             // name the type that service returns.
             this.typeSelectorResultView.ServiceUrl = "~/Lanverel/Services/Ecommerce/Catalog/ProductTypeService.svc";
             this.typeSelectorResultView.AllowSearching = true;
-            ((LanlaTia.Web.UI.SelectorResultView)this.typeSelectorResultView).BindOnLoad = true;
+            this.typeSelectorResultView.BindOnLoad = true;
             this.typeSelectorResultView.ItemType = "LanlaTia.Ecommerce.Catalog.Model.ProductType";
             this.typeSelectorResultView.TitleText = this.GetResource("CatalogResources", "ManageFilterOptions");
             return this.typeSelectorResultView;

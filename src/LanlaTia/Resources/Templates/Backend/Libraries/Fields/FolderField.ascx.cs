@@ -68,7 +68,7 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
         private ResourceLinks BuildResourcesLinks()
         {
             this.resourcesLinks = new ResourceLinks();
-            ((Control)this.resourcesLinks).ID = "resourcesLinks";
+            this.resourcesLinks.ID = "resourcesLinks";
             this.resourcesLinks.Links.Add(new ResourceFile() { Name = "Styles/Window.css" });
             this.resourcesLinks.Links.Add(new ResourceFile() { Name = "Styles/jQuery/jquery.ui.core.css" });
             this.resourcesLinks.Links.Add(new ResourceFile() { Name = "Styles/jQuery/jquery.ui.dialog.css" });
@@ -93,7 +93,7 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
             AddParsed(this.selectorWindow, new LiteralControl("</h1>\r\n    "));
 
             this.pageSelector = new GenericPageSelector();
-            ((Control)this.pageSelector).ID = "pageSelector";
+            this.pageSelector.ID = "pageSelector";
             // The field holds one folder, so the selector allows a single selection only.
             this.pageSelector.AllowMultipleSelection = false;
             AddParsed(this.selectorWindow, this.pageSelector);
@@ -129,7 +129,7 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
         private CommandBar BuildCommandBar()
         {
             this.commandBar = new CommandBar();
-            ((Control)this.commandBar).ID = "commandBar";
+            this.commandBar.ID = "commandBar";
             this.commandBar.WrapperTag = "div";
             this.commandBar.WrapperCssClass = "sfButtonArea sfSelectorBtns";
 
@@ -138,12 +138,12 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
             // handlers. Renaming them breaks any code that matches on these strings.
             doneCommand.CommandName = "save";
             doneCommand.CommandType = CommandType.SaveCommand;
-            ((ToolboxItemBase)doneCommand).CssClass = "sfSave";
+            doneCommand.CssClass = "sfSave";
             doneCommand.Text = this.GetResourceText("Labels", "Done");
             this.commandBar.Commands.Add(doneCommand);
 
             var orItem = new LiteralToolboxItem();
-            ((ToolboxItemBase)orItem).ItemTemplate = new CompiledTemplateBuilder(this.BuildOrTemplate);
+            orItem.ItemTemplate = new CompiledTemplateBuilder(this.BuildOrTemplate);
             this.commandBar.Commands.Add(orItem);
 
             var cancelCommand = new CommandToolboxItem();
@@ -176,7 +176,7 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
             AddParsed(this.createLibraryContainer, new LiteralControl("\r\n\t"));
 
             this.createLibraryControl = new CreateLibraryControl();
-            ((Control)this.createLibraryControl).ID = "createLibraryControl";
+            this.createLibraryControl.ID = "createLibraryControl";
             AddParsed(this.createLibraryContainer, this.createLibraryControl);
 
             AddParsed(this.createLibraryContainer, new LiteralControl("\r\n"));
@@ -186,30 +186,30 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
         private LanverelLabel BuildTitleLabel()
         {
             this.titleLabel = new LanverelLabel();
-            ((Control)this.titleLabel).ID = "titleLabel";
+            this.titleLabel.ID = "titleLabel";
             this.titleLabel.WrapperTagName = HtmlTextWriterTag.Div;
             // The title label stays rendered even with no text, unlike the description and example
             // labels, which hide when empty.
             this.titleLabel.HideIfNoText = false;
-            ((WebControl)this.titleLabel).CssClass = "sfTxtLbl";
+            this.titleLabel.CssClass = "sfTxtLbl";
             return this.titleLabel;
         }
 
         private LanverelLabel BuildDescriptionLabel()
         {
             this.descriptionLabel = new LanverelLabel();
-            ((Control)this.descriptionLabel).ID = "descriptionLabel";
+            this.descriptionLabel.ID = "descriptionLabel";
             this.descriptionLabel.WrapperTagName = HtmlTextWriterTag.Div;
             this.descriptionLabel.HideIfNoText = true;
-            ((WebControl)this.descriptionLabel).CssClass = "sfDescription";
+            this.descriptionLabel.CssClass = "sfDescription";
             return this.descriptionLabel;
         }
 
         private LanverelLabel BuildPageUrl()
         {
             this.pageUrl = new LanverelLabel();
-            ((Control)this.pageUrl).ID = "pageUrl";
-            ((WebControl)this.pageUrl).CssClass = "sfSelectedItem sfDisplayNone";
+            this.pageUrl.ID = "pageUrl";
+            this.pageUrl.CssClass = "sfSelectedItem sfDisplayNone";
             return this.pageUrl;
         }
 
@@ -236,10 +236,10 @@ namespace LanlaTia.Resources.Templates.Backend.Libraries.Fields
         private LanverelLabel BuildExampleLabel()
         {
             this.exampleLabel = new LanverelLabel();
-            ((Control)this.exampleLabel).ID = "exampleLabel";
+            this.exampleLabel.ID = "exampleLabel";
             this.exampleLabel.WrapperTagName = HtmlTextWriterTag.Div;
             this.exampleLabel.HideIfNoText = true;
-            ((WebControl)this.exampleLabel).CssClass = "sfExample";
+            this.exampleLabel.CssClass = "sfExample";
             return this.exampleLabel;
         }
 
