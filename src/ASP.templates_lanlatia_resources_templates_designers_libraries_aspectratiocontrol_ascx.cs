@@ -156,12 +156,12 @@ namespace ASP {
         {
             // The type is resolved without throwing and case-sensitively. When the tracing
             // assembly is not present, this returns null and every trace call becomes a no-op.
-            System.Type helperTraceContext = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if (helperTraceContext != null)
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if (helperType != null)
             {
                 // GetMethod returns null if no public method has this name, and the caller treats
                 // null as tracing being off.
-                return helperTraceContext.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -66,10 +66,10 @@ namespace ASP {
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) 
         {
             // The lookup does not throw if the tracing assembly is missing; null disables tracing.
-            System.Type helperTraceContext = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if (helperTraceContext != null)
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if (helperType != null)
             {
-                return helperTraceContext.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -67,10 +67,10 @@ namespace ASP {
         {
             // The lookup returns null instead of throwing when the tracing assembly is absent,
             // which turns tracing off.
-            System.Type helperTraceContext = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if (helperTraceContext != null)
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if (helperType != null)
             {
-                return helperTraceContext.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

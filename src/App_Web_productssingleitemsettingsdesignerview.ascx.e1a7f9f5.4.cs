@@ -364,13 +364,13 @@ namespace ASP {
         /// that.
         /// </summary>
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            global::System.Type pagesInspectorType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Micro" +
+            global::System.Type helperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Micro" +
                     "soft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, " +
                     "PublicKeyToken=b03f5f7f11d50a3a", false, false);
             // If the helper type is missing, this returns null instead of failing. That lets the
             // control render the same way on servers where the tracing assembly is not installed.
-            if ((pagesInspectorType != null)) {
-                return pagesInspectorType.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -162,9 +162,9 @@ __PageInspector_SetTraceData( new object[] {@__ctrl, null, 246, 278, false} );
         /// silently.
         /// </summary>
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            global::System.Type registerMethodsType=System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((registerMethodsType != null)) {
-                return registerMethodsType.GetMethod(helperName);
+            global::System.Type helperType=System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             else {
                 return null;

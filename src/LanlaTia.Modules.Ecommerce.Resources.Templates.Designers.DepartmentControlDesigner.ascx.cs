@@ -243,13 +243,13 @@ namespace ASP
         /// then stores null, and tracing is skipped for the life of the app domain.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            var locator = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft" +
+            var helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft" +
                     ".VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, Publi" +
                     "cKeyToken=b03f5f7f11d50a3a", false, false);
-            if (locator != null) {
+            if (helperType != null) {
                 // GetMethod returns null when no public method of that name exists. That null also
                 // disables tracing.
-                return locator.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -204,15 +204,15 @@ namespace ASP {
             // instead of throwing when the assembly or type is absent. ignoreCase false requires
             // the exact casing of the type name. The full assembly name includes a version and key
             // token, so only that exact build will bind.
-            System.Type helperFactoryType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, Pu" +
                     "blicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((helperFactoryType != null)) {
+            if ((helperType != null)) {
                 // GetMethod returns null when no public method has that name, and the null is
                 // stored in the static field as is. If the helper type ever declared several
                 // public overloads with this name, GetMethod would throw AmbiguousMatchException
                 // during type initialization.
-                return helperFactoryType.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             else {
                 return null;

@@ -60,12 +60,12 @@ namespace ASP {
         }
 
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type @__htmlHelperType;
-            @__htmlHelperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.Visua" +
+            System.Type helperType;
+            helperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.Visua" +
                 "lStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyTo" +
                 "ken=b03f5f7f11d50a3a", false, false);
-            if ((@__htmlHelperType != null)) {
-                return @__htmlHelperType.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -90,9 +90,9 @@ namespace ASP {
         /// does nothing.
         /// </summary>
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            global::System.Type helperWebPageType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((helperWebPageType != null)) {
-                return helperWebPageType.GetMethod(helperName);
+            global::System.Type helperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -161,11 +161,11 @@ namespace ASP {
         /// SetTraceData call becomes a no-op.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type generatedTestUtilType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, C" +
                     "ulture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((generatedTestUtilType != null)) {
-                return generatedTestUtilType.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -147,11 +147,11 @@ namespace ASP
         /// the tracing helper.
         /// </summary>
         private static global::System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
-            global::System.Type contextType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            global::System.Type helperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, Pu" +
                     "blicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((contextType != null)) {
-                return contextType.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             else {
                 return null;

@@ -222,9 +222,9 @@ namespace ASP {
         /// and the caller checks for that.
         /// </summary>
         private static global::System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
-			global::System.Type pageInspectorRuntimeCompilerHelperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((pageInspectorRuntimeCompilerHelperType != null)) {
-				return pageInspectorRuntimeCompilerHelperType.GetMethod(helperName);
+			global::System.Type helperType = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+				return helperType.GetMethod(helperName);
 			}
 			return null;
 		}

@@ -73,9 +73,9 @@ namespace ASP
         /// Helper method to load another assembly.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type raceHelpersType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if(raceHelpersType != null) {
-                return raceHelpersType.GetMethod(helperName);
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if(helperType != null) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -87,9 +87,9 @@ namespace ASP
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // With throwOnError false, a missing tracing assembly gives null rather than an
             // exception. Every trace helper below then does nothing.
-            System.Type pits = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((pits != null)) {
-                return pits.GetMethod(helperName);
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -127,14 +127,14 @@ namespace ASP
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName)
         {
-            System.Type idBuilderType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, " +
                     "PublicKeyToken=b03f5f7f11d50a3a", throwOnError: false);
-            if ((idBuilderType != null))
+            if ((helperType != null))
             {
                 // GetMethod returns null when no public method has that name. The caller treats
                 // that the same as a missing type.
-                return idBuilderType.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             else
             {

@@ -87,11 +87,11 @@ namespace ASP {
         /// GetMethod also returns null if the named method does not exist.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type doorgaType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, Pu" +
                     "blicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((doorgaType != null)) {
-                return doorgaType.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -132,11 +132,11 @@ __PageInspector_SetTraceData( new object[] {@__ctrl, null, 359, 56, false} );
         /// loaded it yields null instead of throwing, and tracing is then off.
         /// </summary>
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            global::System.Type registerMethodsType=System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((registerMethodsType != null)) {
+            global::System.Type helperType=System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
                 // GetMethod returns null when no public method has this name, which also leaves
                 // tracing off.
-                return registerMethodsType.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
             else {
                 return null;

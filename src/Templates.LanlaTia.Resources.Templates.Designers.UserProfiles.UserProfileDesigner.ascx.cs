@@ -276,9 +276,9 @@ namespace ASP
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // The false argument makes a missing tracing assembly return null instead of throwing,
             // so the control still builds on servers without it.
-            Type helperCtr = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false);
-            if ((helperCtr != null)) {
-                return helperCtr.GetMethod(helperName);
+            Type helperType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

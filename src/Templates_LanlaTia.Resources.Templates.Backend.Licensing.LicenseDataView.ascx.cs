@@ -154,8 +154,8 @@ return @__ctrl;
 /// initializer.
 /// </summary>
 private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-Type helperControlType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", throwOnError:false, ignoreCase:false);
-return (helperControlType != null) ? helperControlType.GetMethod(helperName) : null;
+Type helperType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", throwOnError:false, ignoreCase:false);
+return (helperType != null) ? helperType.GetMethod(helperName) : null;
 }
 
 private void __PageInspector_SetTraceData(Object[] parameters) {

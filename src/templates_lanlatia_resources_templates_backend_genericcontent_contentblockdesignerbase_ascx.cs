@@ -165,9 +165,9 @@ namespace ASP
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // Null when the Page Inspector tracing assembly cannot be loaded, since GetType is
             // called with throwing disabled; tracing then silently does nothing.
-            System.Type testTraceHandlerType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((testTraceHandlerType != null)) {
-                return testTraceHandlerType.GetMethod(helperName);
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

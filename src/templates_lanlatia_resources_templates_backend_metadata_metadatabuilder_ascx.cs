@@ -130,13 +130,13 @@ protected global::LanlaTia.Web.UI.ResourceLinks resourcesLinks;
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // Uses the non-throwing Type.GetType overload, so a missing assembly yields null
             // rather than an exception.
-            System.Type pageInspectorLiteralControlHelper = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.Visu" +
+            System.Type helperType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.Visu" +
                         "alStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKey" +
                         "Token=b03f5f7f11d50a3a", false, false);
             // Without the helper type there is nothing to trace, and null tells the callers to
             // skip the call.
-            if ((pageInspectorLiteralControlHelper != null)) {
-                return pageInspectorLiteralControlHelper.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

@@ -93,9 +93,9 @@ namespace ASP {
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // The Page Inspector tracing type is looked up by name without throwing. When its
             // assembly is not present, the result is null and all tracing calls do nothing.
-            System.Type sizeProbeType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((sizeProbeType != null)) {
-                return sizeProbeType.GetMethod(helperName);
+            System.Type helperType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

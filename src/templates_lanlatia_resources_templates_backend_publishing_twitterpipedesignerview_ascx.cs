@@ -92,9 +92,9 @@ namespace ASP {
         /// assembly is absent this returns null instead of throwing.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type logManagerType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((logManagerType != null)) {
-                return logManagerType.GetMethod(helperName);
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             else {
                 return null;

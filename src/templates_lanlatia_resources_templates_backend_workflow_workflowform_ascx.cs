@@ -561,13 +561,13 @@ namespace ASP {
         /// from loading.
         /// </summary>
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            var visualStudioWebAssembly = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudi" +
+            var helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudi" +
                     "o.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03" +
                     "f5f7f11d50a3a", false, false);
             // GetMethod itself returns null for an unknown helper name, so either kind of miss
             // ends with a null result.
-            if ((visualStudioWebAssembly != null)) {
-                return visualStudioWebAssembly.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }

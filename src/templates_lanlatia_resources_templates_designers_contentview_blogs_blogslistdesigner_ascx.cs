@@ -166,16 +166,16 @@ namespace ASP
         {
             // Both flags are false, so a missing assembly or type returns null instead of
             // throwing. That null is what switches all tracing off for this control.
-            Type registrationType =
+            Type helperType =
                 Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
 
             // A null type means the tracing helper is absent. In that case the method handle stays
             // null and every trace call becomes a no-op.
-            if (registrationType != null)
+            if (helperType != null)
             {
                 // GetMethod returns null when no public method has this name. That null disables
                 // tracing the same way a missing type does.
-                return registrationType.GetMethod(helperName);
+                return helperType.GetMethod(helperName);
             }
 
             return null;

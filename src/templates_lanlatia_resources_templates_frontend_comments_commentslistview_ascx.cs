@@ -136,11 +136,11 @@ namespace ASP {
         }
         
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            Type serviceMethod = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
+            Type helperType = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microso" +
                     "ft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, Pu" +
                     "blicKeyToken=b03f5f7f11d50a3a", false, false);
-            if ((serviceMethod != null)) {
-                return serviceMethod.GetMethod(helperName);
+            if ((helperType != null)) {
+                return helperType.GetMethod(helperName);
             }
             return null;
         }
