@@ -98,9 +98,8 @@ namespace ASP {
         /// target.
         /// </summary>
         private void @__PageInspector_SetTraceData(object[] @parameters) {
-            System.Reflection.MethodInfo fastSetTraceDataDelegate = __PageInspector_SetTraceDataMethod;
-            if ((fastSetTraceDataDelegate != null)) {
-                fastSetTraceDataDelegate.Invoke(null, parameters);
+            if ((__PageInspector_SetTraceDataMethod != null)) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
         }
         

@@ -170,16 +170,14 @@ namespace ASP {
         /// unchecked, so its shape must match what the helper expects.
         /// </summary>
         private void __PageInspector_BeginRenderTracing(object[] parameters) {
-            System.Reflection.MethodInfo helperMethod = global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_BeginRenderTracingMethod;
-            if ((helperMethod != null)) {
-                helperMethod.Invoke(null, parameters);
+            if ((global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_BeginRenderTracingMethod != null)) {
+                global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_BeginRenderTracingMethod.Invoke(null, parameters);
             }
         }
 
         private void __PageInspector_EndRenderTracing(object[] parameters) {
-            System.Reflection.MethodInfo helperMethod = global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_EndRenderTracingMethod;
-            if ((helperMethod != null)) {
-                helperMethod.Invoke(null, parameters);
+            if ((global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_EndRenderTracingMethod != null)) {
+                global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_EndRenderTracingMethod.Invoke(null, parameters);
             }
         }
 
@@ -213,9 +211,8 @@ namespace ASP {
         }
 
         private void __PageInspector_SetTraceData(object[] parameters) {
-            System.Reflection.MethodInfo helperMethod = global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_SetTraceDataMethod;
-            if ((helperMethod != null)) {
-                helperMethod.Invoke(null, parameters);
+            if ((global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_SetTraceDataMethod != null)) {
+                global::ASP.templates_lanlatia_resources_templates_backend_pages_createsectionpropertiesview_ascx.__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
         }
 

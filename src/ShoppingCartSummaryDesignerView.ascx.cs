@@ -294,13 +294,12 @@ namespace ASP
         /// </summary>
         private void __PageInspector_SetTraceData(object[] parameters)
         {
-            System.Reflection.MethodInfo setTraceDataMethod = __PageInspector_SetTraceDataMethod;
-            if ((setTraceDataMethod != null))
+            if ((__PageInspector_SetTraceDataMethod != null))
             {
                 // The target is null because the helper is static. A failure inside the helper
                 // propagates out of Invoke wrapped in a TargetInvocationException and would stop
                 // the tree from being built.
-                setTraceDataMethod.Invoke(null, parameters);
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
         }
 

@@ -174,15 +174,14 @@ namespace ASP {
         /// passed through unchanged, so its element order must match the helper's parameter list.
         /// </summary>
         private void __PageInspector_SetTraceData(object[] parameters) {
-            global::System.Reflection.MethodInfo pageInspectorDelegate = global::ASP.templates_lanlatia_dashboard_web_ui_dashboardrecentitemsview_ascx.__PageInspector_SetTraceDataMethod;
             // This null check is the only guard that keeps control building working when the
             // inspector is not present; removing it turns every build step into a
             // NullReferenceException.
-            if ((pageInspectorDelegate != null)) {
+            if ((global::ASP.templates_lanlatia_dashboard_web_ui_dashboardrecentitemsview_ascx.__PageInspector_SetTraceDataMethod != null)) {
                 // Invoked with a null target because the helper is looked up as a static method.
                 // An exception thrown inside the helper surfaces wrapped in a
                 // TargetInvocationException.
-                pageInspectorDelegate.Invoke(null, parameters);
+                global::ASP.templates_lanlatia_dashboard_web_ui_dashboardrecentitemsview_ascx.__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
         }
         
