@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part add-on-modules rest on.</summary>
+    /// <summary>The rules that the add-on module templates rest on.</summary>
     public class AddOnModulesTests
     {
         private const string ForumListView = "~/Templates/LanlaTia.Forums.Web.UI.Frontend.ForumListView.ascx";

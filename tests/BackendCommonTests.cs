@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part backend-common rest on.</summary>
+    /// <summary>The rules that the backend common templates rest on.</summary>
     public class BackendCommonTests
     {
         /// <summary>A list template bound to two items shows its header once, an entry per item, then its footer.</summary>

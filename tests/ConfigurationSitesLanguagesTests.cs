@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part configuration-sites-languages rest on.</summary>
+    /// <summary>The rules that the configuration, sites and languages templates rest on.</summary>
     public class ConfigurationSitesLanguagesTests
     {
         private const string FlatSiteSelector = "~/Templates/LanlaTia.Resources.Templates.Backend.FlatSiteSelector.ascx";

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part content-taxonomies-selectors rest on.</summary>
+    /// <summary>The rules that the content, taxonomies and selectors templates rest on.</summary>
     public class ContentTaxonomiesSelectorsTests
     {
         /// <summary>A field template shows the markup of its field's display mode, and not that of the other mode.</summary>

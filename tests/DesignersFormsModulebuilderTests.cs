@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part designers-forms-modulebuilder rest on.</summary>
+    /// <summary>The rules that the designers, forms and module builder templates rest on.</summary>
     public class DesignersFormsModulebuilderTests
     {
         /// <summary>A list bound to two items shows the fields of each item through the template's own binding code.</summary>

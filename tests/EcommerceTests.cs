@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part ecommerce rest on.</summary>
+    /// <summary>The rules that the e-commerce templates rest on.</summary>
     public class EcommerceTests
     {
         [Fact]

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part libraries rest on.</summary>
+    /// <summary>The rules that the library templates rest on.</summary>
     public class LibrariesTests
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part newsletters rest on.</summary>
+    /// <summary>The rules that the newsletter templates rest on.</summary>
     public class NewslettersTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part pages-layouts-navigation rest on.</summary>
+    /// <summary>The rules that the pages, layouts and navigation templates rest on.</summary>
     public class PagesLayoutsNavigationTests
     {
         /// <summary>A navigation list bound to two nodes shows a link to each node with its title, through the template's own binding.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part publishing-comments-frontend rest on.</summary>
+    /// <summary>The rules that the publishing, comments and front-end templates rest on.</summary>
     public class PublishingCommentsFrontendTests
     {
         /// <summary>

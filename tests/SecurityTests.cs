@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LanlaTia.Templates.Tests
 {
-    /// <summary>The rules that the templates of the part security rest on.</summary>
+    /// <summary>The rules that the security templates rest on.</summary>
     public class SecurityTests
     {
         [Fact]

@@ -20,7 +20,7 @@ namespace LanlaTia.Templates.Tests
             {
                 return new[]
                 {
-                    // part backend-common
+                    // backend common
                     "CommandBarTemplate",
                     "PromptDialog",
                     "ProviderListTemplate",
@@ -57,7 +57,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Backend/Resources/Templates/Backend/GenericContent/Plugins/SocialBookmarksPlugin.ascx",
                     "~/LanlaTia/Resources/Templates/Frontend/Libraries/Documents/MasterTableDetailView.ascx",
 
-                    // part pages-layouts-navigation
+                    // pages, layouts and navigation
                     "MenuTemplate",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ControlTemplates.ControlTemplateEditor.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ControlTemplates.ControlTemplateVersionReview.ascx",
@@ -147,7 +147,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.PublicControls.PageSharing.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Test.ControlTemplate.ascx",
 
-                    // part content-taxonomies-selectors
+                    // content, taxonomies and selectors
                     "templates_lanlatia_resources_templates_fields_assetsfield_ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Blogs.BlogSelector.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Blogs.BlogSelectorDialog.ascx",
@@ -252,7 +252,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Selectors.FilterSelectorItem.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Widgets.ScheduledTaskProgressBarWidget.ascx",
 
-                    // part libraries
+                    // libraries
                     "CustomImageSizeView",
                     "DocumentLink",
                     "DocumentLinkDesigner",
@@ -346,7 +346,7 @@ namespace LanlaTia.Templates.Tests
                     "~/ControlTemplates/LanlaTia.Resources.Templates.Backend.Folders.MediaContentBreadcrumb.ascx",
                     "~/ControlTemplates/LanlaTia.Resources.Templates.Backend.Widgets.FolderBreadcrumbWidget.ascx",
 
-                    // part designers-forms-modulebuilder
+                    // designers, forms and module builder
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.NavigationTransformationDetailsDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.ResponsiveDesignTransformationsBasicSettingsView.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ContentUI.FormsDetailView.ascx",
@@ -449,7 +449,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.PublicControls.FeedEmbedControl.ascx",
                     "templates_lanlatia_resources_templates_designers_contentview_languageselectordesigner_ascx",
 
-                    // part configuration-sites-languages
+                    // configuration, sites and languages
                     "ImageGallerySettingsDesignerView",
                     "SiteSelectorControl",
                     "~/Templates/LanlaTia.MarketoConnector.Web.Views.MarketoConnectorSettings.ascx",
@@ -508,7 +508,7 @@ namespace LanlaTia.Templates.Tests
                     "~/DalteFen/Templates/LanlaTia.Resources.Templates.Backend.Localization.MultilingualBatchEditor.ascx",
                     "~/Resources/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.BasicSettingsSitePanel.ascx",
 
-                    // part security
+                    // security
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.UserAuthenticationBasicSettingsView.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Content.ModulePermissionsPanel.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Licensing.BasicLicenseView.ascx",
@@ -574,7 +574,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginStatus_LoggedOut.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.PublicControls.LoginWidget.ascx",
 
-                    // part newsletters
+                    // newsletters
                     "templates_lanlatia_resources_templates_backend_newsletters_wizards_issuemessageview_ascx",
                     "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CampaignSegmentEditor.ascx",
                     "~/Templates/LanlaTia.DataIntelligenceConnector.Personalization.CriterionEditors.Console.CampaignConsoleEditor.ascx",
@@ -644,7 +644,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Backend.ModuleEditor.DefaultFieldsEditorDialog.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.MailingListSelector.ascx",
 
-                    // part ecommerce
+                    // e-commerce
                     "FilterProductsByProductTypesDesignerView",
                     "PayPalStandardSettingsField",
                     "WishlistControlDesignerView",
@@ -772,7 +772,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Resources.Templates.Frontend.Events.RecurrenceTooltipView.ascx",
                     "~/CurrenciesOrderedListField.ascx",
 
-                    // part add-on-modules
+                    // add-on modules
                     "DashboardWelcomeWidget",
                     "DigitalExperienceCloudSettings",
                     "~/Templates/LanlaTia.DataIntelligenceConnector.Web.Views.PersonasSimpleControl.ascx",
@@ -890,7 +890,7 @@ namespace LanlaTia.Templates.Tests
                     "~/Templates/LanlaTia.Personalization.Impl.Web.UI.CriteriaEditors.VisitedPageEditor.ascx",
                     "~/Templates/LanlaTia.RecycleBin.Web.UI.DashboardWidget.RecyclePanelWidget.ascx",
 
-                    // part publishing-comments-frontend
+                    // publishing, comments and front end
                     "ShareLinkDialog",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Blogs.BlogPostsCommandPanel.ascx",
                     "~/Templates/LanlaTia.Resources.Templates.Backend.Blogs.BlogsCommandPanel.ascx",
