@@ -382,7 +382,7 @@ namespace ASP {
             #line hidden
             
             #line 29 "..\..\LanlaTia.Resources\Templates\Backend\Configuration\Basic\UserAuthenticationBasicSettingsView.ascx"
-            @__ctrl.DataFieldName = "SupportsDaylightSavingTime";
+            @__ctrl.DataFieldName = "LoginWith";
             
             #line default
             #line hidden

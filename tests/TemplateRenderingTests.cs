@@ -989,6 +989,7 @@ namespace LanlaTia.Templates.Tests
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.NewslettersBasicSettingsView.ascx", "SmtpProfiles", "SmtpProfiles")]
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Publishing.TwitterInboundPipeDesigner.ascx", "maxItems", "MaxItems")]
         [InlineData("~/Templates/LanlaTia.Resources.Templates.Designers.EmbedControls.JavaScriptEditorDesignerView.ascx", "customJavaScriptCodeTextField", "CustomJavaScriptCode")]
+        [InlineData("~/Templates/LanlaTia.Resources.Templates.Backend.Configuration.Basic.UserAuthenticationBasicSettingsView.ascx", "loginWithChoiceField", "LoginWith")]
         public void FieldIsBoundToItsOwnSetting(string path, string fieldId, string dataFieldName)
         {
             Assert.Equal(dataFieldName, AspNetDomain.Instance.Run(DataFieldName, new[] { path, fieldId }));
