@@ -224,7 +224,7 @@ namespace ASP {
                 <div data-bind=""visible: treeVisible"" id=""visitedPageSelectorTreeView"">
                 </div>
                 <script id=""treeview-template"" type=""text/kendo-ui-template"">
-                    <span data-page-id=""#= item.Id #"" data-page-provider=""#= item.Provider #"" data-page-parent-path=""#= item.PathToTheItem #"" data-page-ids-path=""#= item.IdsPath #"">#= item.Title #</span>
+                    <span data-page-id=""#= item.Id #"" data-page-provider=""#= item.Provider #"" data-page-parent-path=""#: item.PathToTheItem #"" data-page-ids-path=""#: item.IdsPath #"">#: item.Title #</span>
                 </script>
 
                 <ul data-bind=""source: pages, invisible: treeVisible"" data-template=""pageSelectorListTemplate"" id=""visitedPageSelectorList"">
@@ -235,12 +235,12 @@ namespace ASP {
             </div>
             <script type=""text/x-kendo-tmpl"" id=""pageSelectorListTemplate"">
                 <li class=""sfMBottom10"">
-                   <span class=""sfItemTitle"" data-page-id=""#= Id #"" data-page-provider=""#= Provider #"" data-page-title=""#= Title #"" data-page-parent-path=""#= PathToTheItem #"" data-page-ids-path=""#= IdsPath #"">
+                   <span class=""sfItemTitle"" data-page-id=""#= Id #"" data-page-provider=""#= Provider #"" data-page-title=""#: Title #"" data-page-parent-path=""#: PathToTheItem #"" data-page-ids-path=""#: IdsPath #"">
                         <strong>
-                            #= Title #
+                            #: Title #
                         </strong>
                         <span class=""sfStatusLocation"">
-                            #= ParentTitlesPath #
+                            #: ParentTitlesPath #
                         </span>
                    <span>
                 </li>
@@ -287,7 +287,7 @@ namespace ASP {
             if (filter.length > 2) {
                 this.set(""treeVisible"", false);
                 var me = this;
-                $.get(this.get(""flatWebService"") + ""?startsWith="" + filter, function (data) {
+                $.get(this.get(""flatWebService"") + ""?startsWith="" + encodeURIComponent(filter), function (data) {
                     me.get(""pages"").splice(0, me.get(""pages"").length);
                     for (var i = 0; i < data.Items.length; i++) {
                         me.get(""pages"").push(data.Items[i]);
