@@ -14,13 +14,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    /// <summary>
-    /// Output of this control is cached for one second and varies by every query string and form
-    /// parameter ("*"); the trailing false keeps the cache entry per page rather than shared across
-    /// pages.
-    /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    [System.Web.UI.PartialCachingAttribute(1, "*", null, null, null, false, ProviderName=null)]
     public class templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_shoppingcartsummary_expandableshoppingcartsummary_ascx : System.Web.UI.UserControl {
         
         protected System.Web.UI.WebControls.Label widgetStatusMessage;
