@@ -23,7 +23,6 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    [System.Web.UI.PartialCachingAttribute(1, "*", null, null, null, false, ProviderName=null)]
     public class templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_shoppingcart_ascx : System.Web.UI.UserControl {
         
         protected System.Web.UI.WebControls.Label widgetStatusMessage;
