@@ -9,14 +9,7 @@ using Telerik.Web.UI;
 
 namespace ASP
 {
-    /// <summary>
-    /// The control's rendered output is cached for one second, with a separate copy for every
-    /// distinct set of request parameters ("*"). Shared is false, so each page that hosts the
-    /// control keeps its own cache entry. A postback carrying different form values misses the
-    /// cache and rebuilds the control.
-    /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    [global::System.Web.UI.PartialCachingAttribute(1, "*", null, null, null, false, ProviderName=null)]
     public class templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_wishlistcontrol_ascx : System.Web.UI.UserControl {
         
         

@@ -2,7 +2,6 @@ namespace ASP {
     /// <summary>
     /// templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_digitaldownloads_yourdigitaldownloads_ascx class.
     /// </summary>
-    [System.Web.UI.PartialCachingAttribute(1, "*", null, null, null, false, ProviderName=null)]
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class templates_lanlatia_modules_ecommerce_resources_templates_frontend_orders_digitaldownloads_yourdigitaldownloads_ascx : System.Web.UI.UserControl {
         
