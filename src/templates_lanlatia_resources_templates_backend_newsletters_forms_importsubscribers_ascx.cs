@@ -375,7 +375,7 @@ namespace ASP {
             // Only files with these extensions are accepted by the upload control.
             @__ctrl.AllowedFileExtensions = new string[] {
                     ".txt",
-                    " .csv"};
+                    ".csv"};
             object[] __args = new object[] {
                             @__ctrl,
                             "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
