@@ -1861,18 +1861,18 @@ namespace ASP {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
                         12121,
-                        2420,
+                        2640,
                         true});
             // The list picker's close handler builds the ids with a trailing comma. For example,
             // lists with ids a and b give "a,b,". A close without an argument leaves the current
             // selection and the hidden value unchanged.
-            @__w.Write("\').show();\r\n        jQuery(\"#buttonsArea\").hide();\r\n    }\r\n\r\n    function onSelectListsDialogClosed(sender, args) {\r\n        var argument = args.get_argument();\r\n\r\n        if (argument) {\r\n            selectedLists = argument;\r\n            var listIds = \"\";\r\n            selectedListsElement.innerHTML = \'\';\r\n            selectedListsKeys = new Array();\r\n            for (var i = 0; i < selectedLists.length; i++) {\r\n                var list = selectedLists[i];\r\n                selectedListsKeys[i] = list.Id;\r\n                listIds += list.Id + \",\";\r\n                addListUIElement(list);\r\n            }\r\n\r\n            if (selectedLists.length > 0) {\r\n                selectListsLabel.innerHTML = clientLabelManager.getLabel(\"Labels\", \"ChangeEllipsis\");\r\n            }\r\n            else {\r\n                selectListsLabel.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"SelectMailingLists\");\r\n            }\r\n\r\n            listIdsHidden.value = listIds;\r\n        }\r\n    }\r\n\r\n    function addListUIElement(list) {\r\n        var removeSpanId = \"remove_\" + list.Id;\r\n        var alreadyExists = jQuery(selectedListsElement).find(\"#\" + removeSpanId).length > 0;\r\n\r\n        if (!alreadyExists) {\r\n            var newItem = document.createElement(\"LI\");\r\n\r\n            var removeSpan = document.createElement(\"SPAN\");\r\n            removeSpan.setAttribute(\"id\", removeSpanId);\r\n            jQuery(removeSpan).click(function () {\r\n\r\n                var removedId = removeSpanId.substr(removeSpanId.indexOf(\'_\') + 1);\r\n                var itemIndex = selectedListsKeys.indexOf(removedId);\r\n                if (itemIndex > -1) {\r\n                    selectedLists.splice(itemIndex, 1);\r\n                    selectedListsKeys.splice(itemIndex, 1);\r\n                }\r\n\r\n                selectedListsElement.removeChild(this.parentNode);\r\n                if (selectedListsElement.innerHTML == \"\") {\r\n                    selectListsLabel.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"SelectMailingLists\");\r\n                }\r\n                isDirty = true;\r\n            });\r\n            newItem.appendChild(document.createTextNode(list.Title));\r\n            newItem.appendChild(removeSpan);\r\n            selectedListsElement.appendChild(newItem);\r\n            dialogBase.resizeToContent();\r\n        }\r\n    }\r\n\r\n    function clearForm() {\r\n        listIdsHidden.value = \"\";\r\n        jQuery(\"#");
+            @__w.Write("\').show();\r\n        jQuery(\"#buttonsArea\").hide();\r\n    }\r\n\r\n    function onSelectListsDialogClosed(sender, args) {\r\n        var argument = args.get_argument();\r\n\r\n        if (argument) {\r\n            selectedLists = argument;\r\n            var listIds = \"\";\r\n            selectedListsElement.innerHTML = \'\';\r\n            selectedListsKeys = new Array();\r\n            for (var i = 0; i < selectedLists.length; i++) {\r\n                var list = selectedLists[i];\r\n                selectedListsKeys[i] = list.Id;\r\n                listIds += list.Id + \",\";\r\n                addListUIElement(list);\r\n            }\r\n\r\n            if (selectedLists.length > 0) {\r\n                selectListsLabel.innerHTML = clientLabelManager.getLabel(\"Labels\", \"ChangeEllipsis\");\r\n            }\r\n            else {\r\n                selectListsLabel.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"SelectMailingLists\");\r\n            }\r\n\r\n            listIdsHidden.value = listIds;\r\n        }\r\n    }\r\n\r\n    function addListUIElement(list) {\r\n        var removeSpanId = \"remove_\" + list.Id;\r\n        var alreadyExists = jQuery(selectedListsElement).find(\"#\" + removeSpanId).length > 0;\r\n\r\n        if (!alreadyExists) {\r\n            var newItem = document.createElement(\"LI\");\r\n\r\n            var removeSpan = document.createElement(\"SPAN\");\r\n            removeSpan.setAttribute(\"id\", removeSpanId);\r\n            jQuery(removeSpan).click(function () {\r\n\r\n                var removedId = removeSpanId.substr(removeSpanId.indexOf(\'_\') + 1);\r\n                var itemIndex = selectedListsKeys.indexOf(removedId);\r\n                if (itemIndex > -1) {\r\n                    selectedLists.splice(itemIndex, 1);\r\n                    selectedListsKeys.splice(itemIndex, 1);\r\n                    listIdsHidden.value = \"\";\r\n                    for (var i = 0; i < selectedListsKeys.length; i++) {\r\n                        listIdsHidden.value += selectedListsKeys[i] + \",\";\r\n                    }\r\n                }\r\n\r\n                selectedListsElement.removeChild(this.parentNode);\r\n                if (selectedListsElement.innerHTML == \"\") {\r\n                    selectListsLabel.innerHTML = clientLabelManager.getLabel(\"NewslettersResources\", \"SelectMailingLists\");\r\n                }\r\n                isDirty = true;\r\n            });\r\n            newItem.appendChild(document.createTextNode(list.Title));\r\n            newItem.appendChild(removeSpan);\r\n            selectedListsElement.appendChild(newItem);\r\n            dialogBase.resizeToContent();\r\n        }\r\n    }\r\n\r\n    function clearForm() {\r\n        listIdsHidden.value = \"\";\r\n        jQuery(\"#");
             this.@__PageInspector_EndRenderTracing(new object[] {
                         @__w});
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14541,
+                        14761,
                         33,
                         false});
             @__w.Write(this.commaSeparatedList.ClientID);
@@ -1881,7 +1881,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14574,
+                        14794,
                         47,
                         true});
             @__w.Write("\").attr(\'checked\', \'checked\');\r\n        $find(\"");
@@ -1890,7 +1890,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14621,
+                        14841,
                         32,
                         false});
             @__w.Write(((System.Web.UI.Control)(this.emailFieldMapping)).ClientID);
@@ -1899,7 +1899,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14653,
+                        14873,
                         50,
                         true});
             @__w.Write("\").findItemByValue(\"0\").select();\r\n        $find(\"");
@@ -1908,7 +1908,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14703,
+                        14923,
                         36,
                         false});
             @__w.Write(((System.Web.UI.Control)(this.firstNameFieldMapping)).ClientID);
@@ -1917,7 +1917,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14739,
+                        14959,
                         50,
                         true});
             @__w.Write("\").findItemByValue(\"1\").select();\r\n        $find(\"");
@@ -1926,7 +1926,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14789,
+                        15009,
                         35,
                         false});
             @__w.Write(((System.Web.UI.Control)(this.lastNameFieldMapping)).ClientID);
@@ -1935,7 +1935,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14824,
+                        15044,
                         52,
                         true});
             @__w.Write("\").findItemByValue(\"2\").select();\r\n        jQuery(\"#");
@@ -1944,7 +1944,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14876,
+                        15096,
                         27,
                         false});
             @__w.Write(this.skipFirstRow.ClientID);
@@ -1953,7 +1953,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14903,
+                        15123,
                         49,
                         true});
             @__w.Write("\").attr(\'checked\', \'checked\');\r\n        jQuery(\"#");
@@ -1962,7 +1962,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        14952,
+                        15172,
                         48,
                         false});
             @__w.Write(this.doNotOverwriteExistingSubscribers.ClientID);
@@ -1971,7 +1971,7 @@ namespace ASP {
             this.@__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
                         "/Templates/LanlaTia.Resources.Templates.Backend.Newsletters.Forms.ImportSubscribers.ascx",
-                        15000,
+                        15220,
                         1465,
                         true});
             // clearForm resets the form to the same defaults the server markup sets:
